@@ -269,7 +269,7 @@ public partial class DAL
     /// <summary>
     /// 编辑价格：列 ID, pricename, pricecode, unit, price, zhucai, fucai, rengong, jixie, sunhao, chengben, gongyi, brand, guige, pricefml, zhucaifml, fucaifml, rengongfml, jixiefml, sunhaofml, chengbenfml, yunshu, yunshufml, gongzhong, lirun, lirunfml, guanli, guanlifml, zhucaichengben, zhucaichengbenfml, fucaichengben, fucaichengbenfml, rengongchengben, rengongchengbenfml, jixiechengben, jixiechengbenfml, guanlichengbenfml, guanlichengben, yunshuchengbenfml, yunshuchengben, calcrule, internalremark, difficulty, difficultyfml
     /// </summary>
-    public struct _price_PriceEdit
+    public partial struct _price_PriceEdit
     {
         /// <summary>
         /// ID is included only in this edit record, which lets an edited row be matched back to its

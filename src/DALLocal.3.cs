@@ -592,7 +592,7 @@ public partial class DALLocal
 	/// <summary>
 	/// 数据结构定义：价格目录条目数据编辑类
 	/// </summary>
-	public struct ITEMS_PRICE__PriceEdit
+	public partial struct ITEMS_PRICE__PriceEdit
 	{
 		/// <summary>
 		/// ID

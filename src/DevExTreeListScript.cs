@@ -31,7 +31,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.Data.Filtering;
 using DevExpress.Data;
 using DevExpress.XtraSpreadsheet.Menu;
-using Parameter;
 using System.Text.RegularExpressions;
 public static class ExTreeList
 {

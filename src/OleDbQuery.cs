@@ -10,7 +10,7 @@ using System.Xml.Serialization;
 
 using DevExpress.XtraEditors;
 
-using DALLocal;
+using static DALLocal;
 
 /// <summary>
 /// Holds one open connection for the life of the instance. Disposing closes it and may replace the

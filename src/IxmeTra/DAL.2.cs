@@ -8,8 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-namespace IxmeTra
-{
 	public partial class DAL
 	{
 		public partial struct _price_PriceLibCopyPriceCloudToCloud
@@ -633,4 +631,3 @@ namespace IxmeTra
 			}
 		}
 	}
-}

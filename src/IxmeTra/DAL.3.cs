@@ -4,8 +4,6 @@ using System.Data;
 using DevExpress.XtraTreeList.Nodes;
 using System.Data.SqlTypes;
 using System.Security.Cryptography;
-namespace IxmeTra
-{
     /// <summary>
     /// DataTable对象的条目的对应类
     /// </summary>
@@ -674,4 +672,3 @@ namespace IxmeTra
 
 
     }
-}

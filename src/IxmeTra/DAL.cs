@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 
 
-namespace IxmeTra
-{
     public partial class DAL
     {
         public partial struct _masteruser_DefaultSettingEdit
@@ -766,4 +764,3 @@ namespace IxmeTra
             public int memberkind;
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace IxmeTra
-{
 	using System;
 	using System.Data;
 	using System.Windows.Forms;
@@ -896,4 +894,3 @@ namespace IxmeTra
 			}
 		}
 	}
-}

@@ -2,68 +2,8 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using DevExpress.XtraTreeList.Nodes;
-namespace IxmeTra
-{
     public partial class DALLocal
     {
-        public partial struct ITEMS_PRICE__PriceCategorysAndItemsGet
-        {
-            /// <summary>
-            /// ID, PARENTID and SORTID are the tree keys. ID and USERADD appear only in this read
-            /// record, and the add records below leave ID out.
-            /// </summary>
-            public int ID;
-            public int PARENTID;
-            public int USERADD;
-            public int SORTID;
-            public string pricecode;
-            public string pricename;
-            public string unit;
-            public string brand;
-            public string guige;
-            public string gongyi;
-            /// <summary>
-            /// Each numeric part is followed by the formula text it belongs to. Keep the pairs
-            /// together when adding a new part, in every mapping method and column list.
-            /// </summary>
-            public double price;
-            public string pricefml;
-            public double zhucai;
-            public string zhucaifml;
-            public double zhucaichengben;
-            public string zhucaichengbenfml;
-            public double fucai;
-            public string fucaifml;
-            public double fucaichengben;
-            public string fucaichengbenfml;
-            public double rengong;
-            public string rengongfml;
-            public double rengongchengben;
-            public string rengongchengbenfml;
-            public double jixie;
-            public string jixiefml;
-            public double jixiechengben;
-            public string jixiechengbenfml;
-            public double yunshu;
-            public string yunshufml;
-            public double yunshuchengben;
-            public string yunshuchengbenfml;
-            public double sunhao;
-            public string sunhaofml;
-            public double lirun;
-            public string lirunfml;
-            public double chengben;
-            public string chengbenfml;
-            public double guanli;
-            public string guanlifml;
-            public double guanlichengben;
-            public string guanlichengbenfml;
-            public string gongzhong;
-            public string calcrule;
-            public string internalremark;
-            public double difficulty;
-            public string difficultyfml;
-        }
         public partial struct ITEMS_PRICE__PriceAddNew
         {
             /// <summary>
@@ -613,4 +553,3 @@ namespace IxmeTra
             public static ViewDef ViewDef = new ViewDef(){From="ITEMS_PRICE", Field="PARENTID,SORTID,pricename,price,pricefml,difficulty,difficultyfml,zhucai,zhucaifml,zhucaichengben,zhucaichengbenfml,fucai,fucaifml,fucaichengben,fucaichengbenfml,rengong,rengongfml,rengongchengben,rengongchengbenfml,jixie,jixiefml,jixiechengben,jixiechengbenfml,yunshu,yunshufml,yunshuchengben,yunshuchengbenfml,guanli,guanlifml,guanlichengben,guanlichengbenfml,sunhao,sunhaofml,lirun,lirunfml,chengben,chengbenfml,USERADD" };
         }
     }
-}

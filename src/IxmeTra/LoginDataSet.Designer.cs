@@ -1,4 +1,3 @@
-namespace IxmeTra {
     
     
     public partial class DALLocal {
@@ -545,4 +544,3 @@ namespace IxmeTra {
         }
     }
     }
-}

@@ -1,5 +1,3 @@
-namespace FENVAFEN.OA
-{
     using System;
     using System.Data;
     using DevExpress.XtraTreeList.Nodes;
@@ -85,4 +83,3 @@ namespace FENVAFEN.OA
             }
         }
     }
-}

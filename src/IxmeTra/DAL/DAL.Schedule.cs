@@ -4,20 +4,11 @@ using System.Linq.Expressions;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using System.Data.SqlClient;
-using GPSG.JTT808.ApplySetTimer;
-using GPSG.JTT808;
-using GPSG.JTT808.ApplyTaskFollow;
-using GPSG.JTT808.ApplyTemporaryPosition;
-using GPSG.JTT808.AppReadAlarm;
-using LJTGPService;
 using DevExpress.XtraCharts;
 using DevExpress.Utils;
 using DevExpress.Utils.Controls;
 using DevExpress.XtraEditors;
-using IxmeTra.Report;
 
-namespace IxmeTra.DAL
-{
     public partial class DAL
     {
         /// <summary>
@@ -184,4 +175,3 @@ namespace IxmeTra.DAL
             }
         }
     }
-}

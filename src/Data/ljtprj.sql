@@ -1,0 +1,4 @@
+-- Template of a project file (*.ljt), see Project/ProjectFileConnection.cs.
+CREATE TABLE SYS (ID INTEGER PRIMARY KEY AUTOINCREMENT, SWVER TEXT);
+INSERT INTO SYS (SWVER) VALUES ('2026.1');
+CREATE TABLE PROJECTS_202601 (ID INTEGER PRIMARY KEY AUTOINCREMENT, formulatable BLOB, moneyinout BLOB, customerkind TEXT, projectname TEXT, kehumingcheng TEXT, gongchengbianhao TEXT, gongchengdizhi TEXT, kehudianhua TEXT, huxing TEXT, zhuangxiufengge TEXT, zhuangxiumianji DOUBLE, shejishi TEXT, shejidianhua TEXT, liangfangriqi DATETIME, dingjin DOUBLE, kehuyaoqiu TEXT, hetongbianhao TEXT, kehubianhao TEXT, qiandanriqi DATETIME, hetongjine DOUBLE, fuzegongchang TEXT, gongchangdianhua TEXT, fuzejianli TEXT, jianlidianhua TEXT, kaigongriqi DATETIME, jungongriqi DATETIME, yanshouriqi DATETIME, hetongbeizhu TEXT, detail BLOB, paymentterm BLOB, createtime DATETIME, modifytime DATETIME, swversion TEXT);
