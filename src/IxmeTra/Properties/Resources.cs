@@ -20,5 +20,7 @@ namespace IxmeTra.Properties
         internal static byte[] localcache { get { return Get("localcache"); } }
 
         internal static byte[] ljtprj { get { return Get("ljtprj"); } }
+
+        internal static byte[] localdb { get { return Get("localdb"); } }
     }
 }
