@@ -29,10 +29,6 @@ namespace DevExpress.XtraVerticalGrid.Events { internal class Placeholder { } }
 namespace DevExpress.XtraVerticalGrid.Rows { internal class Placeholder { } }
 namespace DevExpress.XtraWizard { internal class Placeholder { } }
 namespace DevExpress.XtraEditors.Repository { internal class Placeholder { } }
-namespace DevExpress.XtraEditors.Controls { internal class Placeholder { } }
-namespace DevExpress.XtraReports.UI { internal class Placeholder { } }
-namespace DevExpress.XtraRichEdit { internal class Placeholder { } }
-namespace DevExpress.XtraCharts { internal class Placeholder { } }
 namespace DevExpress.XtraVerticalGrid { internal class Placeholder { } }
 namespace DevExpress.XtraSpreadsheet { internal class Placeholder { } }
 namespace DevExpress.Spreadsheet { internal class Placeholder { } }

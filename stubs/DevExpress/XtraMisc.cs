@@ -1,18 +1,5 @@
-// Stand-in for DevExpress v16.2: the bar static item and the layout label item.
-using System.Windows.Forms;
-
-namespace DevExpress.XtraBars
-{
-    public class BarItem
-    {
-        public string Caption { get; set; }
-        public object Tag { get; set; }
-        public bool Enabled { get; set; } = true;
-    }
-
-    public class BarStaticItem : BarItem { }
-}
-
+// Stand-in for DevExpress v16.2 (DevExpress.XtraLayout, DevExpress.XtraGrid): the layout label item
+// (text and tag, stored) and the grid's format-condition enum.
 namespace DevExpress.XtraLayout
 {
     public class SimpleLabelItem
@@ -20,4 +7,9 @@ namespace DevExpress.XtraLayout
         public string Text { get; set; }
         public object Tag { get; set; }
     }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
 }
