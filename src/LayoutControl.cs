@@ -34,6 +34,11 @@ public static class ExObject
         return System.Convert.ToInt32(obj);
     }
 
+    public static int ToInt32(this System.Data.DataRow row, string columnName)
+    {
+        return System.Convert.ToInt32(row[columnName]);
+    }
+
     public static double ToDouble(this object obj)
     {
         return System.Convert.ToDouble(obj);

@@ -287,6 +287,7 @@ namespace IxmeTra
                 using (MemoryStream CompressedDataFromResponeseStream = new MemoryStream())
                 {
                     response.GetResponseStream().CopyTo(CompressedDataFromResponeseStream);
+                    response.Close();//释放连接，否则连接数用尽后的请求一直等待
                     using (MemoryStream DataFromResponeseStream = Misc.DeCompress(CompressedDataFromResponeseStream))
                     {
                         DataFroResponse = new DataSet();

@@ -89,7 +89,7 @@ namespace IxmeTra
             {
                 try
                 {
-                    if (item.MainModule.FileName == curProcess.MainModule.FileName && item.Id != curProcess.Id)
+                    if (item.MainModule.FileName == curProcess.MainModule.FileName && item.ProcessName == curProcess.ProcessName && item.Id != curProcess.Id)
                     {
                         reopenProcess = item;
                     }

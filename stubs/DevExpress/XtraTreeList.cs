@@ -500,6 +500,12 @@ namespace DevExpress.XtraTreeList
         public void EndInit() { EndUpdate(); }
 
         public void RefreshDataSource() { LayoutChanged(); }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            ApplyAutoFocus();
+        }
         public void RefreshNode(TreeListNode node) { InvalidateView(); }
         public void LayoutChanged() { rowsDirty = true; if (updateCount == 0) { UpdateScrollBars(); Invalidate(); } }
         #endregion
@@ -583,10 +589,13 @@ namespace DevExpress.XtraTreeList
             InvalidateView();
         }
 
-        /// <summary>A tree that gets nodes while nothing is focused focuses its first row, as DevExpress does.</summary>
+        /// <summary>
+        /// A tree that gets nodes while nothing is focused focuses its first row, as DevExpress does, once the
+        /// control exists on screen (so not yet while its form's InitializeComponent runs).
+        /// </summary>
         private void ApplyAutoFocus()
         {
-            if (!autoFocusPending || updateCount > 0) return;
+            if (!autoFocusPending || updateCount > 0 || !IsHandleCreated) return;
             autoFocusPending = false;
             if (focusedNode != null) return;
             TreeListNode first = VisibleRows.FirstOrDefault();

@@ -5,7 +5,7 @@ using System.Linq;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using IxmeTra.DAL;
+using static DAL;
 using DevExpress.XtraEditors.Controls;
 
 namespace IxmeTra.Control

@@ -9,7 +9,6 @@ using IxmeTra.Price;
 using IxmeTra.SystemSetting;
 using DevExpress.Utils;
 using DevExpress.XtraTreeList;
-using IxmeTra.QuotePreview;
 
 namespace IxmeTra.Control
 {

@@ -25,7 +25,7 @@ namespace IxmeTra.Print
     public static bool CanPrint(bool ShowPromptBuy)
     {
       bool Result = true;
-      if (Program.Cloud.MemberKind != CloudConnection.MemberKinds.Normal && Program.Cloud.MemberKind != CloudConnection.MemberKinds.Licensed)
+      if (Program.Cloud.MemberKind != CloudConnection.MemberKinds.FreeUser && Program.Cloud.MemberKind != CloudConnection.MemberKinds.Licensed)
       {
         Result = false;
         if (ShowPromptBuy)

@@ -1,0 +1,178 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using IxmeTra.Control;
+
+namespace IxmeTra
+{
+    /// <summary>
+    /// 主窗口：左边是报价库（云盘、本机及搜索结果），右边是打开的工程（MDI子窗口）。
+    /// </summary>
+    public partial class Main : XtraForm
+    {
+        #region 构造函数
+        public Main()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region 窗口
+        private void Main_Load(object sender, EventArgs e)
+        {
+            this.Text = Program.SWName + " " + Program.SWVER;
+            if (Program.Cloud.Logined)
+            {
+                this.barStaticItem1.Caption = "当前帐号：" + Program.Cloud.UserName + (Program.Cloud.IsMasterUser ? "（主帐号）" : "（子帐号）");
+            }
+            else
+            {
+                this.barStaticItem1.Caption = "未登录";
+            }
+            // 状态栏显示每次与服务器通讯所花的时间
+            Program.Cloud.ElaspedTimeMonitor = this.barStaticItem2;
+            try
+            {
+                this.priceTreeList1.LoadData();
+            }
+            catch { }
+        }
+
+        private void Main_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Program.Cloud.ElaspedTimeMonitor = null;
+        }
+
+        /// <summary>
+        /// 当前活动的工程窗口
+        /// </summary>
+        /// <param name="IsOpen">是否有打开的工程</param>
+        /// <param name="isP">是否有打开的工程</param>
+        /// <returns>活动的MDI子窗口，没有则为null</returns>
+        public Form ActiveMdi(out bool IsOpen, out bool isP)
+        {
+            Form frm = this.ActiveMdiChild;
+            IsOpen = frm != null;
+            isP = frm != null;
+            return frm;
+        }
+        #endregion
+
+        #region 状态栏进度条
+        /// <summary>
+        /// 进度条的最大值，同时把进度归零
+        /// </summary>
+        public int ProgressBarMax
+        {
+            set
+            {
+                this.progressBar1.Value = 0;
+                this.progressBar1.Maximum = value;
+                this.progressBar1.Update();
+            }
+        }
+
+        /// <summary>
+        /// 进度条的当前位置
+        /// </summary>
+        public int ProgressBarPosition
+        {
+            set
+            {
+                this.progressBar1.Value = Math.Min(value, this.progressBar1.Maximum);
+                this.progressBar1.Update();
+            }
+        }
+        #endregion
+
+        #region 报价库
+        /// <summary>
+        /// 重新加载报价库
+        /// </summary>
+        public void PriceTreeListRefresh()
+        {
+            this.priceTreeList1.LoadData();
+        }
+
+        /// <summary>
+        /// 在报价库中定位
+        /// </summary>
+        public void PriceTreeListSeek(PriceTreeList.NodeKind Kind, int ID)
+        {
+            this.priceTreeList1.Seek(Kind, ID);
+        }
+
+        /// <summary>
+        /// 双击【此登录...】：重新登录
+        /// </summary>
+        private void priceTreeList1_ToReLogin(object sender, EventArgs e)
+        {
+            this.Relogin();
+        }
+
+        /// <summary>
+        /// 新增此项（此分类）到报价表：需要先打开工程
+        /// </summary>
+        private void priceTreeList1_UsePrice(object sender, PriceTreeList.UsePriceEventArgs e)
+        {
+            bool IsOpen, isP;
+            this.ActiveMdi(out IsOpen, out isP);
+            if (!IsOpen)
+            {
+                MessageBox.Show("请先打开要使用报价的工程。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        /// <summary>
+        /// 双击分类或施工项目：编辑它
+        /// </summary>
+        private void priceTreeList1_DoubleClicked(object sender, PriceTreeList.DoubleClickedEventArgs e)
+        {
+            e.AllowExecDefaultAction = true;
+        }
+
+        /// <summary>
+        /// 状态栏显示当前选中的分类或施工项目
+        /// </summary>
+        private void priceTreeList1_FocusChanged(object sender, PriceTreeList.FocusChangedEventArgs e)
+        {
+            try
+            {
+                this.barStaticItem3.Caption = this.priceTreeList1.FocusedPath;
+            }
+            catch { }
+        }
+        #endregion
+
+        #region 菜单
+        /// <summary>
+        /// 重新登录（切换帐号）
+        /// </summary>
+        public void Relogin()
+        {
+            Program.Relogin = true;
+            this.Close();
+        }
+
+        private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)//重新登录
+        {
+            this.Relogin();
+        }
+
+        private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)//退出
+        {
+            this.Close();
+        }
+
+        private void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e)//刷新报价库
+        {
+            try
+            {
+                this.PriceTreeListRefresh();
+            }
+            catch { }
+        }
+        #endregion
+    }
+}

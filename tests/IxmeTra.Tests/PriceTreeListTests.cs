@@ -1,0 +1,668 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using IxmeTra.Control;
+using Xunit;
+
+namespace IxmeTra.Tests
+{
+    using Control = System.Windows.Forms.Control;
+    using NodeKind = PriceTreeList.NodeKind;
+
+    /// <summary>
+    /// The price library tree as Main hosts it, on the cloud library of a new account of the server
+    /// stand-in and a fresh local store: its bar items clicked as the user clicks them (on the focused
+    /// node, only when enabled), the dialogs they open answered through their own controls, message
+    /// boxes answered Yes/OK and their text kept in Messages.
+    /// </summary>
+    [Collection(CloudServerFixture.Collection)]
+    public class PriceTreeListTests : IDisposable
+    {
+        private static readonly Type ProgramType = typeof(Main).Assembly.GetType("IxmeTra.Program");
+        private static string LocalCachePath { get { return Application.StartupPath + "/Data/localcache.adb"; } }
+        private static string LocalAdminPath { get { return Application.StartupPath + "/Data/localadmin.psw"; } }
+
+        private readonly CloudServerFixture Server;
+        private readonly List<string> Messages = new List<string>();
+
+        public PriceTreeListTests(CloudServerFixture server)
+        {
+            Server = server;
+            File.Delete(LocalCachePath);
+            File.Delete(LocalConnection.DataBasePath);
+            File.Delete(LocalAdminPath);
+            string user;
+            SetProgram("Cloud", server.SignInNewAccount(out user));
+            SetProgram("Local", new LocalConnection());
+            SetProgram("ToExit", false);
+            SetProgram("Relogin", false);
+        }
+
+        public void Dispose()
+        {
+            Cloud.Dispose();
+            Local.Dispose();
+        }
+
+        #region Program, forms and controls
+        private static void SetProgram(string name, object value) { ProgramType.GetField(name).SetValue(null, value); }
+        private static CloudConnection Cloud { get { return (CloudConnection)ProgramType.GetField("Cloud").GetValue(null); } }
+        private static LocalConnection Local { get { return (LocalConnection)ProgramType.GetField("Local").GetValue(null); } }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        private static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        private static void Type(Control form, string name, string text) { Find<Control>(form, name).Text = text; }
+
+        private static void Click(Control form, string name) { Find<Button>(form, name).PerformClick(); }
+
+        /// <summary>
+        /// Runs code that opens forms on this thread. Each window that opens (other than a message box)
+        /// gets the next answer, run from the message loop once it shows; message boxes are answered
+        /// Yes (or OK) and their text kept. An answer that throws, or 60 seconds gone, closes every
+        /// window and fails the test.
+        /// </summary>
+        private void Run(Action open, params Action<Form>[] answers)
+        {
+            var seen = new HashSet<Form>();
+            int next = 0;
+            DateTime until = DateTime.Now.AddSeconds(60);
+            bool timedOut = false;
+            Exception failure = null;
+            Action closeAll = () => { foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Close(); };
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (!Ready(form) || !seen.Add(form)) continue;
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null)
+                    {
+                        Messages.Add((string)text.GetValue(form));
+                        MessageBoxButtons buttons = (MessageBoxButtons)form.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                        bool yes = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel;
+                        form.BeginInvoke((Action)(() => form.DialogResult = yes ? DialogResult.Yes : DialogResult.OK));
+                    }
+                    else if (next < answers.Length)
+                    {
+                        Action<Form> answer = answers[next++];
+                        form.BeginInvoke((Action)(() =>
+                        {
+                            try { if (!form.IsDisposed) answer(form); }
+                            catch (Exception ex) { failure = failure ?? ex; closeAll(); }
+                        }));
+                    }
+                    else
+                    {
+                        failure = failure ?? new Exception("A window nobody answers opened: " + form.Text);
+                        form.BeginInvoke((Action)form.Close);
+                    }
+                }
+                if (DateTime.Now > until)
+                {
+                    timedOut = true;
+                    closeAll();
+                }
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Dispose(); }
+            if (failure != null) throw new Exception("An answer failed", failure);
+            Assert.False(timedOut, "the forms were still open after 60 seconds");
+            Assert.Equal(answers.Length, next);
+        }
+
+        /// <summary>A window is answered once it has shown (Mono's Form keeps that in shown_raised).</summary>
+        private static bool Ready(Form form)
+        {
+            FieldInfo shown = typeof(Form).GetField("shown_raised", BindingFlags.Instance | BindingFlags.NonPublic);
+            return form.Visible && (shown == null || (bool)shown.GetValue(form));
+        }
+
+        /// <summary>
+        /// Opens Main as Program does, runs the job on its price library tree (loaded as Main loads it)
+        /// and closes it; the dialogs the job opens get the answers, in the order they open.
+        /// </summary>
+        private void InMain(Action<PriceTreeList> job, params Action<Form>[] dialogs)
+        {
+            Action<Form> onMain = main =>
+            {
+                job(Find<PriceTreeList>(main, "priceTreeList1"));
+                main.Close();
+            };
+            Run(() =>
+            {
+                Main main = new Main();
+                SetProgram("MainForm", main);
+                Application.Run(main);
+            }, new[] { onMain }.Concat(dialogs).ToArray());
+        }
+
+        private static TreeList Nodes(PriceTreeList tree) { return Field<TreeList>(tree, "treeList1"); }
+
+        /// <summary>
+        /// The node of that kind in the cloud or local library (not among search results) found by its
+        /// name, or by its path from the library's root ("云盘报价库/category/item").
+        /// </summary>
+        private static TreeListNode Node(PriceTreeList tree, NodeKind kind, string path)
+        {
+            return Nodes(tree).GetNodeList().SingleOrDefault(n => (NodeKind)n["kind"] == kind && (NodeKind)n.RootNode["kind"] != NodeKind.SearchRoot &&
+                (path.Contains("/") ? PathOf(n) == path : n["name"].ToString() == path));
+        }
+
+        private static string PathOf(TreeListNode node)
+        {
+            string path = node["name"].ToString();
+            for (TreeListNode n = node.ParentNode; n != null; n = n.ParentNode) path = n["name"] + "/" + path;
+            return path;
+        }
+
+        private static TreeListNode Root(PriceTreeList tree, bool cloud)
+        {
+            return Nodes(tree).Nodes.Cast<TreeListNode>().Single(n => (NodeKind)n["kind"] == (cloud ? NodeKind.CloudRoot : NodeKind.LocalRoot));
+        }
+
+        /// <summary>Selects the node as a click on it does.</summary>
+        private static void Select(PriceTreeList tree, TreeListNode node)
+        {
+            Assert.NotNull(node);
+            Nodes(tree).SetFocusedNode(node);
+            Assert.Same(node, Nodes(tree).FocusedNode);
+        }
+
+        /// <summary>Clicks a bar item of the tree (its menu), which must be offered for the focused node.</summary>
+        private static void Click(PriceTreeList tree, string item)
+        {
+            BarItem bar = Field<BarItem>(tree, item);
+            Assert.True(bar.Enabled && bar.Visibility != BarItemVisibility.Never, bar.Caption + " is not offered");
+            bar.PerformClick();
+        }
+
+        private static string[] Children(TreeListNode node)
+        {
+            return node.Nodes.Cast<TreeListNode>().Select(n => n["name"].ToString()).ToArray();
+        }
+
+        private static NodeKind Category(bool cloud) { return cloud ? NodeKind.CloudCategory : NodeKind.LocalCategory; }
+        private static NodeKind Price(bool cloud) { return cloud ? NodeKind.CloudPrice : NodeKind.LocalPrice; }
+        #endregion
+
+        #region Libraries as stored
+        private static int NewCategory(bool cloud, int parentID, string name)
+        {
+            int id;
+            if (cloud) Cloud.PriceCategoryAddNew(parentID, name, "", "", out id);
+            else Local.PriceCategoryAddNew(parentID, name, "", "", out id);
+            return id;
+        }
+
+        private static int NewPrice(bool cloud, int categoryID, string name)
+        {
+            int id;
+            if (cloud)
+            {
+                using (DataTable dt = DAL._price_PriceAddNew.DataTable())
+                {
+                    var p = DAL._price_PriceAddNew.Default();
+                    p.pricename = name;
+                    p.ToDataRow(dt.Rows.Add());
+                    Cloud.PriceAddNew(categoryID, dt, out id);
+                }
+            }
+            else
+            {
+                using (DataTable dt = DALLocal.ITEMS_PRICE__PriceAddNew.DataTable())
+                {
+                    var p = DALLocal.ITEMS_PRICE__PriceAddNew.Default();
+                    p.pricename = name;
+                    p.ToDataRow(dt.Rows.Add());
+                    Local.PriceAddNew(categoryID, dt, out id);
+                }
+            }
+            return id;
+        }
+
+        /// <summary>The stored library: categories and (not deleted) items, each row with its parent's name.</summary>
+        private static void Library(bool cloud, out DataRow[] categories, out DataRow[] items)
+        {
+            DataTable cats, prices;
+            if (cloud) Cloud.PriceLibCategorysAndItemsGet(out cats, out prices);
+            else Local.PriceCategorysAndItemsGet(out cats, out prices);
+            categories = cats.AsEnumerable().ToArray();
+            items = prices.AsEnumerable().Where(a => !prices.Columns.Contains("deleted") || !a["deleted"].ToBool()).ToArray();
+        }
+
+        /// <summary>
+        /// The path ("category/subcategory/item") of every category and item of the stored library, in
+        /// the tree's order: the categories of a level by their stored order, each followed by what it
+        /// holds, then the items of the level by their stored order.
+        /// </summary>
+        private static string[] Stored(bool cloud)
+        {
+            DataRow[] categories, items;
+            Library(cloud, out categories, out items);
+            var paths = new List<string>();
+            Action<int, string> level = null;
+            level = (parentID, path) =>
+            {
+                foreach (DataRow c in categories.Where(a => a["parentid"].ToInt32() == parentID).OrderBy(a => a["sortid"].ToInt32()).ThenBy(a => a["ID"].ToInt32()))
+                {
+                    paths.Add(path + c["categoryname"]);
+                    level(c["ID"].ToInt32(), path + c["categoryname"] + "/");
+                }
+                foreach (DataRow p in items.Where(a => a["parentid"].ToInt32() == parentID).OrderBy(a => a["sortid"].ToInt32()).ThenBy(a => a["ID"].ToInt32()))
+                {
+                    paths.Add(path + p["pricename"]);
+                }
+            };
+            level(0, "");
+            return paths.ToArray();
+        }
+
+        private static DataRow StoredPrice(bool cloud, string name)
+        {
+            DataRow[] categories, items;
+            Library(cloud, out categories, out items);
+            return items.Single(p => p["pricename"].ToString() == name);
+        }
+        #endregion
+
+        #region Fee cells of the price editor
+        /// <summary>Types a value into the fee cell of the named fee, as the user does.</summary>
+        private static void TypeFee(TreeList fees, string name, string value)
+        {
+            TreeListNode node = fees.Nodes.Cast<TreeListNode>().Single(n => n["name"].ToString() == name);
+            fees.SetFocusedNode(node);
+            fees.FocusedColumn = fees.Columns["fee"];
+            fees.ShowEditor();
+            Assert.NotNull(fees.ActiveEditor);
+            fees.ActiveEditor.Text = value;
+            fees.CloseEditor();
+        }
+
+        /// <summary>Presses the 公式 button of the named fee's formula cell.</summary>
+        private static void FormulaButton(FeeFormulaList list, TreeList fees, string name)
+        {
+            fees.SetFocusedNode(fees.Nodes.Cast<TreeListNode>().Single(n => n["name"].ToString() == name));
+            fees.FocusedColumn = fees.Columns["formula"];
+            RepositoryItemButtonEdit formulaCell = Field<RepositoryItemButtonEdit>(list, "repositoryItemButtonEdit1");
+            formulaCell.RaiseButtonClick(new ButtonPressedEventArgs(formulaCell.Buttons.Single(b => b.Caption == "公式")));
+        }
+        #endregion
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void AddAndEditCategoryAndItem(bool cloud)
+        {
+            bool formulaShown = false;
+            InMain(tree =>
+            {
+                Select(tree, Root(tree, cloud));
+                Click(tree, "barButtonItem4");                                  // 新建项目分类
+                Select(tree, Node(tree, Category(cloud), "油漆工程"));
+                Click(tree, "barButtonItem5");                                  // 修改...
+                Select(tree, Node(tree, Category(cloud), "墙面油漆工程"));
+                Click(tree, "barButtonItem3");                                  // 新建施工项目
+                Assert.Equal(Price(cloud), tree.FocusedKind);
+                Click(tree, "barButtonItem5");                                  // 修改...
+            },
+            editor =>
+            {
+                Assert.Equal("新建报价库分类", editor.Text);
+                Click(editor, "simpleButton1");                                 // no name: refused
+                Type(editor, "textBox1", "油漆工程");
+                Type(editor, "textBox2", "YQ");
+                Click(editor, "simpleButton1");
+            },
+            editor =>
+            {
+                Assert.Equal("油漆工程", Find<Control>(editor, "textBox1").Text);
+                Type(editor, "textBox1", "墙面油漆工程");
+                Type(editor, "textBox3", "内部用");
+                Click(editor, "simpleButton1");
+            },
+            editor =>
+            {
+                Type(editor, "textBox1", "乳胶漆");
+                Type(editor, "comboBox1", "平米");
+                Type(editor, "comboBox2", "立邦");
+                FeeFormulaList list = Find<FeeFormulaList>(editor, "feeFormulaList1");
+                TreeList fees = Field<TreeList>(list, "tlFormulaList");
+                list.LoadRecommend();
+                TypeFee(fees, "利润", "0.2");
+                TypeFee(fees, "主材成本", "12.5");
+                TypeFee(fees, "人工成本", "8");
+                FormulaButton(list, fees, "辅材成本");
+                Click(editor, "simpleButton1");
+            },
+            formula =>
+            {
+                Type(formula, "textBox1", "主材成本*0.1+不存在");
+                formulaShown = Find<Control>(formula, "labelControl3").Text.Contains("不是可用的费用名称");
+                Click(formula, "simpleButton1");                                // refused, stays open
+                Type(formula, "textBox1", "主材成本*0.1");
+                Click(formula, "simpleButton1");
+            });
+
+            Assert.True(formulaShown);
+            Assert.Equal(new[] { "请输入分类名称。", "公式中的“不存在”不是可用的费用名称。" }, Messages);
+            Assert.Equal(new[] { "墙面油漆工程", "墙面油漆工程/乳胶漆" }, Stored(cloud));
+            DataRow price = StoredPrice(cloud, "乳胶漆");
+            Assert.Equal("平米", price["unit"]);
+            Assert.Equal("立邦", price["brand"]);
+            Assert.Equal("主材成本*0.1", price["fucaichengbenfml"]);
+            // Computed by the formulas: 主材 12.5×1.2 = 15, 辅材 1.25×1.2 = 1.5, 人工 8×1.2 = 9.6.
+            Assert.Equal(1.25m, price["fucaichengben"].ToDecimal());
+            Assert.Equal(15m, price["zhucai"].ToDecimal());
+            Assert.Equal(26.1m, price["price"].ToDecimal());
+            Assert.Equal(21.75m, price["chengben"].ToDecimal());
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void SearchAndLocate(bool cloud)
+        {
+            int category = NewCategory(cloud, 0, "水电工程");
+            NewPrice(cloud, category, "强电布线");
+            NewPrice(cloud, category, "弱电布线");
+            NewPrice(cloud, category, "开槽");
+            string[] found = null;
+            NodeKind located = NodeKind.SearchRoot;
+            string locatedIn = null;
+            InMain(tree =>
+            {
+                ButtonEdit search = Field<ButtonEdit>(tree, "buttonEdit1");
+                search.Text = "布线";
+                search.PerformClick(search.Properties.Buttons.Single(b => b.Caption == "查询"));
+                TreeListNode results = Nodes(tree).Nodes.Cast<TreeListNode>().Single(n => (NodeKind)n["kind"] == NodeKind.SearchRoot);
+                found = Children(results);
+                Select(tree, results.Nodes.Cast<TreeListNode>().Single(n => n["name"].ToString() == "弱电布线"));
+                Click(tree, "barButtonItem15");                                 // 转到该项在分类中的位置
+                located = tree.FocusedKind;
+                locatedIn = Nodes(tree).FocusedNode.ParentNode["name"].ToString();
+
+                search.Text = "没有这一项";
+                search.PerformClick(search.Properties.Buttons.Single(b => b.Caption == "查询"));
+            });
+
+            Assert.Equal(new[] { "强电布线", "弱电布线" }, found);
+            Assert.Equal(Price(cloud), located);
+            Assert.Equal("水电工程", locatedIn);
+            Assert.Equal(new[] { "没有符合查询条件的施工项目。" }, Messages);
+        }
+
+        [Fact]
+        public void CopyPasteWithinAndAcrossLibraries()
+        {
+            int cloudA = NewCategory(true, 0, "云A");
+            NewCategory(true, 0, "云B");
+            NewPrice(true, cloudA, "云项");
+            int localA = NewCategory(false, 0, "本A");
+            NewCategory(false, 0, "本B");
+            NewPrice(false, localA, "本项");
+            InMain(tree =>
+            {
+                Action<NodeKind, string, NodeKind, string> copy = (kind, name, toKind, to) =>
+                {
+                    Select(tree, Node(tree, kind, name));
+                    Click(tree, "barButtonItem8");                              // 复制
+                    Select(tree, Node(tree, toKind, to));
+                    Click(tree, "barButtonItem10");                             // 粘贴
+                };
+                copy(NodeKind.CloudPrice, "云项", NodeKind.CloudCategory, "云B");
+                copy(NodeKind.LocalPrice, "本项", NodeKind.CloudCategory, "云B");
+                copy(NodeKind.CloudCategory, "云A", NodeKind.LocalCategory, "本B");
+                copy(NodeKind.LocalCategory, "本A", NodeKind.LocalCategory, "本B");
+                copy(NodeKind.CloudPrice, "云盘报价库/云A/云项", NodeKind.LocalRoot, "本机报价库");
+                copy(NodeKind.LocalPrice, "本机报价库/本A/本项", NodeKind.LocalRoot, "本机报价库");
+                copy(NodeKind.LocalCategory, "本机报价库/本A", NodeKind.CloudRoot, "云盘报价库");
+                copy(NodeKind.CloudCategory, "云B", NodeKind.CloudCategory, "云A");
+            });
+
+            Assert.Equal(new[] { "云A", "云A/云B", "云A/云B/云项", "云A/云B/本项", "云A/云项", "云B", "云B/云项", "云B/本项", "本A", "本A/本项" }, Stored(true));
+            Assert.Equal(new[] { "本A", "本A/本项", "本B", "本B/云A", "本B/云A/云项", "本B/本A", "本B/本A/本项", "云项", "本项" }, Stored(false));
+            Assert.Empty(Messages);
+        }
+
+        [Fact]
+        public void CutPasteWithinAndAcrossLibraries()
+        {
+            int cloudA = NewCategory(true, 0, "云A");
+            int cloudB = NewCategory(true, 0, "云B");
+            NewPrice(true, cloudA, "云项1");
+            NewPrice(true, cloudA, "云项2");
+            NewPrice(true, cloudB, "云项3");
+            int localA = NewCategory(false, 0, "本A");
+            NewCategory(false, 0, "本B");
+            NewPrice(false, localA, "本项1");
+            NewPrice(false, localA, "本项2");
+            InMain(tree =>
+            {
+                Action<NodeKind, string, NodeKind, string> cut = (kind, name, toKind, to) =>
+                {
+                    Select(tree, Node(tree, kind, name));
+                    Click(tree, "barButtonItem9");                              // 剪切
+                    Select(tree, Node(tree, toKind, to));
+                    Click(tree, "barButtonItem10");                             // 粘贴
+                };
+                cut(NodeKind.CloudPrice, "云项1", NodeKind.CloudCategory, "云B");
+                cut(NodeKind.LocalPrice, "本项1", NodeKind.LocalCategory, "本B");
+                cut(NodeKind.CloudPrice, "云项2", NodeKind.LocalCategory, "本B");
+                cut(NodeKind.LocalPrice, "本项2", NodeKind.CloudCategory, "云A");
+                cut(NodeKind.LocalCategory, "本B", NodeKind.LocalCategory, "本A");
+                cut(NodeKind.CloudCategory, "云B", NodeKind.LocalCategory, "本A");
+                cut(NodeKind.LocalCategory, "本A", NodeKind.CloudRoot, "云盘报价库");
+            });
+
+            Assert.Equal(new[] { "云A", "云A/本项2", "本A", "本A/本B", "本A/本B/本项1", "本A/本B/云项2", "本A/云B", "本A/云B/云项3", "本A/云B/云项1" }, Stored(true));
+            Assert.Empty(Stored(false));
+            Assert.Empty(Messages);
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void MoveUpAndDown(bool cloud)
+        {
+            int category = NewCategory(cloud, 0, "甲");
+            NewCategory(cloud, 0, "乙");
+            NewCategory(cloud, 0, "丙");
+            NewPrice(cloud, category, "一");
+            NewPrice(cloud, category, "二");
+            string[] shown = null;
+            InMain(tree =>
+            {
+                Select(tree, Node(tree, Category(cloud), "甲"));
+                Click(tree, "barButtonItem14");                                 // 下移
+                Click(tree, "barButtonItem14");
+                Select(tree, Node(tree, Category(cloud), "丙"));
+                Click(tree, "barButtonItem13");                                 // 上移
+                Select(tree, Node(tree, Price(cloud), "二"));
+                Click(tree, "barButtonItem13");
+                shown = Children(Root(tree, cloud));
+            });
+
+            Assert.Equal(new[] { "丙", "乙", "甲" }, shown);
+            Assert.Equal(new[] { "丙", "乙", "甲", "甲/二", "甲/一" }, Stored(cloud));
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void Delete(bool cloud)
+        {
+            int kept = NewCategory(cloud, 0, "保留");
+            int gone = NewCategory(cloud, 0, "删除");
+            NewCategory(cloud, gone, "删除下级");
+            NewPrice(cloud, gone, "随分类删除");
+            NewPrice(cloud, kept, "删除项");
+            NewPrice(cloud, kept, "保留项");
+            string[] shown = null;
+            InMain(tree =>
+            {
+                Select(tree, Node(tree, Price(cloud), "删除项"));
+                Click(tree, "barButtonItem11");                                 // 删除
+                Select(tree, Node(tree, Category(cloud), "删除"));
+                Click(tree, "barButtonItem11");
+                shown = Children(Root(tree, cloud)).Concat(Children(Node(tree, Category(cloud), "保留"))).ToArray();
+            });
+
+            Assert.Equal(new[] { "确定要删除【删除项】吗？", "确定要删除【删除】吗？" }, Messages);
+            Assert.Equal(new[] { "保留", "保留项" }, shown);
+            Assert.Equal(new[] { "保留", "保留/保留项" }, Stored(cloud));
+        }
+
+        [Fact]
+        public void RestoreFromRecycleBin()
+        {
+            int category = NewCategory(true, 0, "木工");
+            NewCategory(true, 0, "还原到这里");
+            NewPrice(true, category, "吊顶");
+            NewPrice(true, category, "柜子");
+            string[] restored = null;
+            InMain(tree =>
+            {
+                Select(tree, Node(tree, NodeKind.CloudPrice, "吊顶"));
+                Click(tree, "barButtonItem11");                                 // 删除
+                Select(tree, Node(tree, NodeKind.CloudPrice, "柜子"));
+                Click(tree, "barButtonItem11");
+                Click(tree, "barButtonItem12");                                 // 云盘报价库回收站
+                restored = Children(Node(tree, NodeKind.CloudCategory, "还原到这里"));
+            },
+            recycle =>
+            {
+                TreeList bin = Field<TreeList>(recycle, "treeList1");
+                Assert.Equal(2, bin.Nodes.Count);
+                bin.Nodes.Cast<TreeListNode>().Single(n => n["pricename"].ToString() == "吊顶")["checkstate"] = true;
+                Field<BarItem>(recycle, "barButtonItem4").PerformClick();       // 还原
+                Assert.Equal(new[] { "柜子" }, bin.Nodes.Cast<TreeListNode>().Select(n => n["pricename"].ToString()));
+                Field<BarItem>(recycle, "barButtonItem7").PerformClick();       // 关闭
+            },
+            selector =>
+            {
+                PriceTreeList choices = Find<PriceTreeList>(selector, "priceTreeList1");
+                Assert.False(Root(choices, false).Visible);
+                Select(choices, Node(choices, NodeKind.CloudCategory, "还原到这里"));
+                Click(selector, "simpleButton1");
+            });
+
+            Assert.Equal(new[] { "吊顶" }, restored);
+            Assert.Equal(new[] { "木工", "还原到这里", "还原到这里/吊顶" }, Stored(true));
+            Assert.Equal(new[] { "确定要删除【吊顶】吗？", "确定要删除【柜子】吗？" }, Messages);
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void Import(bool cloud)
+        {
+            NewCategory(cloud, 0, "先选的分类");
+            NewCategory(cloud, 0, "导入到这里");
+            string file = Path.Combine(Path.GetTempPath(), "ixmetra-import-" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(file,
+                "编码,名称,单位,品牌,主材成本,利润,主材费用公式,单价公式,工艺做法\r\n" +
+                "A01,\"地砖铺贴\",平米,马可波罗,100,0.2,主材成本*(1+利润),主材费用,\"1. 找平\n2. 铺贴\"\r\n" +
+                "A02,踢脚线,米,,12.5,0,,\r\n" +
+                ",,,,,,,\r\n", new UTF8Encoding(true));
+            string[] shown = null;
+            try
+            {
+                InMain(tree =>
+                {
+                    Select(tree, Node(tree, Category(cloud), "先选的分类"));
+                    Click(tree, "barButtonItem6");                              // 导入外部数据...
+                    shown = Children(Node(tree, Category(cloud), "导入到这里"));
+                },
+                import =>
+                {
+                    Type(import, "textBox1", file);
+                    Assert.Equal(2, ((DataTable)Find<DataGridView>(import, "dataGridView1").DataSource).Rows.Count);   // the empty line left out
+                    // Another category, chosen through the category box.
+                    ButtonEdit category = Field<ButtonEdit>(Find<PriceCategoryButtonEdit>(import, "priceCategoryButtonEdit1"), "buttonEdit1");
+                    category.PerformClick(category.Properties.Buttons.Single());
+                    Assert.EndsWith("\\导入到这里", category.Text);
+                    Click(import, "simpleButton1");                             // 导入
+                },
+                selector =>
+                {
+                    PriceTreeList choices = Find<PriceTreeList>(selector, "priceTreeList1");
+                    Select(choices, Node(choices, Category(cloud), "导入到这里"));
+                    Click(selector, "simpleButton1");
+                });
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+
+            Assert.Empty(Messages);
+            Assert.Equal(new[] { "地砖铺贴", "踢脚线" }, shown);
+            Assert.Equal(new[] { "先选的分类", "导入到这里", "导入到这里/地砖铺贴", "导入到这里/踢脚线" }, Stored(cloud));
+            DataRow tile = StoredPrice(cloud, "地砖铺贴");
+            Assert.Equal("A01", tile["pricecode"]);
+            Assert.Equal("马可波罗", tile["brand"]);
+            Assert.Equal("1. 找平\n2. 铺贴", tile["gongyi"]);
+            Assert.Equal("主材成本*(1+利润)", tile["zhucaifml"]);
+            Assert.Equal(120m, tile["zhucai"].ToDecimal());
+            Assert.Equal(120m, tile["price"].ToDecimal());
+            Assert.Equal(12.5m, StoredPrice(cloud, "踢脚线")["zhucaichengben"].ToDecimal());
+        }
+
+        [Fact]
+        public void OfflineTheLocalLibraryAsksForTheLocalAdmin()
+        {
+            Cloud.Dispose();
+            SetProgram("Cloud", new CloudConnection());
+            InMain(tree =>
+            {
+                Select(tree, Root(tree, false));
+                Click(tree, "barButtonItem4");                                  // 新建项目分类
+                Select(tree, Root(tree, false));
+                Click(tree, "barButtonItem4");
+            },
+            login =>
+            {
+                Type(login, "textBox1", "admin1");
+                Type(login, "textBox2", "admin2");
+                Click(login, "simpleButton1");                                  // differ: refused
+                Type(login, "textBox2", "admin1");
+                Click(login, "simpleButton1");
+            },
+            editor =>
+            {
+                Type(editor, "textBox1", "离线分类");
+                Click(editor, "simpleButton1");
+            },
+            editor =>
+            {
+                Type(editor, "textBox1", "再建一个");
+                Click(editor, "simpleButton1");
+            });
+
+            Assert.True(Local.IsAdmin);
+            Assert.Equal(new[] { "两次输入的密码不一致。" }, Messages);
+            Assert.Equal(new[] { "离线分类", "再建一个" }, Stored(false));
+        }
+    }
+}
