@@ -116,6 +116,14 @@ namespace IxmeTra
         }
 
         /// <summary>
+        /// 修改分类的名称、编码和备注
+        /// </summary>
+        public void PriceCategoryEdit(int ID, DataTable Category)
+        {
+            DbQuery.Update(DALLocal.ITEMS_CAT__PriceCategoryEdit.ViewDef, ID, Category.Rows[0]);
+        }
+
+        /// <summary>
         /// 删除分类及其全部下级分类，连同这些分类中的施工项目
         /// </summary>
         public void PriceCategoryRemove(int CategoryID)

@@ -205,19 +205,7 @@ namespace CloudServer
         [Action(Access.User)]
         private void PriceAddNew(Call c)
         {
-            PriceLibWrite(c);
-            int parentID = c.Int("ParentID");
-            CheckCategory(c, parentID);
-            DataTable prices = c.Table(0);
-            CheckCapacity(c, Store.Price, prices.Rows.Count);
-            int sort = NextSort(c, Store.Price, parentID), newID = 0;
-            foreach (DataRow price in prices.Rows)
-            {
-                int id = AddPrice(c, price, DAL._price_PriceAddNew.DataTable(), parentID, sort++)["ID"].ToInt32();
-                if (newID == 0)
-                    newID = id;
-            }
-            c.Set("NewID", newID);
+            AddPrices(c, DAL._price_PriceAddNew.DataTable());
         }
 
         [Action(Access.User)]
@@ -241,6 +229,14 @@ namespace CloudServer
         [Action(Access.User)]
         private void PriceLibImport(Call c)
         {
+            AddPrices(c, DAL._price_PriceLibImport.DataTable());
+        }
+
+        /// <summary>
+        /// 把请求的第一个表的各行按Schema的列加到ParentID分类的末尾，回复第一个新ID
+        /// </summary>
+        private void AddPrices(Call c, DataTable Schema)
+        {
             PriceLibWrite(c);
             int parentID = c.Int("ParentID");
             CheckCategory(c, parentID);
@@ -249,7 +245,7 @@ namespace CloudServer
             int sort = NextSort(c, Store.Price, parentID), newID = 0;
             foreach (DataRow price in prices.Rows)
             {
-                int id = AddPrice(c, price, DAL._price_PriceLibImport.DataTable(), parentID, sort++)["ID"].ToInt32();
+                int id = AddPrice(c, price, Schema, parentID, sort++)["ID"].ToInt32();
                 if (newID == 0)
                     newID = id;
             }

@@ -147,11 +147,7 @@ namespace IxmeTra.Control
                     v.categorycode = Code;
                     v.internalremark = Remark;
                     v.ToDataRow(dt.Rows.Add());
-                    // 本机连接没有修改分类的方法，按DALLocal的记录直接更新本机数据文件
-                    using (OleDbQuery Db = new OleDbQuery(LocalConnection.DataBasePath, "LOCAL_DB_PASSWORD"))
-                    {
-                        Db.Update(DALLocal.ITEMS_CAT__PriceCategoryEdit.ViewDef, ID, dt.Rows[0]);
-                    }
+                    Program.Local.PriceCategoryEdit(ID, dt);
                 }
             }
         }
