@@ -147,7 +147,7 @@ namespace IxmeTra.Control
             // 
             // openFileDialog1
             // 
-            this.openFileDialog1.Filter = "Excel文件(*.xlsx)|*.xlsx|CSV文件(*.csv)|*.csv";
+            this.openFileDialog1.Filter = "CSV文件(*.csv)|*.csv";
             this.openFileDialog1.Title = "选择要导入的数据文件";
             // 
             // PriceImport

@@ -6,13 +6,11 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using System.Xml;
-using ICSharpCode.SharpZipLib.Zip;
 
 namespace IxmeTra.Control
 {
     /// <summary>
-    /// 导入外部数据：把Excel（.xlsx）或CSV文件中的施工项目导入到报价库分类中
+    /// 导入外部数据：把CSV文件（Excel另存为.csv）中的施工项目导入到报价库分类中
     /// 文件第一行为列名，按列名对应施工项目的字段；费用名称后加“公式”的列为该费用的公式
     /// </summary>
     public partial class PriceImport : DevExpress.XtraEditors.XtraForm
@@ -127,22 +125,19 @@ namespace IxmeTra.Control
 
         #region 读文件
         /// <summary>
-        /// 读入.xlsx（第一个工作表）或.csv文件，第一行为列名
+        /// 读入.csv文件，第一行为列名
         /// </summary>
         static DataTable ReadFile(string Path)
         {
             List<string[]> Lines;
             switch (System.IO.Path.GetExtension(Path).ToLower())
             {
-                case ".xlsx":
-                    Lines = ReadXlsx(Path);
-                    break;
                 case ".csv":
                 case ".txt":
                     Lines = ReadCsv(Path);
                     break;
                 default:
-                    UserException.Throw("不支持该文件格式，请将Excel文件另存为.xlsx或.csv格式后再导入。", UserException.ExceptionIcon.Info);
+                    UserException.Throw("不支持该文件格式，请将Excel文件另存为.csv格式后再导入。", UserException.ExceptionIcon.Info);
                     return null;
             }
             DataTable dt = new DataTable("ImportData");
@@ -212,107 +207,6 @@ namespace IxmeTra.Control
             return Lines;
         }
 
-        static List<string[]> ReadXlsx(string Path)
-        {
-            const string ns = "http://schemas.openxmlformats.org/spreadsheetml/2006/main";
-            List<string[]> Lines = new List<string[]>();
-            using (ZipFile Zip = new ZipFile(Path))
-            {
-                // 共享字符串
-                List<string> Strings = new List<string>();
-                XmlDocument ss = ReadZipXml(Zip, "xl/sharedStrings.xml");
-                if (ss != null)
-                {
-                    XmlNamespaceManager nm = new XmlNamespaceManager(ss.NameTable);
-                    nm.AddNamespace("x", ns);
-                    foreach (XmlNode si in ss.SelectNodes("/x:sst/x:si", nm))
-                    {
-                        Strings.Add(string.Concat(si.SelectNodes(".//x:t", nm).Cast<XmlNode>().Select(a => a.InnerText)));
-                    }
-                }
-                // 第一个工作表
-                string SheetPath = "xl/worksheets/sheet1.xml";
-                XmlDocument wb = ReadZipXml(Zip, "xl/workbook.xml");
-                XmlDocument rels = ReadZipXml(Zip, "xl/_rels/workbook.xml.rels");
-                if (wb != null && rels != null)
-                {
-                    XmlNamespaceManager nm = new XmlNamespaceManager(wb.NameTable);
-                    nm.AddNamespace("x", ns);
-                    XmlElement Sheet = wb.SelectSingleNode("/x:workbook/x:sheets/x:sheet", nm) as XmlElement;
-                    if (Sheet != null)
-                    {
-                        string rid = Sheet.GetAttribute("id", "http://schemas.openxmlformats.org/officeDocument/2006/relationships");
-                        foreach (XmlElement Rel in rels.DocumentElement.ChildNodes.OfType<XmlElement>())
-                        {
-                            if (Rel.GetAttribute("Id") == rid)
-                            {
-                                string Target = Rel.GetAttribute("Target");
-                                SheetPath = Target.StartsWith("/") ? Target.Substring(1) : "xl/" + Target;
-                            }
-                        }
-                    }
-                }
-                XmlDocument ws = ReadZipXml(Zip, SheetPath);
-                if (ws == null) UserException.Throw("文件中找不到工作表。", UserException.ExceptionIcon.Error);
-                XmlNamespaceManager wnm = new XmlNamespaceManager(ws.NameTable);
-                wnm.AddNamespace("x", ns);
-                foreach (XmlElement Row in ws.SelectNodes("/x:worksheet/x:sheetData/x:row", wnm))
-                {
-                    List<string> Cells = new List<string>();
-                    foreach (XmlElement Cell in Row.SelectNodes("x:c", wnm))
-                    {
-                        int Col = ColumnIndex(Cell.GetAttribute("r"));
-                        if (Col < 0) Col = Cells.Count;
-                        while (Cells.Count < Col) Cells.Add("");
-                        string Value;
-                        XmlNode v = Cell.SelectSingleNode("x:v", wnm);
-                        switch (Cell.GetAttribute("t"))
-                        {
-                            case "s":
-                                Value = v == null ? "" : Strings[int.Parse(v.InnerText, CultureInfo.InvariantCulture)];
-                                break;
-                            case "inlineStr":
-                                Value = string.Concat(Cell.SelectNodes(".//x:t", wnm).Cast<XmlNode>().Select(a => a.InnerText));
-                                break;
-                            default:
-                                Value = v == null ? "" : v.InnerText;
-                                break;
-                        }
-                        if (Col < Cells.Count) Cells[Col] = Value; else Cells.Add(Value);
-                    }
-                    Lines.Add(Cells.ToArray());
-                }
-            }
-            return Lines;
-        }
-
-        static XmlDocument ReadZipXml(ZipFile Zip, string Name)
-        {
-            ZipEntry Entry = Zip.GetEntry(Name);
-            if (Entry == null) return null;
-            XmlDocument Doc = new XmlDocument();
-            using (Stream s = Zip.GetInputStream(Entry))
-            {
-                Doc.Load(s);
-            }
-            return Doc;
-        }
-
-        /// <summary>
-        /// 单元格地址（如“AB12”）的列序号，从0开始
-        /// </summary>
-        static int ColumnIndex(string CellRef)
-        {
-            int Index = 0;
-            int Letters = 0;
-            foreach (char c in CellRef.ToUpper())
-            {
-                if (c < 'A' || c > 'Z') break;
-                Index = Index * 26 + (c - 'A' + 1);
-                Letters++;
-            }
-            return Letters == 0 ? -1 : Index - 1;
-        }
         #endregion
 
         #region 导入
