@@ -26,6 +26,16 @@ namespace IxmeTra.Control
         }
         #endregion
 
+        /// <summary>
+        /// 选择分类时在云盘报价库中新建或修改过分类
+        /// </summary>
+        public bool CloudUpdated { get; private set; }
+
+        /// <summary>
+        /// 选择分类时在本机报价库中新建或修改过分类
+        /// </summary>
+        public bool LocalUpdated { get; private set; }
+
         public PriceCategoryButtonEdit()
         {
             InitializeComponent();
@@ -39,7 +49,11 @@ namespace IxmeTra.Control
                 PriceTreeList.NodeKind kind;
                 int id;
                 string path;
-                if (PriceCategorySelector.Shows(true, true, out kind, out id, out path))
+                bool cloudUpdated, localUpdated;
+                bool selected = PriceCategorySelector.Shows(true, true, out kind, out id, out path, out cloudUpdated, out localUpdated);
+                this.CloudUpdated |= cloudUpdated;
+                this.LocalUpdated |= localUpdated;
+                if (selected)
                 {
                     this.Kind = kind;
                     this.ID = id;

@@ -46,7 +46,7 @@ namespace IxmeTra.Control
                 f.IsCloud = Kind == PriceTreeList.NodeKind.CloudRoot || Kind == PriceTreeList.NodeKind.CloudCategory;
                 f.ID = Parent["ID"].ToInt32();
                 f.Text = "新建报价库分类";
-                f.labelControl5.Text = "上级分类：" + PathGet(Parent);
+                f.labelControl5.Text = "上级分类：" + PriceTreeList.PathGet(Parent);
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     NewCategoryID = f.NewID;
@@ -75,15 +75,6 @@ namespace IxmeTra.Control
             }
         }
 
-        static string PathGet(TreeListNode Node)
-        {
-            string Path = Node["name"].ToString();
-            if (Node.ParentNode != null)
-            {
-                Path = PathGet(Node.ParentNode) + "\\" + Path;
-            }
-            return Path;
-        }
         #endregion
 
         #region 载入及保存

@@ -81,8 +81,6 @@ namespace IxmeTra.Control
         /// 文件中读出的数据（列名为文件第一行）
         /// </summary>
         DataTable FileData;
-        PriceTreeList.NodeKind ResultKind;
-        int ResultID;
         bool CloudUpdated = false;
         bool LocalUpdated = false;
         #endregion
@@ -114,10 +112,10 @@ namespace IxmeTra.Control
                 f.priceCategoryButtonEdit1.ID = FocusedID;
                 f.priceCategoryButtonEdit1.Path = FocusedPath;
                 bool Imported = f.ShowDialog() == DialogResult.OK;
-                Kind = f.ResultKind;
-                ID = f.ResultID;
-                CloudUpdated = f.CloudUpdated;
-                LocalUpdated = f.LocalUpdated;
+                Kind = f.priceCategoryButtonEdit1.Kind;
+                ID = f.priceCategoryButtonEdit1.ID;
+                CloudUpdated = f.CloudUpdated || f.priceCategoryButtonEdit1.CloudUpdated;
+                LocalUpdated = f.LocalUpdated || f.priceCategoryButtonEdit1.LocalUpdated;
                 return Imported;
             }
         }
@@ -335,8 +333,6 @@ namespace IxmeTra.Control
                     LocalUpdated = true;
                 }
             }
-            ResultKind = Kind;
-            ResultID = ID;
         }
         #endregion
 

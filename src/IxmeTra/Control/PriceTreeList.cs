@@ -640,7 +640,7 @@ namespace IxmeTra.Control
         /// </summary>
         /// <param name="Node"></param>
         /// <returns></returns>
-        private string PathGet(TreeListNode Node)
+        internal static string PathGet(TreeListNode Node)
         {
             // Recursion stops at a root, whose ParentNode is null, so the root's caption is always
             // the first segment.
