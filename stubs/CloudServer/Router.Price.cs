@@ -403,9 +403,8 @@ namespace CloudServer
             if (!categories.AsEnumerable().Any(a => a["ID"].ToInt32() == srcID))
                 throw new CloudException(NoCategory);
             CheckCapacity(c, Store.Price, prices.Rows.Count);
-            // Parents before children; the rows come in the local sort order, which is kept.
+            // Parents before children; each row keeps its local sort number.
             Dictionary<int, int> map = new Dictionary<int, int>();
-            Dictionary<int, int> sorts = new Dictionary<int, int>();
             List<DataRow> pending = categories.AsEnumerable().ToList();
             bool added = true;
             while (added)
@@ -419,24 +418,17 @@ namespace CloudServer
                         parentID = desID;
                     else if (!map.TryGetValue(localParent, out parentID))
                         continue;
-                    int sort;
-                    if (localID == srcID)
-                        sort = NextSort(c, Store.PriceCategory, desID);
-                    else
-                        sorts[parentID] = sort = (sorts.ContainsKey(parentID) ? sorts[parentID] : 0) + 1;
+                    int sort = localID == srcID ? NextSort(c, Store.PriceCategory, desID) : category["sortid"].ToInt32();
                     map[localID] = AddCategory(c, category, DAL._pricecategory_PriceCopyCategoryFromLocal.DataTable(), parentID, sort)["ID"].ToInt32();
                     pending.Remove(category);
                     added = true;
                 }
             }
-            Dictionary<int, int> priceSorts = new Dictionary<int, int>();
             foreach (DataRow price in prices.Rows)
             {
                 int parentID;
-                if (!map.TryGetValue(price["parentid"].ToInt32(), out parentID))
-                    continue;
-                priceSorts[parentID] = (priceSorts.ContainsKey(parentID) ? priceSorts[parentID] : 0) + 1;
-                AddPrice(c, price, DAL._price_PriceCopyCategoryFromLocal.DataTable(), parentID, priceSorts[parentID]);
+                if (map.TryGetValue(price["parentid"].ToInt32(), out parentID))
+                    AddPrice(c, price, DAL._price_PriceCopyCategoryFromLocal.DataTable(), parentID, price["sortid"].ToInt32());
             }
             c.Set("NewCategoryID", map[srcID]);
         }

@@ -102,6 +102,7 @@ namespace CloudServer
                 DataRow row = Store.NewRow(Store.Projects);
                 Store.Assign(row, source, DAL._projects_ProjectCopy.DataTable(), "ID");
                 row["ID"] = newID = Store.NewID(Store.Projects);
+                row["ownerchilduserid"] = c.ChildUserID;
                 row["createtime"] = row["modifytime"] = DateTime.Now;
                 row["deleted"] = false;
                 row["stamp"] = Store.NewStamp();
