@@ -37,7 +37,6 @@ namespace System.Data.OleDb
 
         public CommandType CommandType
         {
-            get { return Inner.CommandType; }
             set { Inner.CommandType = value; }
         }
 
@@ -54,7 +53,6 @@ namespace System.Data.OleDb
 
         public int ExecuteNonQuery() { return Prepared().ExecuteNonQuery(); }
 
-        public OleDbDataReader ExecuteReader() { return new OleDbDataReader(Prepared().ExecuteReader()); }
 
         public void Dispose() { Inner.Dispose(); }
 
@@ -90,7 +88,7 @@ namespace System.Data.OleDb
 
     /// <summary>
     /// The names come without '@' ("CarID0") while the text has "@CarID0"; Mono.Data.Sqlite
-    /// matches them as they are. Parameters named "?" bind in order to the "?" markers.
+    /// matches them as they are.
     /// </summary>
     public class OleDbParameterCollection
     {
@@ -128,9 +126,7 @@ namespace System.Data.OleDb
 
         internal OleDbParameter(string name)
         {
-            // "?" is Jet's unnamed marker; Mono.Data.Sqlite binds unnamed parameters in order, but
-            // fails on two parameters both named "?".
-            Inner = new SqliteParameter(name == "?" ? null : name);
+            Inner = new SqliteParameter(name);
         }
 
         public OleDbType OleDbType
@@ -153,19 +149,5 @@ namespace System.Data.OleDb
                                               : Convert.ToString(v, CultureInfo.InvariantCulture);
             Inner.Value = v ?? DBNull.Value;
         }
-    }
-
-    /// <summary>Forward-only reader (the legacy forms only).</summary>
-    public class OleDbDataReader
-    {
-        readonly SqliteDataReader inner;
-
-        internal OleDbDataReader(SqliteDataReader inner) { this.inner = inner; }
-
-        public bool HasRows { get { return inner.HasRows; } }
-
-        public bool Read() { return inner.Read(); }
-
-        public object this[string name] { get { return inner[name]; } }
     }
 }

@@ -41,12 +41,7 @@ namespace System.Data.OleDb
         /// </summary>
         public DataTable GetSchema(string collectionName)
         {
-            if (!string.Equals(collectionName, "Tables", StringComparison.OrdinalIgnoreCase))
-                return Inner.GetSchema(collectionName);
-
             var tables = new DataTable("Tables");
-            tables.Columns.Add("TABLE_CATALOG", typeof(string));
-            tables.Columns.Add("TABLE_SCHEMA", typeof(string));
             tables.Columns.Add("TABLE_NAME", typeof(string));
             tables.Columns.Add("TABLE_TYPE", typeof(string));
             using (var cmd = new SqliteCommand("SELECT name, type FROM sqlite_master WHERE type IN ('table','view') ORDER BY name", Inner))
@@ -57,7 +52,7 @@ namespace System.Data.OleDb
                     string name = reader.GetString(0);
                     string type = reader.GetString(1) == "view" ? "VIEW"
                         : name.StartsWith("sqlite_", StringComparison.OrdinalIgnoreCase) ? "SYSTEM TABLE" : "TABLE";
-                    tables.Rows.Add(DBNull.Value, DBNull.Value, name, type);
+                    tables.Rows.Add(name, type);
                 }
             }
             return tables;
