@@ -16,17 +16,15 @@ namespace IxmeTra.Tests
     /// The start as Program joins it: Welcome (sign in, registration, forgotten password, remembered
     /// accounts) and Main with both price libraries, against the cloud server stand-in, each test on
     /// a fresh local cache and local store. The forms are driven through their own controls;
-    /// message boxes are closed as they come and their text kept in Messages.
+    /// message boxes are answered and their text kept in Messages.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class StartTests : IDisposable
+    public class StartTests : FormsTest, IDisposable
     {
         private const string Password = CloudServerFixture.Password;
-        private static readonly Type ProgramType = typeof(Main).Assembly.GetType("IxmeTra.Program");
         private static string LocalCachePath { get { return Application.StartupPath + "/Data/localcache.adb"; } }
 
         private readonly CloudServerFixture Server;
-        private readonly List<string> Messages = new List<string>();
 
         public StartTests(CloudServerFixture server)
         {
@@ -42,77 +40,10 @@ namespace IxmeTra.Tests
         public void Dispose()
         {
             Cloud.Dispose();
-            ((LocalConnection)ProgramField("Local")).Dispose();
+            Local.Dispose();
         }
 
-        #region Program, forms and controls
-        private static object ProgramField(string name) { return ProgramType.GetField(name).GetValue(null); }
-        private static void SetProgram(string name, object value) { ProgramType.GetField(name).SetValue(null, value); }
-        private static CloudConnection Cloud { get { return (CloudConnection)ProgramField("Cloud"); } }
-
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
-        private static void Type(Control form, string name, string text) { Find<Control>(form, name).Text = text; }
-
-        /// <summary>A click as the user gives it: buttons through PerformClick (nothing when disabled), links through OnClick.</summary>
-        private static void Click(Control form, string name)
-        {
-            Control control = Find<Control>(form, name);
-            if (control is Button) ((Button)control).PerformClick();
-            else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>
-        /// Runs code that opens forms on this thread. Each window that opens (other than a message
-        /// box) gets the next answer, run from the message loop once it shows; message boxes are
-        /// closed and their text kept. An answer that throws, or 60 seconds gone, closes every
-        /// window and fails the test.
-        /// </summary>
-        private void Run(Action open, params Action<Form>[] answers)
-        {
-            var seen = new HashSet<Form>();
-            int next = 0;
-            DateTime until = DateTime.Now.AddSeconds(60);
-            bool timedOut = false;
-            Exception failure = null;
-            Action closeAll = () => { foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Close(); };
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (!seen.Add(form)) continue;
-                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (text != null)
-                    {
-                        Messages.Add((string)text.GetValue(form));
-                        form.BeginInvoke((Action)form.Close);
-                    }
-                    else if (next < answers.Length)
-                    {
-                        Action<Form> answer = answers[next++];
-                        form.BeginInvoke((Action)(() =>
-                        {
-                            try { if (!form.IsDisposed) answer(form); }
-                            catch (Exception ex) { failure = failure ?? ex; closeAll(); }
-                        }));
-                    }
-                }
-                if (DateTime.Now > until)
-                {
-                    timedOut = true;
-                    closeAll();
-                }
-            };
-            timer.Start();
-            try { open(); }
-            finally { timer.Dispose(); }
-            if (failure != null) throw new Exception("An answer failed", failure);
-            Assert.False(timedOut, "the forms were still open after 60 seconds");
-        }
+        #region Forms
 
         /// <summary>Shows a new Welcome as Program does (Application.Run) and answers it.</summary>
         private void RunWelcome(bool allowAutoLogin, params Action<Form>[] answers)

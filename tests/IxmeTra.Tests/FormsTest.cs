@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace IxmeTra.Tests
+{
+    using Control = System.Windows.Forms.Control;
+
+    /// <summary>
+    /// Tests that drive the program's forms as a user does: IxmeTra.Program's fields, the forms' own
+    /// controls, and a runner that answers each window as it opens; message boxes are answered
+    /// Yes/OK and their text kept in Messages.
+    /// </summary>
+    public abstract class FormsTest
+    {
+        protected static readonly Type ProgramType = typeof(Main).Assembly.GetType("IxmeTra.Program");
+        protected readonly List<string> Messages = new List<string>();
+
+        protected static object ProgramField(string name) { return ProgramType.GetField(name).GetValue(null); }
+        protected static void SetProgram(string name, object value) { ProgramType.GetField(name).SetValue(null, value); }
+        protected static CloudConnection Cloud { get { return (CloudConnection)ProgramField("Cloud"); } }
+        protected static LocalConnection Local { get { return (LocalConnection)ProgramField("Local"); } }
+
+        protected static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        protected static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        protected static void Type(Control form, string name, string text) { Find<Control>(form, name).Text = text; }
+
+        /// <summary>A click as the user gives it: buttons through PerformClick (nothing when disabled), links through OnClick.</summary>
+        protected static void Click(Control form, string name)
+        {
+            Control control = Find<Control>(form, name);
+            if (control is Button) ((Button)control).PerformClick();
+            else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs code that opens forms on this thread. Each window that opens (other than a message box)
+        /// gets the next answer, run from the message loop once it shows; message boxes are answered
+        /// Yes (or OK) and their text kept. An answer that throws, or 60 seconds gone, closes every
+        /// window and fails the test.
+        /// </summary>
+        protected void Run(Action open, params Action<Form>[] answers)
+        {
+            var seen = new HashSet<Form>();
+            int next = 0;
+            DateTime until = DateTime.Now.AddSeconds(60);
+            bool timedOut = false;
+            Exception failure = null;
+            Action closeAll = () => { foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Close(); };
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (!Ready(form) || !seen.Add(form)) continue;
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null)
+                    {
+                        Messages.Add((string)text.GetValue(form));
+                        MessageBoxButtons buttons = (MessageBoxButtons)form.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                        bool yes = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel;
+                        form.BeginInvoke((Action)(() => form.DialogResult = yes ? DialogResult.Yes : DialogResult.OK));
+                    }
+                    else if (next < answers.Length)
+                    {
+                        Action<Form> answer = answers[next++];
+                        form.BeginInvoke((Action)(() =>
+                        {
+                            try { if (!form.IsDisposed) answer(form); }
+                            catch (Exception ex) { failure = failure ?? ex; closeAll(); }
+                        }));
+                    }
+                    else
+                    {
+                        failure = failure ?? new Exception("A window nobody answers opened: " + form.Text);
+                        form.BeginInvoke((Action)form.Close);
+                    }
+                }
+                if (DateTime.Now > until)
+                {
+                    timedOut = true;
+                    closeAll();
+                }
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Dispose(); }
+            if (failure != null) throw new Exception("An answer failed", failure);
+            Assert.False(timedOut, "the forms were still open after 60 seconds");
+            Assert.Equal(answers.Length, next);
+        }
+
+        /// <summary>A window is answered once it has shown (Mono's Form keeps that in shown_raised).</summary>
+        protected static bool Ready(Form form)
+        {
+            FieldInfo shown = typeof(Form).GetField("shown_raised", BindingFlags.Instance | BindingFlags.NonPublic);
+            return form.Visible && (shown == null || (bool)shown.GetValue(form));
+        }
+    }
+}
