@@ -12,15 +12,14 @@ namespace IxmeTra.Tests
 {
     /// <summary>
     /// CloudConnection as Program makes it, against the cloud server stand-in; each test on its own
-    /// new account. Refusals go the way KeepSession and HelpGet send (RequestAndGetResponse(ds, false)),
-    /// which throws the server's message without a message box.
+    /// new account. A refused public call shows its message box (closed by WindowCloser) and throws
+    /// the server's message.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
     public class CloudConnectionTests : IDisposable
     {
         private const string Password = CloudServerFixture.Password;
         private const string LoginedElsewhere = "该用户已在其他地方登录。同一帐号不能同时在多处登录。";
-        private static readonly MethodInfo RequestAndGetResponse = typeof(CloudConnection).GetMethod("RequestAndGetResponse", BindingFlags.Instance | BindingFlags.NonPublic);
         private static readonly MethodInfo KeepSessionMethod = typeof(CloudConnection).GetMethod("KeepSession", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
         private static readonly Type ProgramType = typeof(CloudConnection).Assembly.GetType("IxmeTra.Program");
 
@@ -104,30 +103,10 @@ namespace IxmeTra.Tests
             return shape;
         }
 
-        /// <summary>
-        /// Sends the action with the parameters and tables its public method sends, through
-        /// RequestAndGetResponse(ds, false), and returns the message it is refused with.
-        /// </summary>
-        private static string Refusal(CloudConnection cloud, string action, Action<DataTable> parameters, params DataTable[] tables)
+        /// <summary>The message a public call is refused with (its box is closed by WindowCloser).</summary>
+        private static string Refusal(Action call)
         {
-            using (DataSet request = new DataSet())
-            {
-                DataTable info = new DataTable("RequestInfo");
-                info.Rows.Add();
-                info.AddColumnsAndFillValue("Action", action);
-                if (parameters != null) parameters(info);
-                request.Tables.Add(info);
-                foreach (DataTable table in tables) request.Tables.Add(table);
-                try
-                {
-                    RequestAndGetResponse.Invoke(cloud, new object[] { request, false });
-                }
-                catch (TargetInvocationException e)
-                {
-                    return e.InnerException.Message;
-                }
-            }
-            throw new Xunit.Sdk.XunitException(action + " was not refused");
+            return Assert.ThrowsAny<Exception>(call).Message;
         }
 
         private static string KeepSession(CloudConnection cloud)
@@ -250,15 +229,7 @@ namespace IxmeTra.Tests
             using (CloudConnection cloud = new CloudConnection())
             {
                 string userName = Server.Register(cloud);
-                string message = Refusal(cloud, "Login", a =>
-                {
-                    a.AddColumnsAndFillValue("Username", userName);
-                    a.AddColumnsAndFillValue("PasswordMD5", "wrong".MD5());
-                    a.AddColumnsAndFillValue("MAC", Misc.LocalMacGet());
-                    a.AddColumnsAndFillValue("SN", "");
-                    a.AddColumnsAndFillValue("ProjectCount", 0u);
-                    a.AddColumnsAndFillValue("PriceCount", 0u);
-                });
+                string message = Refusal(() => cloud.Login(userName, "wrong", "", 0, 0));
                 Assert.Equal("用户名或密码错误。", message);
                 Assert.False(cloud.Logined);
             }
@@ -273,7 +244,7 @@ namespace IxmeTra.Tests
 
             Assert.Equal(LoginedElsewhere, KeepSession(first));
             Assert.False(first.Logined);
-            Assert.Equal(LoginedElsewhere, Refusal(first, "CompanyInfoGet", null));
+            Assert.Equal(LoginedElsewhere, Refusal(() => { DataTable info; int a, b, c, d; first.CompanyInfoGet(out info, out a, out b, out c, out d); }));
             KeepSession(second);
             Assert.True(second.Logined);
         }
@@ -381,11 +352,7 @@ namespace IxmeTra.Tests
             Assert.Equal(id, child.ChildUserID);
             // Its own password, changed by itself.
             child.PasswordEdit("second", "third");
-            Assert.Equal("用户名或密码错误。", Refusal(NotSignedIn(), "Login", a =>
-            {
-                a.AddColumnsAndFillValue("Username", name + "x");
-                a.AddColumnsAndFillValue("PasswordMD5", "second".MD5());
-            }));
+            Assert.Equal("用户名或密码错误。", Refusal(() => NotSignedIn().Login(name + "x", "second", "", 0, 0)));
             Assert.True(SignIn(name + "x", "third").Logined);
         }
 
@@ -412,12 +379,8 @@ namespace IxmeTra.Tests
             Assert.Equal(master.MasterUserIDCode, child.MasterUserIDCode);
             Assert.False(child.PermissionCheck("allowmanageprice"));
             Assert.True(child.PermissionCheck("allowopenproject"));
-            Assert.StartsWith("本子帐号无管理报价库权限。", Refusal(child, "PriceCategoryAddNew", a =>
-            {
-                a.AddColumnsAndFillValue("ParentID", 0);
-                a.AddColumnsAndFillValue("Name", "子帐号分类");
-            }));
-            Assert.Equal("仅主帐号可以使用该功能。", Refusal(child, "CompanyInfoEdit", null, DAL._masteruser_CompanyInfoEdit.Default().ToDataTable()));
+            Assert.StartsWith("本子帐号无管理报价库权限。", Refusal(() => { int id; child.PriceCategoryAddNew(0, "子帐号分类", "", "", out id); }));
+            Assert.Equal("仅主帐号可以使用该功能。", Refusal(() => child.CompanyInfoEdit(DAL._masteruser_CompanyInfoEdit.Default().ToDataTable())));
         }
 
         [Fact]
@@ -447,11 +410,7 @@ namespace IxmeTra.Tests
             DataTable masterUser, childUser;
             master.UserGet(out masterUser, out childUser);
             Assert.Empty(childUser.Rows);
-            Assert.Equal("用户名或密码错误。", Refusal(NotSignedIn(), "Login", a =>
-            {
-                a.AddColumnsAndFillValue("Username", name);
-                a.AddColumnsAndFillValue("PasswordMD5", Password.MD5());
-            }));
+            Assert.Equal("用户名或密码错误。", Refusal(() => NotSignedIn().Login(name, Password, "", 0, 0)));
         }
         #endregion
 
@@ -526,11 +485,7 @@ namespace IxmeTra.Tests
             cloud.PriceLibCategoryCut(b, c);
             Assert.Equal(new[] { "C", "A" }, CategoryNames(cloud, 0));
             Assert.Equal(new[] { "C1", "B" }, CategoryNames(cloud, c));
-            Assert.Equal("不能把分类移动到它自身或它的下级分类中。", Refusal(cloud, "PriceLibCategoryCut", r =>
-            {
-                r.AddColumnsAndFillValue("SrcCategoryID", c);
-                r.AddColumnsAndFillValue("DesCategoryID", c1);
-            }));
+            Assert.Equal("不能把分类移动到它自身或它的下级分类中。", Refusal(() => cloud.PriceLibCategoryCut(c, c1)));
         }
         #endregion
 
@@ -725,11 +680,7 @@ namespace IxmeTra.Tests
             byte[] newStamp;
             cloud.ProjectSave(id, stamp, SaveRow(id, "张先生新居（改）"), detail, formula, moneyInOut, paymentTerm, out newStamp);
             Assert.NotEqual(stamp, newStamp);
-            Assert.StartsWith("该工程已在其他地方被修改并保存，本次修改未能保存。", Refusal(cloud, "ProjectSave", a =>
-            {
-                a.AddColumnsAndFillValue("ID", id);
-                a.AddColumnsAndFillValue("Stamp", stamp);
-            }, SaveRow(id, "旧的修改"), detail, formula, moneyInOut, paymentTerm));
+            Assert.StartsWith("该工程已在其他地方被修改并保存，本次修改未能保存。", Refusal(() => cloud.ProjectSave(id, stamp, SaveRow(id, "旧的修改"), detail, formula, moneyInOut, paymentTerm, out newStamp)));
 
             DataTable project, readDetail, readFormula, readPayment, readMoney;
             cloud.ProjectGetByID(id, out project, out readDetail, out readFormula, out readPayment, out readMoney);
