@@ -28,9 +28,3 @@ namespace DevExpress.XtraTreeList.Nodes.Operations { internal class Placeholder 
 namespace DevExpress.XtraVerticalGrid.Events { internal class Placeholder { } }
 namespace DevExpress.XtraVerticalGrid.Rows { internal class Placeholder { } }
 namespace DevExpress.XtraWizard { internal class Placeholder { } }
-namespace DevExpress.XtraEditors.Repository { internal class Placeholder { } }
-namespace DevExpress.XtraVerticalGrid { internal class Placeholder { } }
-namespace DevExpress.XtraSpreadsheet { internal class Placeholder { } }
-namespace DevExpress.Spreadsheet { internal class Placeholder { } }
-namespace DevExpress.XtraPrinting { internal class Placeholder { } }
-namespace DevExpress.Data { internal class Placeholder { } }

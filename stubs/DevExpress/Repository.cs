@@ -27,17 +27,13 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public string Name { get; set; } = "";
-        public object Tag { get; set; }
         public bool AutoHeight { get; set; } = true;
-        public bool ReadOnly { get; set; }
         public AppearanceObject Appearance { get; private set; }
         public AppearanceObject AppearanceDisabled { get; private set; }
         public AppearanceObject AppearanceFocused { get; private set; }
         public AppearanceObject AppearanceReadOnly { get; private set; }
         public FormatInfo DisplayFormat { get; private set; }
         public FormatInfo EditFormat { get; private set; }
-
-        public event EventHandler EditValueChanged;
 
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
@@ -56,12 +52,6 @@ namespace DevExpress.XtraEditors.Repository
         {
             return new TextInplaceEditor(this, value, false);
         }
-
-        internal void RaiseEditValueChanged(object sender)
-        {
-            EventHandler handler = EditValueChanged;
-            if (handler != null) handler(sender, EventArgs.Empty);
-        }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -69,8 +59,6 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxLength { get; set; }
         public string NullValuePrompt { get; set; } = "";
         public bool NullValuePromptShowForEmptyValue { get; set; }
-        public char PasswordChar { get; set; }
-        public CharacterCasing CharacterCasing { get; set; } = CharacterCasing.Normal;
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -103,17 +91,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         private readonly List<object> list = new List<object>();
 
-        public int Count { get { return list.Count; } }
-        public object this[int index] { get { return list[index]; } set { list[index] = value; } }
-        public int Add(object item) { list.Add(item); return list.Count - 1; }
         public void AddRange(object[] items) { list.AddRange(items); }
-        public void Insert(int index, object item) { list.Insert(index, item); }
-        public void Remove(object item) { list.Remove(item); }
-        public void Clear() { list.Clear(); }
-        public bool Contains(object item) { return list.Contains(item); }
-        public int IndexOf(object item) { return list.IndexOf(item); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
         public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
     }
 
@@ -129,7 +107,6 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject AppearanceDropDown { get; private set; }
         public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
         public bool ImmediatePopup { get; set; }
-        public int DropDownRows { get; set; } = 7;
 
         internal override InplaceEditor CreateInplaceEditor(object value)
         {
@@ -140,41 +117,31 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         public decimal Increment { get; set; } = 1m;
-        public decimal MinValue { get; set; }
-        public decimal MaxValue { get; set; }
-        public bool IsFloatValue { get; set; } = true;
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
 
         internal override InplaceEditor CreateInplaceEditor(object value)
         {
-            return new NumberInplaceEditor(this, value, Increment, MinValue, MaxValue, AllowNullInput == DefaultBoolean.True);
+            return new NumberInplaceEditor(this, value, Increment, AllowNullInput == DefaultBoolean.True);
         }
     }
 
     public class RepositoryItemCalcEdit : RepositoryItemButtonEdit
     {
-        public int Precision { get; set; } = 6;
-
         internal override InplaceEditor CreateInplaceEditor(object value)
         {
-            return new NumberInplaceEditor(this, value, 0m, 0m, 0m, false);
+            return new NumberInplaceEditor(this, value, 0m, false);
         }
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
-        public bool WordWrap { get; set; } = true;
-        public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
-        public bool AcceptsReturn { get; set; } = true;
-        public bool AcceptsTab { get; set; }
-
         internal override InplaceEditor CreateInplaceEditor(object value)
         {
             return new TextInplaceEditor(this, value, true);
         }
     }
 
-    /// <summary>A check box in the cell: a click toggles the value (ValueChecked / ValueUnchecked).</summary>
+    /// <summary>A check box in the cell: a click toggles the value (true / false).</summary>
     public class RepositoryItemCheckEdit : RepositoryItem
     {
         public string Caption { get; set; } = "";
@@ -183,18 +150,12 @@ namespace DevExpress.XtraEditors.Repository
         public Image PictureUnchecked { get; set; }
         public Image PictureGrayed { get; set; }
         public bool AllowGrayed { get; set; }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; } = HorzAlignment.Center;
 
         public override string GetDisplayText(object value) { return Caption; }
 
         internal CheckState GetCheckState(object value)
         {
             if (value == null || value is DBNull) return AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
-            if (ValueChecked != null && (Equals(value, ValueChecked) || value.ToString() == ValueChecked.ToString())) return CheckState.Checked;
-            if (ValueUnchecked != null && (Equals(value, ValueUnchecked) || value.ToString() == ValueUnchecked.ToString())) return CheckState.Unchecked;
             bool b;
             if (bool.TryParse(value.ToString(), out b)) return b ? CheckState.Checked : CheckState.Unchecked;
             try { return Convert.ToBoolean(value) ? CheckState.Checked : CheckState.Unchecked; }
@@ -204,7 +165,7 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>The value after a click: checked becomes unchecked, anything else checked.</summary>
         internal object Toggle(object value)
         {
-            return GetCheckState(value) == CheckState.Checked ? ValueUnchecked : ValueChecked;
+            return GetCheckState(value) != CheckState.Checked;
         }
 
         /// <summary>Draws the check box (or the user-defined pictures) centred in the bounds.</summary>
@@ -263,7 +224,6 @@ namespace DevExpress.XtraEditors.Repository
         {
             EventHandler handler = ValueChanged;
             if (handler != null) handler(this, EventArgs.Empty);
-            Item.RaiseEditValueChanged(Control);
         }
 
         protected void ApplyAppearance(Control control)
@@ -317,15 +277,8 @@ namespace DevExpress.XtraEditors.Repository
             this.memo = memo;
             box = new TextBox { BorderStyle = BorderStyle.None, Multiline = memo, AutoSize = false };
             RepositoryItemTextEdit text = item as RepositoryItemTextEdit;
-            if (text != null)
-            {
-                if (text.MaxLength > 0) box.MaxLength = text.MaxLength;
-                box.CharacterCasing = text.CharacterCasing;
-                if (text.PasswordChar != '\0') box.PasswordChar = text.PasswordChar;
-            }
-            RepositoryItemMemoEdit memoItem = item as RepositoryItemMemoEdit;
-            if (memoItem != null) { box.WordWrap = memoItem.WordWrap; box.ScrollBars = memoItem.ScrollBars; box.AcceptsReturn = memoItem.AcceptsReturn; }
-            box.ReadOnly = item.ReadOnly;
+            if (text != null && text.MaxLength > 0) box.MaxLength = text.MaxLength;
+            if (memo) { box.ScrollBars = ScrollBars.Vertical; box.AcceptsReturn = true; }
             ApplyAppearance(box);
             box.Text = EditText(item, value);
             box.TextChanged += (s, e) => OnValueChanged();
@@ -348,14 +301,13 @@ namespace DevExpress.XtraEditors.Repository
     internal class NumberInplaceEditor : InplaceEditor
     {
         private readonly TextBox box;
-        private readonly decimal increment, min, max;
+        private readonly decimal increment;
         private readonly bool allowNull;
 
-        public NumberInplaceEditor(RepositoryItem item, object value, decimal increment, decimal min, decimal max, bool allowNull) : base(item, value)
+        public NumberInplaceEditor(RepositoryItem item, object value, decimal increment, bool allowNull) : base(item, value)
         {
-            this.increment = increment; this.min = min; this.max = max; this.allowNull = allowNull;
+            this.increment = increment; this.allowNull = allowNull;
             box = new TextBox { BorderStyle = BorderStyle.None, AutoSize = false, TextAlign = HorizontalAlignment.Right };
-            box.ReadOnly = item.ReadOnly;
             ApplyAppearance(box);
             box.Text = TextInplaceEditor.EditText(item, value);
             box.TextChanged += (s, e) => OnValueChanged();
@@ -375,7 +327,6 @@ namespace DevExpress.XtraEditors.Repository
             if (increment == 0m || box.ReadOnly || (e.KeyCode != Keys.Up && e.KeyCode != Keys.Down)) return;
             decimal v = Number ?? 0m;
             v += e.KeyCode == Keys.Up ? increment : -increment;
-            if (min != 0m || max != 0m) v = Math.Max(min, Math.Min(max, v));
             box.Text = TextInplaceEditor.EditText(Item, v);
             box.SelectionStart = box.Text.Length;
             e.Handled = true;
@@ -399,12 +350,7 @@ namespace DevExpress.XtraEditors.Repository
             get
             {
                 decimal? d = Number;
-                if (d.HasValue)
-                {
-                    decimal v = d.Value;
-                    if (min != 0m || max != 0m) v = Math.Max(min, Math.Min(max, v));
-                    return v;
-                }
+                if (d.HasValue) return d.Value;
                 if (allowNull || (box.Text.Trim() == "" && (OriginalValue == null || OriginalValue is DBNull))) return OriginalValue;
                 return 0m;
             }
@@ -417,7 +363,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public ComboInplaceEditor(RepositoryItemComboBox item, object value) : base(item, value)
         {
-            box = new ComboBox { FlatStyle = FlatStyle.Flat, IntegralHeight = false, MaxDropDownItems = Math.Max(1, item.DropDownRows) };
+            box = new ComboBox { FlatStyle = FlatStyle.Flat, IntegralHeight = false, MaxDropDownItems = 7 };
             box.DropDownStyle = item.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             foreach (object o in item.Items) box.Items.Add(o);
             ApplyAppearance(box);
@@ -431,8 +377,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public override bool UsesUpDown { get { return true; } }
         public override object Value { get { return ConvertBack(box.Text); } }
-
-        public void ShowPopup() { box.DroppedDown = true; }
     }
 
     /// <summary>A text box with the item's buttons at the right; a click raises the item's ButtonClick.</summary>
@@ -445,7 +389,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             panel = new Panel();
             box = new TextBox { BorderStyle = BorderStyle.None, AutoSize = false, Dock = DockStyle.Fill };
-            box.ReadOnly = item.ReadOnly || item.TextEditStyle == TextEditStyles.DisableTextEditor;
+            box.ReadOnly = item.TextEditStyle == TextEditStyles.DisableTextEditor;
             box.Visible = item.TextEditStyle != TextEditStyles.HideTextEditor;
             ApplyAppearance(box);
             box.Text = TextInplaceEditor.EditText(item, value);

@@ -53,7 +53,7 @@ namespace DevExpress.Utils
     public class AppearanceObject
     {
         private Color backColor, backColor2, foreColor, borderColor;
-        private Font font;
+        private Font font, styledFont;
         private FontStyle fontStyleDelta;
         private LinearGradientMode gradientMode = LinearGradientMode.Horizontal;
         private Image image;
@@ -81,16 +81,18 @@ namespace DevExpress.Utils
         public Image Image { get { return image; } set { image = value; Options.UseImage = value != null; OnChanged(); } }
         public ContentAlignment ImageAlign { get { return imageAlign; } set { imageAlign = value; Options.UseImageAlign = true; OnChanged(); } }
 
-        /// <summary>The font with FontStyleDelta applied, or null when no font was set and no delta is given.</summary>
+        /// <summary>The font with FontStyleDelta applied (made once per change), or null when no font was set and no delta is given.</summary>
         public Font GetFont()
         {
             if (font == null && fontStyleDelta == FontStyle.Regular) return null;
             Font f = Font;
-            return fontStyleDelta == FontStyle.Regular ? f : new Font(f, f.Style | fontStyleDelta);
+            if (fontStyleDelta == FontStyle.Regular) return f;
+            return styledFont ?? (styledFont = new Font(f, f.Style | fontStyleDelta));
         }
 
         internal void OnChanged()
         {
+            styledFont = null;
             EventHandler handler = Changed;
             if (handler != null) handler(this, EventArgs.Empty);
         }
@@ -213,7 +215,7 @@ namespace DevExpress.Utils
         {
             Appearance = new AppearanceObject();
             AppearanceTitle = new AppearanceObject();
-            timer.Interval = InitialDelay;
+            timer.Interval = 500;
             timer.Tick += Timer_Tick;
         }
 
@@ -225,9 +227,6 @@ namespace DevExpress.Utils
         public AppearanceObject Appearance { get; private set; }
         public AppearanceObject AppearanceTitle { get; private set; }
         public int ImageIndex { get; set; } = -1;
-        public object ImageList { get; set; }
-        public int InitialDelay { get; set; } = 500;
-        public int AutoPopDelay { get; set; } = 8000;
 
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
 
@@ -259,7 +258,7 @@ namespace DevExpress.Utils
             hoverControl = (Control)sender;
             hoverPoint = e.Location;
             timer.Stop();
-            timer.Interval = Math.Max(1, shownText == null ? InitialDelay : 100);
+            timer.Interval = shownText == null ? 500 : 100;
             timer.Start();
         }
 
@@ -286,7 +285,7 @@ namespace DevExpress.Utils
             if (text == shownText) return;
             tip.ToolTipIcon = ToToolTipIcon(info.IconType);
             shownText = text;
-            tip.Show(text, control, hoverPoint.X + 12, hoverPoint.Y + 18, AutoPopDelay);
+            tip.Show(text, control, hoverPoint.X + 12, hoverPoint.Y + 18, 8000);
         }
 
         private static ToolTipIcon ToToolTipIcon(ToolTipIconType type)

@@ -24,9 +24,8 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; }
         public BarItem Item { get; private set; }
-        public BarItemLink Link { get; private set; }
     }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
@@ -61,15 +60,7 @@ namespace DevExpress.XtraBars
     /// <summary>The link that AddItem returns.</summary>
     public class BarItemLink
     {
-        private readonly LinksInfo owner;
-
-        internal BarItemLink(LinksInfo owner, LinkPersistInfo info) { this.owner = owner; Info = info; }
-
-        internal LinkPersistInfo Info { get; private set; }
-        public BarItem Item { get { return Info.Item; } }
-        public string Caption { get { return Item.Caption; } }
-        public bool BeginGroup { get { return Info.BeginGroup; } set { Info.BeginGroup = value; if (owner != null) owner.OnChanged(); } }
-        public bool Visible { get { return Info.Visible; } set { Info.Visible = value; if (owner != null) owner.OnChanged(); } }
+        internal BarItemLink() { }
     }
 
     /// <summary>The links of a bar, popup menu or sub-item (LinksPersistInfo); the owner rebuilds on change.</summary>
@@ -80,22 +71,11 @@ namespace DevExpress.XtraBars
 
         internal LinksInfo(Action changed) { this.changed = changed; }
 
-        public int Count { get { return list.Count; } }
-        public LinkPersistInfo this[int index] { get { return list[index]; } }
-
         public void Add(LinkPersistInfo info) { list.Add(info); OnChanged(); }
         public void AddRange(LinkPersistInfo[] infos) { list.AddRange(infos); OnChanged(); }
-        public void Remove(LinkPersistInfo info) { list.Remove(info); OnChanged(); }
         public void Clear() { list.Clear(); OnChanged(); }
 
-        internal BarItemLink AddItem(BarItem item, bool beginGroup)
-        {
-            LinkPersistInfo info = new LinkPersistInfo(item, beginGroup);
-            Add(info);
-            return new BarItemLink(this, info);
-        }
-
-        internal void OnChanged() { changed(); }
+        private void OnChanged() { changed(); }
 
         /// <summary>Adds a ToolStripItem for every link (a separator before each BeginGroup link).</summary>
         internal void FillInto(ToolStripItemCollection target, bool inMenu, bool inStatusBar)
@@ -147,33 +127,27 @@ namespace DevExpress.XtraBars
         private string caption = "";
         private bool enabled = true;
         private BarItemVisibility visibility = BarItemVisibility.Always;
-        private BarItemPaintStyle paintStyle = BarItemPaintStyle.Standard;
-        private string hint;
 
         public BarItem() { ImageOptions = new BarItemImageOptions(this); }
 
         public string Caption { get { return caption; } set { caption = value ?? ""; UpdateLinks(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; UpdateLinks(); } }
         public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; UpdateLinks(); } }
-        public BarItemPaintStyle PaintStyle { get { return paintStyle; } set { paintStyle = value; UpdateLinks(); } }
-        public string Hint { get { return hint; } set { hint = value; UpdateLinks(); } }
         public BarItemImageOptions ImageOptions { get; private set; }
         public Image Glyph { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
-        public Image LargeGlyph { get { return ImageOptions.LargeImage; } set { ImageOptions.LargeImage = value; } }
         public object Tag { get; set; }
         public string Name { get; set; }
         public int Id { get; set; }
-        public BarManager Manager { get; set; }
 
         public event ItemClickEventHandler ItemClick;
 
         /// <summary>Raises ItemClick as a click on the item does.</summary>
-        public void PerformClick() { OnClick(null); }
+        public void PerformClick() { OnClick(); }
 
-        internal virtual void OnClick(BarItemLink link)
+        internal virtual void OnClick()
         {
             ItemClickEventHandler handler = ItemClick;
-            if (handler != null) handler(this, new ItemClickEventArgs(this, link));
+            if (handler != null) handler(this, new ItemClickEventArgs(this, null));
         }
 
         internal virtual ToolStripItem NewLink(bool inMenu, bool inStatusBar)
@@ -199,9 +173,7 @@ namespace DevExpress.XtraBars
 
         private void Link_Click(object sender, EventArgs e)
         {
-            ToolStripItem rep = (ToolStripItem)sender;
-            LinkPersistInfo info = rep.Tag as LinkPersistInfo;
-            OnClick(info == null ? null : new BarItemLink(null, info));
+            OnClick();
         }
 
         internal void UpdateLinks()
@@ -217,13 +189,13 @@ namespace DevExpress.XtraBars
             rep.Available = visibility != BarItemVisibility.Never && info.Visible;
             rep.Image = ImageOptions.Image;
             if (rep is ToolStripLabel) return;
-            BarItemPaintStyle style = (info.UserDefines & BarLinkUserDefines.PaintStyle) != 0 ? info.PaintStyle : paintStyle;
+            BarItemPaintStyle style = (info.UserDefines & BarLinkUserDefines.PaintStyle) != 0 ? info.PaintStyle : BarItemPaintStyle.Standard;
             bool hasImage = ImageOptions.Image != null;
             if (inMenu || rep is ToolStripMenuItem) rep.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             else if (style == BarItemPaintStyle.Caption || !hasImage) rep.DisplayStyle = ToolStripItemDisplayStyle.Text;
             else if (style == BarItemPaintStyle.CaptionGlyph) rep.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             else rep.DisplayStyle = ToolStripItemDisplayStyle.Image;
-            rep.ToolTipText = string.IsNullOrEmpty(hint) ? rep.Text : hint;
+            rep.ToolTipText = rep.Text;
         }
 
         internal IEnumerable<ToolStripItem> Links { get { return links; } }
@@ -255,10 +227,10 @@ namespace DevExpress.XtraBars
 
         public event ItemClickEventHandler CheckedChanged;
 
-        internal override void OnClick(BarItemLink link)
+        internal override void OnClick()
         {
             Checked = !Checked;
-            base.OnClick(link);
+            base.OnClick();
         }
 
         internal override void UpdateLink(ToolStripItem rep, bool inMenu)
@@ -287,9 +259,7 @@ namespace DevExpress.XtraBars
 
         public LinksInfo LinksPersistInfo { get; private set; }
 
-        public BarItemLink AddItem(BarItem item) { return LinksPersistInfo.AddItem(item, false); }
-
-        public void AddItems(BarItem[] items) { foreach (BarItem item in items) AddItem(item); }
+        public BarItemLink AddItem(BarItem item) { LinksPersistInfo.Add(new LinkPersistInfo(item)); return new BarItemLink(); }
 
         public void ClearLinks() { LinksPersistInfo.Clear(); }
 
@@ -300,7 +270,7 @@ namespace DevExpress.XtraBars
             return rep;
         }
 
-        internal override void OnClick(BarItemLink link) { }
+        internal override void OnClick() { }
 
         private void RebuildMenus()
         {
@@ -348,9 +318,8 @@ namespace DevExpress.XtraBars
         private bool visible = true;
 
         public Bar() { LinksPersistInfo = new LinksInfo(OnChanged); }
-        public Bar(BarManager manager) : this() { manager.Bars.Add(this); }
 
-        public BarManager Manager { get; internal set; }
+        internal BarManager Manager { get; set; }
         public LinksInfo LinksPersistInfo { get; private set; }
         public BarOptions OptionsBar { get; } = new BarOptions();
         public BarAppearances BarAppearance { get; } = new BarAppearances();
@@ -361,8 +330,6 @@ namespace DevExpress.XtraBars
         public BarDockStyle DockStyle { get { return dockStyle; } set { dockStyle = value; OnChanged(); } }
         public StandaloneBarDockControl StandaloneBarDockControl { get { return standalone; } set { standalone = value; OnChanged(); } }
         public bool Visible { get { return visible; } set { visible = value; OnChanged(); } }
-
-        public BarItemLink AddItem(BarItem item) { return LinksPersistInfo.AddItem(item, false); }
 
         /// <summary>The ToolStrip that shows the bar (null while the bar has no place).</summary>
         internal ToolStrip Strip { get; private set; }
@@ -415,10 +382,6 @@ namespace DevExpress.XtraBars
 
         internal BarCollection(BarManager manager) { this.manager = manager; }
 
-        public int Count { get { return list.Count; } }
-        public Bar this[int index] { get { return list[index]; } }
-        public Bar this[string barName] { get { return list.FirstOrDefault(b => b.BarName == barName); } }
-
         public void Add(Bar bar)
         {
             bar.Manager = manager;
@@ -428,14 +391,6 @@ namespace DevExpress.XtraBars
 
         public void AddRange(Bar[] bars) { foreach (Bar bar in bars) Add(bar); }
 
-        public void Remove(Bar bar)
-        {
-            bar.RemoveStrip();
-            list.Remove(bar);
-            bar.Manager = null;
-            manager.Rebuild();
-        }
-
         public IEnumerator<Bar> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
     }
@@ -443,17 +398,11 @@ namespace DevExpress.XtraBars
     public class BarItems : IEnumerable<BarItem>
     {
         private readonly List<BarItem> list = new List<BarItem>();
-        private readonly BarManager manager;
 
-        internal BarItems(BarManager manager) { this.manager = manager; }
+        internal BarItems() { }
 
-        public int Count { get { return list.Count; } }
-        public BarItem this[int index] { get { return list[index]; } }
-        public BarItem this[string name] { get { return list.FirstOrDefault(i => i.Name == name); } }
-
-        public void Add(BarItem item) { item.Manager = manager; list.Add(item); }
+        public void Add(BarItem item) { list.Add(item); }
         public void AddRange(BarItem[] items) { foreach (BarItem item in items) Add(item); }
-        public void Remove(BarItem item) { list.Remove(item); }
 
         public IEnumerator<BarItem> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
@@ -465,9 +414,6 @@ namespace DevExpress.XtraBars
         private readonly BarManager manager;
 
         internal BarDockControls(BarManager manager) { this.manager = manager; }
-
-        public int Count { get { return list.Count; } }
-        public BarDockControl this[int index] { get { return list[index]; } }
 
         public void Add(BarDockControl control)
         {
@@ -491,7 +437,7 @@ namespace DevExpress.XtraBars
         public BarManager()
         {
             Bars = new BarCollection(this);
-            Items = new BarItems(this);
+            Items = new BarItems();
             DockControls = new BarDockControls(this);
         }
 
@@ -511,8 +457,6 @@ namespace DevExpress.XtraBars
         public bool AllowMoveBarOnToolbar { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
         public bool AllowShowToolbarsPopup { get; set; } = true;
-        public object Images { get; set; }
-        public object LargeImages { get; set; }
         public XtraTreeList.RepositoryItemCollection RepositoryItems { get; } = new XtraTreeList.RepositoryItemCollection();
 
         public void BeginInit() { initCount++; }
@@ -610,18 +554,10 @@ namespace DevExpress.XtraBars
 
         public PopupMenu() { LinksPersistInfo = new LinksInfo(() => { }); }
         public PopupMenu(IContainer container) : this() { if (container != null) container.Add(this); }
-        public PopupMenu(BarManager manager) : this() { Manager = manager; }
 
         public BarManager Manager { get; set; }
         public string Name { get; set; }
         public LinksInfo LinksPersistInfo { get; private set; }
-        public bool Visible { get { return menu != null && menu.Visible; } }
-
-        public event EventHandler CloseUp;
-
-        public BarItemLink AddItem(BarItem item) { return LinksPersistInfo.AddItem(item, false); }
-        public void AddItems(BarItem[] items) { foreach (BarItem item in items) AddItem(item); }
-        public void ClearLinks() { LinksPersistInfo.Clear(); }
 
         /// <summary>Shows the menu at a screen point.</summary>
         public void ShowPopup(Point screenPoint)
@@ -629,12 +565,9 @@ namespace DevExpress.XtraBars
             HidePopup();
             ReleaseMenu();
             menu = new ContextMenuStrip();
-            menu.Closed += (s, e) => { EventHandler handler = CloseUp; if (handler != null) handler(this, EventArgs.Empty); };
             LinksPersistInfo.FillInto(menu.Items, true, false);
             menu.Show(screenPoint);
         }
-
-        public void ShowPopup(BarManager manager, Point screenPoint) { ShowPopup(screenPoint); }
 
         public void HidePopup()
         {
@@ -666,15 +599,11 @@ namespace DevExpress.XtraBars.Ribbon
     /// <summary>Ribbon page of the rich-text editor: its settings are stored only.</summary>
     public class RibbonPage : Component
     {
-        public string Text { get; set; }
-        public string Name { get; set; }
         public bool Visible { get; set; } = true;
     }
 
     public class RibbonPageGroup : Component
     {
-        public string Text { get; set; }
-        public string Name { get; set; }
         public bool Visible { get; set; } = true;
     }
 }

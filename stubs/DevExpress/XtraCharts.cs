@@ -1,6 +1,6 @@
 // Stand-in for DevExpress v16.2 (DevExpress.XtraCharts): a chart control that paints each visible series
 // as a plain bar chart of its DataSource (a DataTable: the first column names the bar, the first numeric
-// column after it is its value, unless ArgumentDataMember / ValueDataMembers name the columns).
+// column after it is its value).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -17,13 +17,7 @@ namespace DevExpress.XtraCharts
         private bool visible = true;
         private object dataSource;
 
-        public Series() { }
-        public Series(string name) { Name = name; }
-
         internal ChartControl Owner { get; set; }
-        public string Name { get; set; }
-        public string ArgumentDataMember { get; set; }
-        public List<string> ValueDataMembers { get; } = new List<string>();
         public bool Visible { get { return visible; } set { visible = value; Invalidate(); } }
         public object DataSource { get { return dataSource; } set { dataSource = value; Invalidate(); } }
 
@@ -36,9 +30,8 @@ namespace DevExpress.XtraCharts
             DataTable table = dataSource as DataTable;
             if (table == null && dataSource is DataView) table = ((DataView)dataSource).ToTable();
             if (table == null || table.Columns.Count == 0) return points;
-            DataColumn argument = !string.IsNullOrEmpty(ArgumentDataMember) && table.Columns.Contains(ArgumentDataMember) ? table.Columns[ArgumentDataMember] : table.Columns[0];
-            DataColumn value = ValueDataMembers.Count > 0 && table.Columns.Contains(ValueDataMembers[0]) ? table.Columns[ValueDataMembers[0]]
-                : table.Columns.Cast<DataColumn>().FirstOrDefault(c => c != argument && IsNumeric(c.DataType)) ?? table.Columns[table.Columns.Count - 1];
+            DataColumn argument = table.Columns[0];
+            DataColumn value = table.Columns.Cast<DataColumn>().FirstOrDefault(c => c != argument && IsNumeric(c.DataType)) ?? table.Columns[table.Columns.Count - 1];
             foreach (DataRow row in table.Rows)
             {
                 double v;
@@ -62,22 +55,16 @@ namespace DevExpress.XtraCharts
 
         internal SeriesCollection(ChartControl owner) { this.owner = owner; }
 
-        public int Count { get { return list.Count; } }
-
         public Series this[int index]
         {
             get
             {
-                while (list.Count <= index) Add(new Series("Series " + (list.Count + 1)));
+                while (list.Count <= index) Add(new Series());
                 return list[index];
             }
         }
 
-        public Series this[string name] { get { return list.FirstOrDefault(s => s.Name == name); } }
-
         public int Add(Series series) { series.Owner = owner; list.Add(series); owner.Invalidate(); return list.Count - 1; }
-        public void AddRange(Series[] series) { foreach (Series s in series) Add(s); }
-        public void Clear() { list.Clear(); owner.Invalidate(); }
 
         public IEnumerator<Series> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }

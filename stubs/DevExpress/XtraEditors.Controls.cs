@@ -16,94 +16,27 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
-        private string caption = "";
-        private bool enabled = true;
-        private bool visible = true;
-
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; Appearance = new AppearanceObject(); }
-
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip,
-            object tag, object superTip, bool enableImageTransparency) : this(kind)
+            object tag, object superTip, bool enableImageTransparency)
         {
-            this.caption = caption ?? ""; Width = width; this.enabled = enabled; this.visible = visible; IsLeft = isLeft;
-            ImageLocation = imageLocation; Image = image; Shortcut = shortcut; ToolTip = toolTip; Tag = tag;
-            if (appearance != null) Appearance.Assign(appearance);
+            Kind = kind; Caption = caption ?? ""; Width = width; Enabled = enabled; Visible = visible; Image = image; ToolTip = toolTip;
         }
-
-        /// <summary>Raised when Caption, Enabled or Visible changes (the editor redraws its buttons).</summary>
-        internal event EventHandler Changed;
 
         public ButtonPredefines Kind { get; set; }
-        public string Caption { get { return caption; } set { caption = value ?? ""; OnChanged(); } }
-        public bool Enabled { get { return enabled; } set { enabled = value; OnChanged(); } }
-        public bool Visible { get { return visible; } set { visible = value; OnChanged(); } }
-        public int Width { get; set; } = -1;
-        public bool IsLeft { get; set; }
-        public ImageLocation ImageLocation { get; set; }
+        public string Caption { get; set; }
+        public bool Enabled { get; set; }
+        public bool Visible { get; set; }
+        public int Width { get; set; }
         public Image Image { get; set; }
-        public KeyShortcut Shortcut { get; set; }
-        public AppearanceObject Appearance { get; private set; }
         public string ToolTip { get; set; }
-        public object Tag { get; set; }
-        public int Index { get; internal set; } = -1;
-
-        private void OnChanged()
-        {
-            EventHandler handler = Changed;
-            if (handler != null) handler(this, EventArgs.Empty);
-        }
     }
 
     public class EditorButtonCollection : IEnumerable<EditorButton>
     {
         private readonly List<EditorButton> list = new List<EditorButton>();
 
-        /// <summary>Raised when a button is added or removed, or a button's state changes.</summary>
-        public event EventHandler CollectionChanged;
-
-        public int Count { get { return list.Count; } }
-        public EditorButton this[int index] { get { return list[index]; } }
-
-        public int Add(EditorButton button)
-        {
-            button.Index = list.Count;
-            button.Changed += Button_Changed;
-            list.Add(button);
-            OnChanged();
-            return button.Index;
-        }
-
-        public void AddRange(EditorButton[] buttons)
-        {
-            foreach (EditorButton b in buttons) Add(b);
-        }
-
-        public void Remove(EditorButton button)
-        {
-            button.Changed -= Button_Changed;
-            list.Remove(button);
-            for (int i = 0; i < list.Count; i++) list[i].Index = i;
-            OnChanged();
-        }
-
-        public void Clear()
-        {
-            foreach (EditorButton b in list) b.Changed -= Button_Changed;
-            list.Clear();
-            OnChanged();
-        }
-
-        public int IndexOf(EditorButton button) { return list.IndexOf(button); }
-
-        private void Button_Changed(object sender, EventArgs e) { OnChanged(); }
-
-        private void OnChanged()
-        {
-            EventHandler handler = CollectionChanged;
-            if (handler != null) handler(this, EventArgs.Empty);
-        }
+        public void AddRange(EditorButton[] buttons) { list.AddRange(buttons); }
 
         public IEnumerator<EditorButton> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }

@@ -124,7 +124,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Split container; Horizontal = panels side by side; PanelVisibility collapses a panel.</summary>
+    /// <summary>Split container; PanelVisibility collapses a panel.</summary>
     public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
         private SplitPanelVisibility panelVisibility;
@@ -138,35 +138,6 @@ namespace DevExpress.XtraEditors
                 Panel1Collapsed = value == SplitPanelVisibility.Panel2;
                 Panel2Collapsed = value == SplitPanelVisibility.Panel1;
             }
-        }
-
-        public bool Horizontal
-        {
-            get { return Orientation == Orientation.Vertical; }
-            set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
-        }
-
-        private int pendingPosition = -1;
-
-        /// <summary>The splitter's distance from Panel1's edge; kept until the control is large enough to take it.</summary>
-        public int SplitterPosition
-        {
-            get { return pendingPosition >= 0 ? pendingPosition : SplitterDistance; }
-            set { pendingPosition = value; ApplyPosition(); }
-        }
-
-        private void ApplyPosition()
-        {
-            int room = (Orientation == Orientation.Vertical ? Width : Height) - SplitterWidth - Panel2MinSize;
-            if (pendingPosition < Panel1MinSize || pendingPosition > room) return;
-            SplitterDistance = pendingPosition;
-            pendingPosition = -1;
-        }
-
-        protected override void OnSizeChanged(EventArgs e)
-        {
-            base.OnSizeChanged(e);
-            if (pendingPosition >= 0) ApplyPosition();
         }
 
         void ISupportInitialize.BeginInit() { }
@@ -258,7 +229,7 @@ namespace DevExpress.XtraEditors
     #endregion
 
     #region ------editors------
-    /// <summary>A text box (Properties: PasswordChar, MaxLength, CharacterCasing, ReadOnly, Appearance).</summary>
+    /// <summary>A text box (Properties: MaxLength, Appearance).</summary>
     public class TextEdit : Control
     {
         private readonly TextBox box;
@@ -267,7 +238,7 @@ namespace DevExpress.XtraEditors
         {
             Properties = CreateProperties();
             box = new TextBox { Dock = DockStyle.Fill, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
-            box.TextChanged += (s, e) => { OnTextChanged(e); OnEditValueChanged(); };
+            box.TextChanged += (s, e) => OnTextChanged(e);
             box.KeyPress += (s, e) => OnKeyPress(e);
             box.KeyDown += (s, e) => OnKeyDown(e);
             box.KeyUp += (s, e) => OnKeyUp(e);
@@ -285,20 +256,12 @@ namespace DevExpress.XtraEditors
         internal TextBox TextBox { get { return box; } }
 
         public override string Text { get { return box.Text; } set { box.Text = value; } }
-        public object EditValue { get { return box.Text; } set { box.Text = value == null ? "" : Convert.ToString(value); } }
-
-        public event EventHandler EditValueChanged;
-
-        public void SelectAll() { box.SelectAll(); }
 
         /// <summary>Copies the Properties settings onto the text box (when the editor is created or entered).</summary>
         internal virtual void ApplyProperties()
         {
             Properties.Appearance.ApplyTo(box);
-            box.PasswordChar = Properties.PasswordChar;
             box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
-            box.CharacterCasing = Properties.CharacterCasing;
-            box.ReadOnly = Properties.ReadOnly;
             if (Properties.AutoHeight && Dock != DockStyle.Fill && Dock != DockStyle.Left && Dock != DockStyle.Right) Height = box.PreferredHeight;
         }
 
@@ -319,24 +282,18 @@ namespace DevExpress.XtraEditors
             base.OnGotFocus(e);
             box.Focus();
         }
-
-        private void OnEditValueChanged()
-        {
-            EventHandler handler = EditValueChanged;
-            if (handler != null) handler(this, EventArgs.Empty);
-        }
     }
 
     /// <summary>A text box with buttons (Properties.Buttons) on its right; ButtonClick tells which was pressed.</summary>
     public class ButtonEdit : TextEdit
     {
         private readonly Panel buttons = new Panel { Dock = DockStyle.Right, Width = 0 };
+        private readonly ToolTip toolTip = new ToolTip();
 
         public ButtonEdit()
         {
             Controls.Add(buttons);
             TextBox.BringToFront();
-            Properties.Buttons.CollectionChanged += (s, e) => BuildButtons();
         }
 
         internal override RepositoryItemTextEdit CreateProperties() { return new RepositoryItemButtonEdit(); }
@@ -355,7 +312,7 @@ namespace DevExpress.XtraEditors
         {
             base.ApplyProperties();
             TextBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
-            if (Properties.TextEditStyle == TextEditStyles.DisableTextEditor) TextBox.ReadOnly = true;
+            TextBox.ReadOnly = Properties.TextEditStyle == TextEditStyles.DisableTextEditor;
         }
 
         protected override void OnCreateControl()
@@ -364,10 +321,9 @@ namespace DevExpress.XtraEditors
             BuildButtons();
         }
 
+        /// <summary>Puts the buttons beside the text box, once (the designer code has set Properties.Buttons up by then).</summary>
         private void BuildButtons()
         {
-            foreach (Control c in buttons.Controls.Cast<Control>().ToArray()) c.Dispose();
-            buttons.Controls.Clear();
             int width = 0;
             foreach (EditorButton b in Properties.Buttons.Where(a => a.Visible))
             {
@@ -378,7 +334,7 @@ namespace DevExpress.XtraEditors
                 if (b.Image != null) control.Image = b.Image;
                 else control.Text = b.Kind == ButtonPredefines.Ellipsis ? "..." : b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown ? "\u25BC" : b.Caption;
                 control.Width = b.Width > 0 ? b.Width : b.Image != null ? b.Image.Width + 10 : Math.Max(24, TextRenderer.MeasureText(control.Text, control.Font).Width + 12);
-                if (!string.IsNullOrEmpty(b.ToolTip) || b.Image != null) new ToolTip().SetToolTip(control, string.IsNullOrEmpty(b.ToolTip) ? b.Caption : b.ToolTip);
+                if (!string.IsNullOrEmpty(b.ToolTip) || b.Image != null) toolTip.SetToolTip(control, string.IsNullOrEmpty(b.ToolTip) ? b.Caption : b.ToolTip);
                 control.Click += (s, e) => PerformClick(button);
                 buttons.Controls.Add(control);
                 width += control.Width;
@@ -400,7 +356,6 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemSpinEdit Properties { get; private set; }
-        public object EditValue { get { return Value; } set { Value = Convert.ToDecimal(value ?? 0m); } }
 
         public event EventHandler EditValueChanged;
 
@@ -408,8 +363,6 @@ namespace DevExpress.XtraEditors
         {
             base.OnCreateControl();
             Increment = Properties.Increment;
-            if (Properties.MinValue < Properties.MaxValue) { Minimum = Properties.MinValue; Maximum = Properties.MaxValue; }
-            if (!Properties.IsFloatValue) DecimalPlaces = 0;
             Properties.Appearance.ApplyTo(this);
         }
 

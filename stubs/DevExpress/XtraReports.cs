@@ -6,8 +6,8 @@
 //       <Item2 Name="incchengben" ValueInfo="True" Type="System.Boolean" />
 //     </Parameters>
 //   </XtraReportsLayoutSerializer>
-// Type may also be "#Ref-N", naming an element with Ref="N" whose Content is the type name. A layout that
-// is not such XML has no parameters (Parameters[name] is null).
+// A Type that names no .NET type (such as "#Ref-N") leaves Value as the text. A layout that is not such
+// XML has no parameters (Parameters[name] is null).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -22,18 +22,12 @@ namespace DevExpress.XtraReports.Parameters
     public class Parameter
     {
         public string Name { get; set; }
-        public string Description { get; set; }
-        public Type Type { get; set; } = typeof(string);
         public object Value { get; set; }
-        public bool Visible { get; set; } = true;
     }
 
     public class ParameterCollection : IEnumerable<Parameter>
     {
         private readonly List<Parameter> list = new List<Parameter>();
-
-        public int Count { get { return list.Count; } }
-        public Parameter this[int index] { get { return list[index]; } }
 
         /// <summary>The parameter of that name, or null.</summary>
         public Parameter this[string name] { get { return list.FirstOrDefault(p => p.Name == name); } }
@@ -55,14 +49,6 @@ namespace DevExpress.XtraReports.UI
         public XtraReport() { Parameters = new ParameterCollection(); }
 
         public ParameterCollection Parameters { get; private set; }
-        public object DataSource { get; set; }
-        public string DataMember { get; set; }
-        public string Name { get; set; }
-
-        public void LoadLayout(string fileName)
-        {
-            using (FileStream stream = File.OpenRead(fileName)) LoadLayout(stream);
-        }
 
         /// <summary>Replaces the parameters with those of the layout.</summary>
         public void LoadLayout(Stream stream)
@@ -79,14 +65,8 @@ namespace DevExpress.XtraReports.UI
                     if (name == null) continue;
                     string text = (string)item.Attribute("ValueInfo") ?? (string)item.Attribute("Value");
                     string typeName = (string)item.Attribute("Type");
-                    if (typeName != null && typeName.StartsWith("#Ref-"))
-                    {
-                        string id = typeName.Substring(5);
-                        XElement target = doc.Descendants().FirstOrDefault(e => (string)e.Attribute("Ref") == id);
-                        typeName = target == null ? null : (string)target.Attribute("Content");
-                    }
                     Type type = (typeName == null ? null : Type.GetType(typeName)) ?? typeof(string);
-                    Parameters.Add(new Parameter { Name = name, Description = (string)item.Attribute("Description"), Type = type, Value = Convert(text, type) });
+                    Parameters.Add(new Parameter { Name = name, Value = Convert(text, type) });
                 }
             }
         }

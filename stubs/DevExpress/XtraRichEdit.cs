@@ -3,8 +3,8 @@
 // the program drives: text inserted and deleted at positions, hyperlinks (Target, ToolTip) over ranges that
 // follow edits, tables and images inserted at positions, document variables, RTF load and save, printing.
 // The text is kept plain (character formatting of a loaded file is not kept); RTF is read and written by
-// this file's own reader and writer (hyperlinks as HYPERLINK fields, header and footer, document variables,
-// tables, PNG pictures). Word (OpenXml) and PDF export are not available here.
+// this file's own reader and writer (hyperlinks as HYPERLINK fields, header and footer, tables, PNG
+// pictures; document variables are written, not read). Word (OpenXml) and PDF export are not available here.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -31,10 +31,6 @@ namespace DevExpress.XtraRichEdit
         public DocumentCapability Copy { get; set; }
         public DocumentCapability Paste { get; set; }
         public DocumentCapability ShowPopupMenu { get; set; }
-        public DocumentCapability Save { get; set; }
-        public DocumentCapability SaveAs { get; set; }
-        public DocumentCapability CreateNew { get; set; }
-        public DocumentCapability Open { get; set; }
     }
 
     public class RichEditControlOptions
@@ -101,11 +97,8 @@ namespace DevExpress.XtraRichEdit
             set { readOnly = value; bodyBox.ReadOnly = headerBox.ReadOnly = footerBox.ReadOnly = value; }
         }
 
-        public override string Text { get { return bodyBox.Text; } set { Document.Text = value; } }
-
         public event EventHandler ContentChanged;
         public event EventHandler EmptyDocumentCreated;
-        public event EventHandler DocumentLoaded;
 
         internal bool Loading { get { return loading > 0; } }
 
@@ -120,8 +113,6 @@ namespace DevExpress.XtraRichEdit
         public void BeginUpdate() { SuspendLayout(); }
         public void EndUpdate() { ResumeLayout(); }
 
-        public void CreateNewDocument() { CreateNewDocument(false); }
-
         public void CreateNewDocument(bool raiseDocumentClosing)
         {
             LoadContent(new RtfContent());
@@ -129,14 +120,13 @@ namespace DevExpress.XtraRichEdit
             Raise(ContentChanged);
         }
 
-        /// <summary>Replaces body, header, footer and variables with the content (Modified becomes false).</summary>
+        /// <summary>Replaces body, header and footer with the content and clears the variables (Modified becomes false).</summary>
         internal void LoadContent(RtfContent content)
         {
             loading++;
             try
             {
                 ((NativeDocument)Document).Variables.Clear();
-                foreach (KeyValuePair<string, string> v in content.Variables) ((NativeDocument)Document).Variables.Add(v.Key, v.Value);
                 ((NativeSubDocument)Document).SetContent(content.Body);
                 Header.SetContent(content.Header);
                 Footer.SetContent(content.Footer);
@@ -147,7 +137,6 @@ namespace DevExpress.XtraRichEdit
 
         internal void OnLoaded()
         {
-            Raise(DocumentLoaded);
             Raise(ContentChanged);
         }
 
@@ -156,14 +145,14 @@ namespace DevExpress.XtraRichEdit
             if (handler != null) handler(this, EventArgs.Empty);
         }
 
-        public void LoadDocument(string fileName)
-        {
-            using (FileStream stream = File.OpenRead(fileName)) Document.LoadDocument(stream, DocumentFormat.Undefined);
-        }
-
+        /// <summary>Writes the document into memory first, so a format that cannot be written leaves an existing file as it was.</summary>
         public void SaveDocument(string fileName, DocumentFormat format)
         {
-            using (FileStream stream = new FileStream(fileName, FileMode.Create)) Document.SaveDocument(stream, format);
+            using (MemoryStream stream = new MemoryStream())
+            {
+                Document.SaveDocument(stream, format);
+                File.WriteAllBytes(fileName, stream.ToArray());
+            }
         }
 
         public void ExportToPdf(string fileName)
@@ -211,7 +200,7 @@ namespace DevExpress.XtraRichEdit
     }
 
     #region ------RTF------
-    /// <summary>A document's content as read from RTF: plain text and hyperlinks of each part, variables.</summary>
+    /// <summary>A document's content as read from RTF: plain text and hyperlinks of each part.</summary>
     internal class RtfContent
     {
         internal class Link
@@ -227,7 +216,6 @@ namespace DevExpress.XtraRichEdit
         }
 
         public readonly Part Body = new Part(), Header = new Part(), Footer = new Part();
-        public readonly List<KeyValuePair<string, string>> Variables = new List<KeyValuePair<string, string>>();
     }
 
     internal static class RtfReader
@@ -242,19 +230,17 @@ namespace DevExpress.XtraRichEdit
         private class State
         {
             public RtfContent.Part Part;
-            public string Dest;            // null = text, "fldinst", "docvar", "fonttbl", "skip"
+            public string Dest;            // null = text, "fldinst", "fonttbl", "skip"
             public int Uc = 1;
             public int Font = -1;
             public Field Field;
             public bool OwnsField;
-            public List<StringBuilder> DocVar;
-            public bool OwnsDocVar;
             public bool Star;
 
             public State Copy()
             {
                 State s = (State)MemberwiseClone();
-                s.OwnsField = false; s.OwnsDocVar = false; s.Star = false;
+                s.OwnsField = false; s.Star = false;
                 return s;
             }
         }
@@ -297,7 +283,6 @@ namespace DevExpress.XtraRichEdit
                     flush();
                     stack.Push(st);
                     st = st.Copy();
-                    if (st.Dest == "docvar" && st.DocVar != null) st.DocVar.Add(new StringBuilder());
                     i++;
                 }
                 else if (c == '}')
@@ -306,8 +291,6 @@ namespace DevExpress.XtraRichEdit
                     State closing = st;
                     st = stack.Count > 0 ? stack.Pop() : new State { Part = content.Body };
                     if (closing.OwnsField) EndField(closing.Field);
-                    if (closing.OwnsDocVar && closing.DocVar.Count >= 2)
-                        content.Variables.Add(new KeyValuePair<string, string>(closing.DocVar[0].ToString(), closing.DocVar[1].ToString()));
                     skipChars = 0;
                     i++;
                 }
@@ -342,7 +325,6 @@ namespace DevExpress.XtraRichEdit
                             case "field": st.Field = new Field { Part = st.Part }; st.OwnsField = true; break;
                             case "fldinst": st.Dest = st.Field == null ? "skip" : "fldinst"; break;
                             case "fldrslt": st.Dest = null; if (st.Field != null) { st.Field.Part = st.Part; st.Field.ResultStart = st.Part.Text.Length; } break;
-                            case "docvar": st.Dest = "docvar"; st.DocVar = new List<StringBuilder>(); st.OwnsDocVar = true; break;
                             case "par": case "line": case "sect": case "page": Append(st, "\n"); break;
                             case "tab": case "cell": Append(st, "\t"); break;
                             case "row":
@@ -374,7 +356,7 @@ namespace DevExpress.XtraRichEdit
                         if (int.TryParse(rtf.Substring(i, 2), System.Globalization.NumberStyles.HexNumber, null, out b))
                         {
                             if (skipChars > 0) skipChars--;
-                            else if (st.Dest == null || st.Dest == "fldinst" || st.Dest == "docvar") bytes.Add((byte)b);
+                            else if (st.Dest == null || st.Dest == "fldinst") bytes.Add((byte)b);
                         }
                         i += 2;
                         continue;
@@ -407,7 +389,6 @@ namespace DevExpress.XtraRichEdit
             {
                 case null: st.Part.Text.Append(s); break;
                 case "fldinst": st.Field.Inst.Append(s); break;
-                case "docvar": if (st.DocVar != null && st.DocVar.Count > 0) st.DocVar[st.DocVar.Count - 1].Append(s); break;
             }
         }
 
@@ -458,10 +439,8 @@ namespace DevExpress.XtraRichEdit
                 Escape(sb, Convert.ToString(v.Value));
                 sb.Append("}}\r\n");
             }
-            bool landscape = document.Sections[0].Page.Landscape;
             Size paper = PaperTwips(document.Sections[0].Page.PaperKind);
-            if (landscape) paper = new Size(paper.Height, paper.Width);
-            sb.AppendFormat("\\paperw{0}\\paperh{1}\\margl1800\\margr1800\\margt1440\\margb1440{2}\r\n", paper.Width, paper.Height, landscape ? "\\landscape" : "");
+            sb.AppendFormat("\\paperw{0}\\paperh{1}\\margl1800\\margr1800\\margt1440\\margb1440\r\n", paper.Width, paper.Height);
             int width = paper.Width - 3600;
             if (header.Text.Length > 0) { sb.Append("{\\header\\pard\\plain\\f0\\fs21 "); WritePart(sb, header, width); sb.Append("}\r\n"); }
             if (footer.Text.Length > 0) { sb.Append("{\\footer\\pard\\plain\\f0\\fs21 "); WritePart(sb, footer, width); sb.Append("}\r\n"); }
@@ -621,8 +600,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         internal DocumentRange(int start, int end) { this.start = start; this.end = Math.Max(start, end); }
 
         public DocumentPosition Start { get { return new DocumentPosition(start); } }
-        public DocumentPosition End { get { return new DocumentPosition(end); } }
-        public int Length { get { return end - start; } }
 
         /// <summary>Moves the span for removed characters at p and then inserted characters at p.</summary>
         internal void Adjust(int p, int removed, int inserted)
@@ -648,8 +625,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         public DocumentRange Range { get; private set; }
         public string Target { get; set; }
         public string ToolTip { get; set; }
-        public string NavigateUri { get; set; }
-        public string Anchor { get; set; }
     }
 
     public class HyperlinkCollection : IEnumerable<Hyperlink>
@@ -658,9 +633,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         private readonly NativeSubDocument owner;
 
         internal HyperlinkCollection(NativeSubDocument owner) { this.owner = owner; }
-
-        public int Count { get { return list.Count; } }
-        public Hyperlink this[int index] { get { return list[index]; } }
 
         public Hyperlink Create(DocumentRange range)
         {
@@ -713,7 +685,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         internal int EndOffset { get { return cells[RowCount - 1, ColumnCount - 1].Range.end + 1; } }
 
         public TableRowCollection Rows { get; private set; }
-        public DocumentRange Range { get { return new DocumentRange(StartOffset, EndOffset); } }
 
         public TableCell Cell(int row, int column) { return cells[row, column]; }
     }
@@ -724,9 +695,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         private readonly NativeSubDocument owner;
 
         internal TableCollection(NativeSubDocument owner) { this.owner = owner; }
-
-        public int Count { get { return list.Count; } }
-        public Table this[int index] { get { return list[index]; } }
 
         /// <summary>Inserts rows of empty cells (on a line of their own) at the position.</summary>
         public Table Create(DocumentPosition pos, int rowCount, int columnCount)
@@ -769,8 +737,6 @@ namespace DevExpress.XtraRichEdit.API.Native
 
         internal DocumentImageCollection(NativeSubDocument owner) { this.owner = owner; }
 
-        public int Count { get { return list.Count; } }
-
         public DocumentImage Insert(DocumentPosition pos, Image image)
         {
             int p = owner.Clamp(pos.ToInt());
@@ -789,7 +755,6 @@ namespace DevExpress.XtraRichEdit.API.Native
     public class SectionPage
     {
         public PaperKind PaperKind { get; set; } = PaperKind.A4;
-        public bool Landscape { get; set; }
     }
 
     public class Section
@@ -812,7 +777,6 @@ namespace DevExpress.XtraRichEdit.API.Native
 
         internal SectionCollection(Section first) { list.Add(first); }
 
-        public int Count { get { return list.Count; } }
         public Section this[int index] { get { return list[index]; } }
 
         public IEnumerator<Section> GetEnumerator() { return list.GetEnumerator(); }
@@ -824,20 +788,12 @@ namespace DevExpress.XtraRichEdit.API.Native
     {
         private readonly List<KeyValuePair<string, object>> list = new List<KeyValuePair<string, object>>();
 
-        public int Count { get { return list.Count; } }
-
-        public object this[string name]
-        {
-            get { return list.Where(v => v.Key == name).Select(v => v.Value).FirstOrDefault(); }
-        }
-
         public void Add(string name, object value)
         {
             list.RemoveAll(v => v.Key == name);
             list.Add(new KeyValuePair<string, object>(name, value));
         }
 
-        public void Remove(string name) { list.RemoveAll(v => v.Key == name); }
         public void Clear() { list.Clear(); }
 
         public IEnumerator<KeyValuePair<string, object>> GetEnumerator() { return list.GetEnumerator(); }
@@ -846,14 +802,8 @@ namespace DevExpress.XtraRichEdit.API.Native
 
     public interface SubDocument
     {
-        DocumentRange Range { get; }
         HyperlinkCollection Hyperlinks { get; }
-        TableCollection Tables { get; }
-        DocumentImageCollection Images { get; }
         DocumentRange InsertText(DocumentPosition pos, string text);
-        void Delete(DocumentRange range);
-        string GetText(DocumentRange range);
-        DocumentPosition CreatePosition(int start);
     }
 
     public interface Document : SubDocument
@@ -861,7 +811,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         DocumentPosition CaretPosition { get; }
         SectionCollection Sections { get; }
         DocumentVariableCollection Variables { get; }
-        string Text { get; set; }
         void LoadDocument(Stream stream, DocumentFormat documentFormat);
         void SaveDocument(Stream stream, DocumentFormat documentFormat);
     }
@@ -893,7 +842,6 @@ namespace DevExpress.XtraRichEdit.API.Native.Implementation
         public HyperlinkCollection Hyperlinks { get; private set; }
         public TableCollection Tables { get; private set; }
         public DocumentImageCollection Images { get; private set; }
-        public DocumentRange Range { get { return new DocumentRange(0, Text.Length); } }
 
         internal string Text { get { return Box.Text; } }
 
@@ -911,14 +859,6 @@ namespace DevExpress.XtraRichEdit.API.Native.Implementation
             if (e > s) Replace(s, e - s, "");
             if (!tracked.Contains(range)) { range.start = s; range.end = s; }
         }
-
-        public string GetText(DocumentRange range)
-        {
-            int s = Clamp(range.start), e = Clamp(range.end);
-            return Text.Substring(s, e - s);
-        }
-
-        public DocumentPosition CreatePosition(int start) { return new DocumentPosition(Clamp(start)); }
 
         internal int Clamp(int p) { return Math.Max(0, Math.Min(p, Text.Length)); }
 
@@ -1027,19 +967,7 @@ namespace DevExpress.XtraRichEdit.API.Native.Implementation
         /// <summary>The caret in the part being edited (body, header or footer).</summary>
         public DocumentPosition CaretPosition { get { return new DocumentPosition(Control.Active.Box.SelectionStart); } }
 
-        public new string Text
-        {
-            get { return base.Text; }
-            set
-            {
-                RtfContent content = new RtfContent();
-                content.Body.Text.Append(value ?? "");
-                Control.LoadContent(content);
-                Control.OnLoaded();
-            }
-        }
-
-        /// <summary>Reads RTF (or plain text: a stream that does not start with "{\rtf").</summary>
+        /// <summary>Reads RTF.</summary>
         public void LoadDocument(Stream stream, DocumentFormat documentFormat)
         {
             byte[] data;
@@ -1049,18 +977,11 @@ namespace DevExpress.XtraRichEdit.API.Native.Implementation
                 data = ms.ToArray();
             }
             string latin = Encoding.GetEncoding(28591).GetString(data);
-            RtfContent content;
-            if (latin.TrimStart().StartsWith("{\\rtf")) content = RtfReader.Read(latin);
-            else
-            {
-                content = new RtfContent();
-                content.Body.Text.Append(new StreamReader(new MemoryStream(data), Encoding.UTF8, true).ReadToEnd());
-            }
-            Control.LoadContent(content);
+            Control.LoadContent(RtfReader.Read(latin));
             Control.OnLoaded();
         }
 
-        /// <summary>Writes RTF (Rtf, Doc: Word opens RTF under a .doc name) or plain text; other formats are not available.</summary>
+        /// <summary>Writes RTF (Rtf, Doc: Word opens RTF under a .doc name); other formats are not available.</summary>
         public void SaveDocument(Stream stream, DocumentFormat documentFormat)
         {
             byte[] data;
@@ -1069,9 +990,6 @@ namespace DevExpress.XtraRichEdit.API.Native.Implementation
                 case DocumentFormat.Rtf:
                 case DocumentFormat.Doc:
                     data = Encoding.ASCII.GetBytes(RtfWriter.Write(this, Control.Header, Control.Footer));
-                    break;
-                case DocumentFormat.PlainText:
-                    data = Encoding.UTF8.GetBytes(base.Text.Replace("\n", "\r\n"));
                     break;
                 default:
                     throw new NotSupportedException(documentFormat + " documents cannot be written in this build.");

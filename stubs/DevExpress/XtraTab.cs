@@ -14,15 +14,12 @@ namespace DevExpress.XtraTab
     {
         public PageAppearance()
         {
-            Header = new AppearanceObject(); HeaderActive = new AppearanceObject();
-            HeaderHotTracked = new AppearanceObject(); HeaderDisabled = new AppearanceObject(); PageClient = new AppearanceObject();
+            Header = new AppearanceObject(); HeaderActive = new AppearanceObject(); HeaderHotTracked = new AppearanceObject();
         }
 
         public AppearanceObject Header { get; private set; }
         public AppearanceObject HeaderActive { get; private set; }
         public AppearanceObject HeaderHotTracked { get; private set; }
-        public AppearanceObject HeaderDisabled { get; private set; }
-        public AppearanceObject PageClient { get; private set; }
     }
 
     public class XtraTabControl : TabControl, ISupportInitialize
@@ -54,15 +51,6 @@ namespace DevExpress.XtraTab
             }
         }
 
-        public event TabPageChangedEventHandler SelectedPageChanged;
-
-        protected override void OnSelectedIndexChanged(EventArgs e)
-        {
-            base.OnSelectedIndexChanged(e);
-            TabPageChangedEventHandler handler = SelectedPageChanged;
-            if (handler != null) handler(this, new TabPageChangedEventArgs(null, SelectedTabPage));
-        }
-
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
@@ -89,15 +77,6 @@ namespace DevExpress.XtraTab
         public void BeginInit() { }
         public void EndInit() { }
     }
-
-    public class TabPageChangedEventArgs : EventArgs
-    {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; private set; }
-        public XtraTabPage Page { get; private set; }
-    }
-
-    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
     public class XtraTabPage : TabPage
     {

@@ -21,7 +21,6 @@ namespace DevExpress.XtraTreeList
     public enum HitInfoType { None, Empty, Cell, Button, Column, ColumnEdge, ColumnPanel, RowIndicator, Row, RowIndent, StateImage, SelectImage, NodeCheckBox, VScrollBar, HScrollBar }
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
     public enum FilterPopupMode { Default, List, CheckedList, Date }
-    public enum NodeChangeTypeEnum { Add, Remove, Expanded, Collapsed, CheckedState }
     #endregion
 
     #region ------event args------
@@ -59,18 +58,15 @@ namespace DevExpress.XtraTreeList
 
     public class CustomDrawNodeCellEventArgs : NodeEventArgs
     {
-        public CustomDrawNodeCellEventArgs(TreeListNode node, TreeListColumn column, Graphics graphics, Rectangle bounds, object cellValue, string cellText)
+        public CustomDrawNodeCellEventArgs(TreeListNode node, TreeListColumn column, Graphics graphics, Rectangle bounds)
             : base(node)
         {
-            Column = column; Graphics = graphics; Bounds = bounds; CellValue = cellValue; CellText = cellText;
+            Column = column; Graphics = graphics; Bounds = bounds;
         }
 
         public TreeListColumn Column { get; private set; }
         public Graphics Graphics { get; private set; }
         public Rectangle Bounds { get; private set; }
-        public object CellValue { get; private set; }
-        public string CellText { get; set; }
-        public bool Handled { get; set; }
     }
 
     public class FilterNodeEventArgs : NodeEventArgs
@@ -81,15 +77,13 @@ namespace DevExpress.XtraTreeList
 
     public class FocusedColumnChangedEventArgs : EventArgs
     {
-        public FocusedColumnChangedEventArgs(TreeListColumn column, TreeListColumn oldColumn) { Column = column; OldColumn = oldColumn; }
+        public FocusedColumnChangedEventArgs(TreeListColumn column) { Column = column; }
         public TreeListColumn Column { get; private set; }
-        public TreeListColumn OldColumn { get; private set; }
     }
 
     public class NodeChangedEventArgs : NodeEventArgs
     {
-        public NodeChangedEventArgs(TreeListNode node, NodeChangeTypeEnum changeType) : base(node) { ChangeType = changeType; }
-        public NodeChangeTypeEnum ChangeType { get; private set; }
+        public NodeChangedEventArgs(TreeListNode node) : base(node) { }
     }
 
     public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
@@ -100,7 +94,6 @@ namespace DevExpress.XtraTreeList
     public delegate void FilterNodeEventHandler(object sender, FilterNodeEventArgs e);
     public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
     public delegate void NodeChangedEventHandler(object sender, NodeChangedEventArgs e);
-    public delegate void NodeEventHandler(object sender, NodeEventArgs e);
     #endregion
 
     #region ------option bags (stored; the ones the view reads are noted)------
@@ -115,7 +108,6 @@ namespace DevExpress.XtraTreeList
         public bool KeepSelectedOnClick { get; set; } = true;
         public bool AllowIndeterminateCheckState { get; set; }
         public bool EnableFiltering { get; set; }
-        public bool AutoChangeParent { get; set; } = true;
         public DefaultBoolean AllowPixelScrolling { get; set; } = DefaultBoolean.Default;
     }
 
@@ -129,8 +121,6 @@ namespace DevExpress.XtraTreeList
         public bool ShowButtons { get; set; } = true;
         public bool ShowCheckBoxes { get; set; }
         public bool AutoWidth { get; set; } = true;
-        public bool ShowFocusedFrame { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
     }
 
@@ -141,7 +131,6 @@ namespace DevExpress.XtraTreeList
         public bool UseIndicatorForSelection { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool InvertSelection { get; set; }
     }
 
     public class TreeListOptionsMenu
@@ -164,7 +153,6 @@ namespace DevExpress.XtraTreeList
         public bool AutoMoveRowFocus { get; set; }
         public bool UseTabKey { get; set; }
         public bool AutoFocusNewNode { get; set; }
-        public bool EnterMovesNextColumn { get; set; }
     }
 
     public class TreeListOptionsPrint
@@ -185,8 +173,6 @@ namespace DevExpress.XtraTreeList
     public class TreeListOptionsCustomization
     {
         public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
     }
 
     /// <summary>Read by the view: Row, FocusedRow, FocusedCell, SelectedRow, HeaderPanel, Empty.</summary>
@@ -194,28 +180,21 @@ namespace DevExpress.XtraTreeList
     {
         public AppearanceObject Empty { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
         public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Caption { get; } = new AppearanceObject();
-        public AppearanceObject TreeLine { get; } = new AppearanceObject();
     }
     #endregion
 
     public class TreeListHitInfo
     {
-        internal TreeListHitInfo(Point point) { MousePoint = point; HitInfoType = HitInfoType.None; }
+        internal TreeListHitInfo() { }
         public TreeListNode Node { get; internal set; }
         public TreeListColumn Column { get; internal set; }
         public HitInfoType HitInfoType { get; internal set; }
-        public Point MousePoint { get; private set; }
-        public Rectangle Bounds { get; internal set; }
-        public bool InRow { get { return Node != null; } }
-        public bool InColumn { get { return HitInfoType == HitInfoType.Column || HitInfoType == HitInfoType.ColumnEdge; } }
     }
 
     /// <summary>The selected nodes, in the order they were selected.</summary>
@@ -227,7 +206,6 @@ namespace DevExpress.XtraTreeList
         internal TreeListMultiSelection(TreeList treeList) { this.treeList = treeList; }
 
         public int Count { get { return list.Count; } }
-        public TreeListNode this[int index] { get { return list[index]; } }
         public bool Contains(TreeListNode node) { return list.Contains(node); }
 
         public void Add(TreeListNode node)
@@ -236,11 +214,6 @@ namespace DevExpress.XtraTreeList
             if (!treeList.OptionsSelection.MultiSelect) list.Clear();
             list.Add(node);
             treeList.OnSelectionChanged();
-        }
-
-        public void Add(IEnumerable nodes)
-        {
-            foreach (TreeListNode node in nodes) Add(node);
         }
 
         public void Remove(TreeListNode node)
@@ -275,18 +248,13 @@ namespace DevExpress.XtraTreeList
     {
         private readonly List<RepositoryItem> list = new List<RepositoryItem>();
 
-        public int Count { get { return list.Count; } }
-        public RepositoryItem this[int index] { get { return list[index]; } }
-        public int Add(RepositoryItem item) { list.Add(item); return list.Count - 1; }
         public void AddRange(RepositoryItem[] items) { list.AddRange(items); }
-        public void Remove(RepositoryItem item) { list.Remove(item); }
         public IEnumerator<RepositoryItem> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
     }
 
     public partial class TreeList : Control, ISupportInitialize
     {
-        private int nodeIdCounter;
         private int updateCount;
         private bool autoFocusPending;
         private TreeListNode focusedNode;
@@ -346,7 +314,6 @@ namespace DevExpress.XtraTreeList
         }
 
         public int AllNodesCount { get { return GetNodeList().Count; } }
-        public bool IsUpdating { get { return updateCount > 0; } }
         #endregion
 
         #region ------events------
@@ -356,8 +323,6 @@ namespace DevExpress.XtraTreeList
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
         public event CancelEventHandler ShowingEditor;
-        public event EventHandler ShownEditor;
-        public event EventHandler HiddenEditor;
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event CustomDrawNodeCellEventHandler CustomDrawNodeCell;
         public event ColumnWidthChangedEventHandler ColumnWidthChanged;
@@ -367,15 +332,10 @@ namespace DevExpress.XtraTreeList
         public event FilterNodeEventHandler FilterNode;
 #pragma warning restore 67
         public event EventHandler LeftCoordChanged;
-        public event NodeEventHandler AfterExpand;
-        public event NodeEventHandler AfterCollapse;
-        public event NodeEventHandler AfterCheckNode;
         #endregion
 
         #region ------structure------
-        internal int NextNodeId() { return nodeIdCounter++; }
-
-        /// <summary>Adds a node whose cells take the values by column position; parentNodeId -1 = top level.</summary>
+        /// <summary>Adds a top-level node whose cells take the values by column position (every caller passes parentNodeId -1).</summary>
         public TreeListNode AppendNode(object nodeData, int parentNodeId)
         {
             return AppendNode(nodeData, parentNodeId, -1, -1, -1);
@@ -383,27 +343,11 @@ namespace DevExpress.XtraTreeList
 
         public TreeListNode AppendNode(object nodeData, int parentNodeId, int imageIndex, int selectImageIndex, int stateImageIndex)
         {
-            return AppendNode(nodeData, parentNodeId < 0 ? null : FindNodeByID(parentNodeId), imageIndex, selectImageIndex, stateImageIndex);
-        }
-
-        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
-        {
-            return AppendNode(nodeData, parentNode, -1, -1, -1);
-        }
-
-        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, int imageIndex, int selectImageIndex, int stateImageIndex)
-        {
-            TreeListNodes owner = parentNode == null ? Nodes : parentNode.Nodes;
-            TreeListNode node = owner.Add(nodeData as object[]);
+            TreeListNode node = Nodes.Add(nodeData as object[]);
             node.ImageIndex = imageIndex;
             node.SelectImageIndex = selectImageIndex;
             node.StateImageIndex = stateImageIndex;
             return node;
-        }
-
-        public TreeListNode FindNodeByID(int nodeID)
-        {
-            return FindNode(a => a.Id == nodeID);
         }
 
         public void DeleteNode(TreeListNode node)
@@ -452,20 +396,8 @@ namespace DevExpress.XtraTreeList
             EndUpdate();
         }
 
-        public void CollapseAll()
-        {
-            BeginUpdate();
-            foreach (TreeListNode node in GetNodeList()) node.Expanded = false;
-            EndUpdate();
-        }
-
         public void CheckAll() { foreach (TreeListNode node in GetNodeList()) node.Checked = true; }
         public void UncheckAll() { foreach (TreeListNode node in GetNodeList()) node.Checked = false; }
-
-        public void SelectAll()
-        {
-            if (Selection.Set(OptionsSelection.MultiSelect ? VisibleRows : VisibleRows.Take(1))) OnSelectionChanged();
-        }
 
         /// <summary>The row index among the rows shown (expanded and visible), or -1.</summary>
         public int GetVisibleIndexByNode(TreeListNode node)
@@ -491,7 +423,6 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        public void CancelUpdate() { if (updateCount > 0) updateCount--; }
         public void BeginUnboundLoad() { BeginUpdate(); }
         public void EndUnboundLoad() { EndUpdate(); }
         public void BeginDelete() { BeginUpdate(); }
@@ -499,14 +430,11 @@ namespace DevExpress.XtraTreeList
         public void BeginInit() { BeginUpdate(); }
         public void EndInit() { EndUpdate(); }
 
-        public void RefreshDataSource() { LayoutChanged(); }
-
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
             ApplyAutoFocus();
         }
-        public void RefreshNode(TreeListNode node) { InvalidateView(); }
         public void LayoutChanged() { rowsDirty = true; if (updateCount == 0) { UpdateScrollBars(); Invalidate(); } }
         #endregion
 
@@ -540,13 +468,13 @@ namespace DevExpress.XtraTreeList
                 if (editor != null) return;
                 focusedColumn = value;
                 FocusedColumnChangedEventHandler handler = FocusedColumnChanged;
-                if (handler != null) handler(this, new FocusedColumnChangedEventArgs(value, old));
+                if (handler != null) handler(this, new FocusedColumnChangedEventArgs(value));
                 MakeColumnVisible(value);
                 InvalidateView();
             }
         }
 
-        internal bool ChangeFocusedNode(TreeListNode node, bool canVeto, bool resetSelection)
+        private bool ChangeFocusedNode(TreeListNode node, bool canVeto, bool resetSelection)
         {
             if (node != null && node.TreeList != this) return false;
             if (node == focusedNode)
@@ -630,7 +558,7 @@ namespace DevExpress.XtraTreeList
         {
             rowsDirty = true;
             if (focusedNode == null) autoFocusPending = true;
-            RaiseNodeChanged(node, NodeChangeTypeEnum.Add);
+            RaiseNodeChanged(node);
             if (updateCount == 0) ApplyAutoFocus();
             LayoutChanged();
         }
@@ -646,7 +574,7 @@ namespace DevExpress.XtraTreeList
             }
             if (Selection.RemoveWhere(goingAway)) OnSelectionChanged();
             if (selectionAnchor != null && goingAway(selectionAnchor)) selectionAnchor = null;
-            foreach (TreeListNode node in nodes) RaiseNodeChanged(node, NodeChangeTypeEnum.Remove);
+            foreach (TreeListNode node in nodes) RaiseNodeChanged(node);
         }
 
         internal void OnNodesRemoved()
@@ -670,9 +598,7 @@ namespace DevExpress.XtraTreeList
                 ChangeFocusedNode(node, false, true);
             }
             if (!node.Expanded && EditingNode != null && EditingNode != node && IsInBranch(EditingNode, node)) HideEditor();
-            RaiseNodeChanged(node, node.Expanded ? NodeChangeTypeEnum.Expanded : NodeChangeTypeEnum.Collapsed);
-            NodeEventHandler handler = node.Expanded ? AfterExpand : AfterCollapse;
-            if (handler != null) handler(this, new NodeEventArgs(node));
+            RaiseNodeChanged(node);
             LayoutChanged();
         }
 
@@ -691,7 +617,7 @@ namespace DevExpress.XtraTreeList
 
         internal void OnCheckedChanged(TreeListNode node)
         {
-            RaiseNodeChanged(node, NodeChangeTypeEnum.CheckedState);
+            RaiseNodeChanged(node);
             InvalidateView();
         }
 
@@ -713,10 +639,10 @@ namespace DevExpress.XtraTreeList
             LayoutChanged();
         }
 
-        private void RaiseNodeChanged(TreeListNode node, NodeChangeTypeEnum type)
+        private void RaiseNodeChanged(TreeListNode node)
         {
             NodeChangedEventHandler handler = NodeChanged;
-            if (handler != null) handler(this, new NodeChangedEventArgs(node, type));
+            if (handler != null) handler(this, new NodeChangedEventArgs(node));
         }
 
         internal void InvalidateView()
@@ -765,8 +691,6 @@ namespace DevExpress.XtraTreeList.StyleFormatConditions
         public TreeListColumn Column { get; set; }
         public DevExpress.XtraGrid.FormatConditionEnum Condition { get; set; }
         public object Value1 { get; set; }
-        public object Value2 { get; set; }
-        public string Expression { get; set; }
     }
 
     public class StyleFormatConditionCollection : List<StyleFormatCondition>

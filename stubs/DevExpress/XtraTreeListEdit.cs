@@ -22,17 +22,15 @@ namespace DevExpress.XtraTreeList
         private bool closingEditor;
         private readonly RepositoryItemTextEdit defaultEditItem = new RepositoryItemTextEdit();
 
-        internal TreeListNode EditingNode { get { return editor == null ? null : editingNode; } }
-        internal TreeListColumn EditingColumn { get { return editor == null ? null : editingColumn; } }
+        private TreeListNode EditingNode { get { return editor == null ? null : editingNode; } }
+        private TreeListColumn EditingColumn { get { return editor == null ? null : editingColumn; } }
 
-        /// <summary>The editor's current value while a cell is being edited, else null.</summary>
-        public object EditingValue { get { return editor == null ? null : editor.Value; } }
         public Control ActiveEditor { get { return editor == null ? null : editor.Control; } }
 
         private bool CanEditCell(TreeListNode node, TreeListColumn column)
         {
             return node != null && column != null && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly &&
-                column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly && (column.ColumnEdit == null || !column.ColumnEdit.ReadOnly);
+                column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly;
         }
 
         /// <summary>Opens the focused cell's editor (a check cell toggles instead).</summary>
@@ -77,8 +75,6 @@ namespace DevExpress.XtraTreeList
             editor.FocusControl.Focus();
             if (startChar.HasValue) editor.StartWith(startChar.Value);
             else editor.SelectAll();
-            EventHandler shown = ShownEditor;
-            if (shown != null) shown(this, EventArgs.Empty);
             Invalidate();
         }
 
@@ -137,9 +133,6 @@ namespace DevExpress.XtraTreeList
             RemoveEditor();
         }
 
-        public void CancelCurrentEdit() { HideEditor(); }
-        public bool PostEditor() { CloseEditor(); return editor == null; }
-
         private void RemoveEditor()
         {
             InplaceEditor old = editor;
@@ -151,8 +144,6 @@ namespace DevExpress.XtraTreeList
             if (hadFocus && CanFocus) Focus();
             Controls.Remove(old.Control);
             old.Control.Dispose();
-            EventHandler hidden = HiddenEditor;
-            if (hidden != null) hidden(this, EventArgs.Empty);
             Invalidate();
         }
 

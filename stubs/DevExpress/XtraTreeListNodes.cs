@@ -25,7 +25,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public int Count { get { return list.Count; } }
         public TreeListNode this[int index] { get { return list[index]; } }
         public TreeListNode FirstNode { get { return list.Count > 0 ? list[0] : null; } }
-        public TreeListNode LastNode { get { return list.Count > 0 ? list[list.Count - 1] : null; } }
 
         public TreeListNode Add()
         {
@@ -87,7 +86,6 @@ namespace DevExpress.XtraTreeList.Nodes
         {
             Owner = owner;
             Nodes = new TreeListNodes(owner.TreeList, this);
-            Id = owner.TreeList.NextNodeId();
         }
 
         internal TreeListNodes Owner { get; private set; }
@@ -95,10 +93,10 @@ namespace DevExpress.XtraTreeList.Nodes
         {
             get { return cells.Select(a => new KeyValuePair<string, object>(a.Key is TreeListColumn ? ((TreeListColumn)a.Key).FieldName : (string)a.Key, a.Value)); }
         }
-        public int Id { get; private set; }
         public TreeList TreeList { get { return Owner.TreeList; } }
         public TreeListNode ParentNode { get { return Owner.ParentNode; } }
         public TreeListNodes Nodes { get; private set; }
+        public TreeListNode FirstNode { get { return Nodes.FirstNode; } }
         public bool HasChildren { get { return Nodes.Count > 0; } }
         public int Level { get { return ParentNode == null ? 0 : ParentNode.Level + 1; } }
         public TreeListNode RootNode { get { return ParentNode == null ? this : ParentNode.RootNode; } }
@@ -237,7 +235,6 @@ namespace DevExpress.XtraTreeList.Columns
         public string Caption { get; set; } = "";
         public string Name { get; set; } = "";
         public string ToolTip { get; set; }
-        public object Tag { get; set; }
         public int MinWidth { get; set; } = 20;
         public TreeList TreeList { get; internal set; }
         public int AbsoluteIndex { get { return TreeList == null ? -1 : TreeList.Columns.IndexOf(this); } }
@@ -320,13 +317,6 @@ namespace DevExpress.XtraTreeList.Columns
             get { return list.FirstOrDefault(a => a.FieldName == fieldName); }
         }
 
-        public TreeListColumn Add()
-        {
-            TreeListColumn column = new TreeListColumn();
-            Add(column);
-            return column;
-        }
-
         public void Add(TreeListColumn column)
         {
             if (column == null || list.Contains(column)) return;
@@ -366,23 +356,9 @@ namespace DevExpress.XtraTreeList.Columns
 
 namespace DevExpress.XtraTreeList.ViewInfo
 {
+    /// <summary>The cell a tooltip is about (the stand-in's ToolTipController goes by the tooltip's text).</summary>
     public class TreeListCellToolTipInfo
     {
-        public TreeListCellToolTipInfo(DevExpress.XtraTreeList.Nodes.TreeListNode node, TreeListColumn column, object obj)
-        {
-            Node = node; Column = column; Object = obj;
-        }
-
-        public DevExpress.XtraTreeList.Nodes.TreeListNode Node { get; private set; }
-        public TreeListColumn Column { get; private set; }
-        public object Object { get; private set; }
-
-        public override bool Equals(object obj)
-        {
-            TreeListCellToolTipInfo other = obj as TreeListCellToolTipInfo;
-            return other != null && other.Node == Node && other.Column == Column;
-        }
-
-        public override int GetHashCode() { return (Node == null ? 0 : Node.GetHashCode()) ^ (Column == null ? 0 : Column.GetHashCode()); }
+        public TreeListCellToolTipInfo(DevExpress.XtraTreeList.Nodes.TreeListNode node, TreeListColumn column, object obj) { }
     }
 }

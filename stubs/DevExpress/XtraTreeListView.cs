@@ -111,7 +111,7 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        internal List<TreeListNode> VisibleRows
+        private List<TreeListNode> VisibleRows
         {
             get
             {
@@ -155,7 +155,7 @@ namespace DevExpress.XtraTreeList
         private int VisibleRowCount { get { return Math.Max(1, (DataRect.Height - HeaderHeight) / RowHeight); } }
 
         /// <summary>The visible columns as shown: left-fixed ones first.</summary>
-        internal List<TreeListColumn> DisplayColumns
+        private List<TreeListColumn> DisplayColumns
         {
             get
             {
@@ -318,7 +318,7 @@ namespace DevExpress.XtraTreeList
         private static Rectangle Offset(Rectangle r, int y) { return r.IsEmpty ? r : new Rectangle(r.X, r.Y + y, r.Width, r.Height); }
 
         /// <summary>The bounds of a cell's content (for the tree column: right of the indent and images); empty when not shown.</summary>
-        internal Rectangle GetCellBounds(TreeListNode node, TreeListColumn column)
+        private Rectangle GetCellBounds(TreeListNode node, TreeListColumn column)
         {
             int index = VisibleRows.IndexOf(node) - topRowIndex;
             if (index < 0 || index >= VisibleRowCount + 1) return Rectangle.Empty;
@@ -333,7 +333,7 @@ namespace DevExpress.XtraTreeList
 
         public TreeListHitInfo CalcHitInfo(Point pt)
         {
-            TreeListHitInfo hi = new TreeListHitInfo(pt);
+            TreeListHitInfo hi = new TreeListHitInfo();
             if (vScroll.Visible && vScroll.Bounds.Contains(pt)) { hi.HitInfoType = HitInfoType.VScrollBar; return hi; }
             if (hScroll.Visible && hScroll.Bounds.Contains(pt)) { hi.HitInfoType = HitInfoType.HScrollBar; return hi; }
             Rectangle data = DataRect;
@@ -348,7 +348,6 @@ namespace DevExpress.XtraTreeList
                 if (edge != null) { hi.Column = edge.Column; hi.HitInfoType = HitInfoType.ColumnEdge; return hi; }
                 hi.Column = l == null ? null : l.Column;
                 hi.HitInfoType = l == null ? HitInfoType.ColumnPanel : HitInfoType.Column;
-                if (l != null) hi.Bounds = new Rectangle(l.X, 0, l.Width, HeaderHeight);
                 return hi;
             }
             int row = topRowIndex + (pt.Y - HeaderHeight) / RowHeight;
@@ -360,7 +359,6 @@ namespace DevExpress.XtraTreeList
             if (l == null) { hi.HitInfoType = HitInfoType.Row; return hi; }
             hi.Column = l.Column;
             hi.HitInfoType = HitInfoType.Cell;
-            hi.Bounds = new Rectangle(l.X, y, l.Width, RowHeight);
             if (layouts[0] == l)
             {
                 NodeParts p = GetNodeParts(node, l.X);
@@ -550,9 +548,7 @@ namespace DevExpress.XtraTreeList
             if (check != null || (item == null && value is bool))
             {
                 text = check == null ? "" : check.GetDisplayText(value);
-                Rectangle box = content;
-                if (check == null || check.GlyphAlignment != HorzAlignment.Near) box = new Rectangle(content.X + (content.Width - 16) / 2, content.Y, 16, content.Height);
-                else box = new Rectangle(content.X + 2, content.Y, 16, content.Height);
+                Rectangle box = new Rectangle(content.X + (content.Width - 16) / 2, content.Y, 16, content.Height);
                 if (check != null) check.DrawCheck(g, box, value);
                 else InplaceEditor.DrawCheckBox(g, box, (bool)value ? CheckState.Checked : CheckState.Unchecked);
             }
@@ -572,7 +568,7 @@ namespace DevExpress.XtraTreeList
                 ControlPaint.DrawFocusRectangle(g, Rectangle.FromLTRB(content.X, cell.Y, cell.Right - 1, cell.Bottom - 1));
 
             CustomDrawNodeCellEventHandler handler = CustomDrawNodeCell;
-            if (handler != null) handler(this, new CustomDrawNodeCellEventArgs(node, column, g, content, value, text));
+            if (handler != null) handler(this, new CustomDrawNodeCellEventArgs(node, column, g, content));
         }
 
         private static Font RuleFont(List<AppearanceObject> rules)
@@ -630,12 +626,7 @@ namespace DevExpress.XtraTreeList
                     if (e.Button == MouseButtons.Left) hi.Node.Expanded = !hi.Node.Expanded;
                     return;
                 case HitInfoType.NodeCheckBox:
-                    if (e.Button == MouseButtons.Left)
-                    {
-                        hi.Node.Checked = !hi.Node.Checked;
-                        NodeEventHandler handler = AfterCheckNode;
-                        if (handler != null) handler(this, new NodeEventArgs(hi.Node));
-                    }
+                    if (e.Button == MouseButtons.Left) hi.Node.Checked = !hi.Node.Checked;
                     return;
                 case HitInfoType.Cell:
                 case HitInfoType.Row:
