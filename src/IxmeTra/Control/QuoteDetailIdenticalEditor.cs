@@ -7,7 +7,7 @@ using DevExpress.XtraTreeList;
 using System;
 using System.ComponentModel;
 using DevExpress.XtraTreeList.Columns;
-using DALEx;
+using static DALEx;
 using DevExpress.XtraTreeList.StyleFormatConditions;
 using DevExpress.Utils;
 using System.Drawing;
@@ -101,7 +101,7 @@ namespace IxmeTra.Control
         }
         private TreeListNode[] Prices = null;
         private string[] VisibleColumns = null;
-        private ProjectQuoteDetailPermission Permission = null;
+        private ProjectQuoteDetailPermission Permission;
         private TreeListFormatRuleCollection FormatRuleCollection = null;
         /// <summary>
         /// Columns are set up and rows loaded once the form is shown. Any exception is swallowed,

@@ -12,9 +12,6 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.StyleFormatConditions;
 using DevExpress.XtraVerticalGrid.Rows;
-using IxmeTra.BLL;
-using IxmeTra.DAL;
-using IxmeTra.Kernel;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -214,19 +211,19 @@ namespace IxmeTra.Control
             // Each library entry is fetched once, however many quote lines refer to it.
             var pids = Prices.Select(a => ExObject.ToInt32(a["priceid"])).Distinct().ToArray();
             Program.Cloud.PriceGetItemByIDs(pids, out DataTable dtPrices);
-            // Only library rows with a positive clpid take part; rows where it is zero or missing
+            // Only library rows with a positive ID take part; rows where it is zero or missing
             // are ignored.
-            var drCurrents = dtPrices.AsEnumerable().Where(a => ExObject.ToInt32(a["clpid"]) > 0).ToArray();
-            var clpids = drCurrents.Select(a => ExObject.ToInt32(a["clpid"])).ToArray();
-            // Narrows Prices to quote nodes whose pageid matches the clpid of a fetched library
+            var drCurrents = dtPrices.AsEnumerable().Where(a => ExObject.ToInt32(a["ID"]) > 0).ToArray();
+            var clpids = drCurrents.Select(a => ExObject.ToInt32(a["ID"])).ToArray();
+            // Narrows Prices to quote nodes whose priceid matches the ID of a fetched library
             // row. Quote lines without such a row drop out and are never listed.
-            Prices = Prices.Where(a => clpids.Contains(ExObject.ToInt32(a["pageid"]))).ToArray();
+            Prices = Prices.Where(a => clpids.Contains(ExObject.ToInt32(a["priceid"]))).ToArray();
             var drsNews = new List<TreeListNode>();
             var drsNews2 = new List<DataRow>();
             foreach (var drCurrent in drCurrents)
             {
                 var prcCurrent = DAL._price_ProjectsAndPricesLibGet.FromDataRow(drCurrent);
-                foreach (var tnNode in Prices.Where(a => ExObject.ToInt32(a["pageid"]) == prcCurrent.clpid).ToArray())
+                foreach (var tnNode in Prices.Where(a => ExObject.ToInt32(a["priceid"]) == prcCurrent.ID).ToArray())
                 {
                     var tnctemp = QuoteDetail.RowToTemplate(tnNode);
                     // A line counts as out of date when any single pair differs. Because && binds
