@@ -3,9 +3,8 @@ using System.Collections.Generic;
 using DevExpress.XtraTreeList.Columns;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
-using DAL;
+using static DAL;
 using DevExpress.XtraEditors;
-using B = BLL;
 
 namespace IxmeTra.Control
 {

@@ -10,8 +10,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraTreeList;
 
-using DAL;
-using DALEx;
+using static DAL;
+using static DALEx;
 
 namespace IxmeTra.Control
 {

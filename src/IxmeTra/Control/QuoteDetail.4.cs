@@ -10,7 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.ViewInfo;
 using DevExpress.XtraTreeList.Columns;
-using DAL;
+using static DAL;
 using System.Linq.Expressions;
 using DevExpress.XtraTreeList.Columns.Filtering;
 using DevExpress.XtraPrinting;
@@ -21,88 +21,7 @@ namespace IxmeTra.Control
 {
     public partial class QuoteDetail : DevExpress.XtraEditors.XtraUserControl
     {
-        public DevExpress.XtraTreeList.TreeList treeList1;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn pricename;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn brand;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn guige;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn gongzhong;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn shuliang;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn unit;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn zhucai;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn zhucaichengben;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn fucai;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn fucaichengben;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn rengong;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn rengongchengben;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn jixie;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn jixiechengben;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn yunshu;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn yunshuchengben;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn guanli;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn guanlichengben;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn chengben;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn sunhao;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn lirun;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn difficulty;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn price;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn rowtotal;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn gongyi;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn calcrule;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn priceid;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn pricecode;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn nodekind;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn autocalc;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn autocalcparam1;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn calcmode;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn calcparam1;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn calcparam2;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn pricebeforediscountfml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn difficultyfml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn zhucaifml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn zhucaichengbenfml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn fucaifml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn fucaichengbenfml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn rengongfml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn rengongchengbenfml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn jixiefml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn jixiechengbenfml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn lirunfml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn sunhaofml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn chengbenfml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn yunshufml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn yunshuchengbenfml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn guanlifml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn guanlichengbenfml;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn tableindex;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn parentid;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
-        private DevExpress.XtraBars.BarCheckItem barCheckItem4;
-        private DevExpress.XtraBars.BarCheckItem barCheckItem5;
-        private DevExpress.XtraBars.BarCheckItem barCheckItem6;
-        private DevExpress.XtraCharts.ChartControl chartControl1;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn pricebeforediscount;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn discount;
-
-        private static QuoteDetail QuoteDetailClipboardSource;
-        private static List<_projectdetailtemplate_ProjectGetByID> QuoteDetailClipboard;
-        public SpinEdit AreaSpinEdit { get; set; }
-        public SpinEdit AmountSpinEdit { get; set; }
-        /// <summary>
-        /// Decimals is static, so every QuoteDetail rounds fees to the same number of places.
-        /// </summary>
-        private static int Decimals;
-        /// <summary>
-        /// This assumes the tree holds at least one top node, and all totals hang under it.
-        /// </summary>
-        private TreeListNode RootNode { get { return treeList1.Nodes[0]; } }
         private TreeListNode RealTotalNode { get { return RootNode.Nodes.Where(a => a["nodekind"].ToString() == "工程直接费").FirstOrDefault(); } }
-        private TreeListNode[] AllAreaL1 { get { return RootNode.Nodes.Where(a => a["nodekind"].ToString() == "施工单元" && a.ParentNode == RootNode).ToArray(); } }
-        /// <summary>
-        /// Only nodes exactly three levels below the root count, and only of kind "施工项目". Items at
-        /// other depths, or of kind "自定义施工项目", are left out of the trade and cost charts.
-        /// </summary>
-        private TreeListNode[] AllPrice { get { return RootNode.Nodes.SelectMany(a => a.Nodes).SelectMany(b => b.Nodes).Where(c => c["nodekind"].ToString() == "施工项目").ToArray(); } }
 
         private decimal CalcRootTotal()
         {

@@ -3,20 +3,13 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using IxmeTra.Hepler;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using IxmeTra.Report;
-using Common;
 using System.Collections.Concurrent;
-using DAL;
-using BLL.Projectbase;
-using BLL.Projectdetailtemplate;
-using BLL.Enterprisequotasubject;
-using static IxmeTra.Model.Enums;
+using static DAL;
 
 namespace IxmeTra.Control
 {

@@ -3,21 +3,15 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using IxmeTra.SelectorPanel.Control;
-using IxmeTra.SelectorPanel;
-using IxmeTra.Systems;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraPrinting;
-using IxmeTra.PrintTemplet;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.StoredProcedureQuery;
 using DevExpress.DataAccess.Sql;
-using IxmeTra.PrintTemplet.Control;
-using IxmeTra.Warehouse;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using IxmeTra.Project;
@@ -25,16 +19,11 @@ using DevExpress.Spreadsheet;
 using DevExpress.Office.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
-using IxmeTra.Warehouse.Control;
 using DevExpress.XtraLayout;
-using IxmeTra.Data;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Columns;
-using IxmeTra.SelectorPanel.Enums;
 using DevExpress.XtraSpreadsheet;
-using Message = IxmeTra.Project.Message;
-using IxmeTra.Macro;
 
 namespace IxmeTra.Control
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.IO.Compression;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using DAL;
+using static DAL;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraBars;

@@ -17,8 +17,7 @@ using System.Windows.Forms;
 using IxmeTra;
 using static IxmeTra.Control.TreeListRecord;
 using DevExpress.XtraTreeList.Menu;
-using DALEx;
-using Dal;
+using static DALEx;
 using static IxmeTra.Control.QuoteDetailAlgebraTable;
 
 namespace IxmeTra.Control

@@ -1,10 +1,8 @@
 #pragma warning disable 0414, 0642
-using CommonCode;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Nodes.Operations;
-using QuoteDetailFormula;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -10,7 +10,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using DALEx;
+using static DALEx;
 
 namespace IxmeTra.Control
 {
@@ -25,7 +25,7 @@ namespace IxmeTra.Control
         {
             try
             {
-                if (this.IsPriceRow(e.Node) == true)
+                if (IsPriceRow(e.Node) == true)
                 {
                     switch (e.Column.FieldName)
                     {
@@ -48,7 +48,7 @@ namespace IxmeTra.Control
                         case "guanlichengben":
                             {
                                 //为保证一级折扣不越变，把折前单价这些四舍五入后，重新算折扣
-                                e.Node[e.Column.FieldName] = Math.Round(ExObject.ToDecimal(e.Value), this.Decimals, MidpointRounding.AwayFromZero);
+                                e.Node[e.Column.FieldName] = Math.Round(ExObject.ToDecimal(e.Value), Decimals, MidpointRounding.AwayFromZero);
                                 // A typed fee value resets the discount to 1 before the fee
                                 // formulas are evaluated.
                                 e.Node["discount"] = 1;
@@ -56,8 +56,8 @@ namespace IxmeTra.Control
                                 // Recalculation runs bottom-up: this row's formulas, its row
                                 // total, the parent area, all areas, then the root. Every branch
                                 // of this handler keeps the same order.
-                                this.CalcFeeFormula(e.Node);
-                                this.CalcRowTotal(e.Node);
+                                CalcFeeFormula(e.Node);
+                                CalcRowTotal(e.Node);
                                 this.CalcAreaTotal(e.Node.ParentNode);
                                 this.CalcAllAreaTotal();
                                 this.CalcRootTotal();
@@ -70,8 +70,8 @@ namespace IxmeTra.Control
                                 // and price follows from the rounded value. For example, 123.45 ×
                                 // 0.875 becomes 123.45 × 0.88 = 108.636, which is 108.64 when
                                 // Decimals is 2.
-                                e.Node["price"] = Math.Round((ExObject.ToDecimal(e.Node["pricebeforediscount"]) * ExObject.ToDecimal(e.Node["discount"])), this.Decimals, MidpointRounding.AwayFromZero);
-                                this.CalcRowTotal(e.Node);
+                                e.Node["price"] = Math.Round((ExObject.ToDecimal(e.Node["pricebeforediscount"]) * ExObject.ToDecimal(e.Node["discount"])), Decimals, MidpointRounding.AwayFromZero);
+                                CalcRowTotal(e.Node);
                                 this.CalcAreaTotal(e.Node.ParentNode);
                                 this.CalcAllAreaTotal();
                                 this.CalcRootTotal();
@@ -81,7 +81,7 @@ namespace IxmeTra.Control
                             {
                                 //若折前单价为0，则把该行的折前单价公式挪到折扣公式，折前单价和单价均为修改的数值，折扣为1
                                 //若折前单价不为0，则折扣是修改的单价数值除以折前单价
-                                e.Node["price"] = Math.Round(ExObject.ToDecimal(e.Value), this.Decimals, MidpointRounding.AwayFromZero);
+                                e.Node["price"] = Math.Round(ExObject.ToDecimal(e.Value), Decimals, MidpointRounding.AwayFromZero);
                                 // A zero pre-discount price cannot carry a discount ratio. So the
                                 // typed price becomes the pre-discount price, its formula is
                                 // dropped and the discount goes back to 1. ShowingEditor asks
@@ -91,7 +91,7 @@ namespace IxmeTra.Control
                                     e.Node["pricebeforediscount"] = e.Node["price"];
                                     e.Node["pricebeforediscountfml"] = string.Empty;
                                     e.Node["discount"] = 1;
-                                    this.CalcFeeFormula(e.Node);
+                                    CalcFeeFormula(e.Node);
                                 }
                                 else
                                 {
@@ -102,7 +102,7 @@ namespace IxmeTra.Control
                                     // in this branch, so the division cannot fail.
                                     e.Node["discount"] = Math.Round((ExObject.ToDecimal(e.Node["price"]) / ExObject.ToDecimal(e.Node["pricebeforediscount"])), 2, MidpointRounding.AwayFromZero);
                                 }
-                                this.CalcRowTotal(e.Node);
+                                CalcRowTotal(e.Node);
                                 this.CalcAreaTotal(e.Node.ParentNode);
                                 this.CalcAllAreaTotal();
                                 this.CalcRootTotal();
@@ -112,7 +112,7 @@ namespace IxmeTra.Control
                             {
                                 // The quantity is stored as typed, without rounding to Decimals.
                                 e.Node[e.Column.FieldName] = ExObject.ToDecimal(e.Value);
-                                this.CalcRowTotal(e.Node);
+                                CalcRowTotal(e.Node);
                                 this.CalcAreaTotal(e.Node.ParentNode);
                                 this.CalcAllAreaTotal();
                                 this.CalcRootTotal();
@@ -154,7 +154,7 @@ namespace IxmeTra.Control
                                 {
                                     // Only the root total is recomputed after an other-fee total
                                     // changes.
-                                    e.Node["rowtotal"] = Math.Round(ExObject.ToDecimal(e.Value), this.Decimals, MidpointRounding.AwayFromZero);
+                                    e.Node["rowtotal"] = Math.Round(ExObject.ToDecimal(e.Value), Decimals, MidpointRounding.AwayFromZero);
                                     this.CalcRootTotal();
                                     break;
                                 }
@@ -221,7 +221,7 @@ namespace IxmeTra.Control
                 {
                     // "无" counts as no formula, so a formula consisting only of "无" does not
                     // trigger the prompt.
-                    if ((this.FormulaFields.Contains(column.FieldName) == true) && (node[column.FieldName + "fml"].ToString().Replace("无", "") != string.Empty))
+                    if ((FormulaFields.Contains(column.FieldName) == true) && (node[column.FieldName + "fml"].ToString().Replace("无", "") != string.Empty))
                     {
                         if (MessageBox.Show("是否清除该费用的公式，并设为所输入的数值？", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
@@ -307,7 +307,7 @@ namespace IxmeTra.Control
                             e.Cancel = true;
                         }
                     }
-                    else if (this.IsPriceRow(node) == true)
+                    else if (IsPriceRow(node) == true)
                     {
                         // A quantity driven by a linkage formula is edited in the algebra table,
                         // which DoubleClick opens for this same cell.
@@ -593,7 +593,7 @@ namespace IxmeTra.Control
                 {
                     // Setting Handled stops the tree's own filter from deciding area and other-fee
                     // rows, so only price rows are judged by the filter condition.
-                    if (this.IsPriceRow(e.Node) == false)
+                    if (IsPriceRow(e.Node) == false)
                     {
                         e.Handled = true; //“施工单元”和“其它费用”中“筛选关键字”和筛选条件“包含”，不显示
                     }
@@ -675,7 +675,7 @@ namespace IxmeTra.Control
                             }
                         }
                     }
-                    else if (this.IsPriceRow(node) == true)
+                    else if (IsPriceRow(node) == true)
                     {
                         if (column.FieldName == "shuliang")
                         {
@@ -779,7 +779,7 @@ namespace IxmeTra.Control
                 detailNew.calcmode = 0;
                 detailNew.calcparam1 = string.Empty;
                 detailNew.calcparam2 = null;
-                TreeListNode node = this.PriceInsert(detailNew);
+                TreeListNode node = this.PriceInsert(new[] { detailNew });
                 // Parent and root are expanded before focusing, so the new row is visible when it
                 // is selected.
                 node.ParentNode.Expanded = true;
@@ -939,7 +939,7 @@ namespace IxmeTra.Control
             {
                 TreeListNode node = this.treeList1.FocusedNode;
                 TreeListColumn column = this.treeList1.FocusedColumn;
-                if ((node != null) && (column != null) && (this.IsPriceRow(node) == true))
+                if ((node != null) && (column != null) && (IsPriceRow(node) == true))
                 {
                     if (column.FieldName == "shuliang")
                     {
@@ -986,7 +986,7 @@ namespace IxmeTra.Control
             {
                 TreeListNode node = this.treeList1.FocusedNode;
                 TreeListColumn column = this.treeList1.FocusedColumn;
-                if ((node != null) && (column != null) && (this.IsPriceRow(node) == true))
+                if ((node != null) && (column != null) && (IsPriceRow(node) == true))
                 {
                     if (column.FieldName == "shuliang")
                     {

@@ -11,8 +11,8 @@ namespace IxmeTra.Control {
   using DevExpress.XtraTreeList.Nodes;
   using DevExpress.XtraTreeList.Columns;
   using DevExpress.Utils.Drawing;
-  using DALEx;
-  using IxmeTra.DAL;
+  using static DALEx;
+  using static DAL;
   using DevExpress.Office.Utils;
   using DevExpress.XtraTreeList.Menu;
   using System.Resources;
@@ -23,7 +23,6 @@ namespace IxmeTra.Control {
   using DevExpress.XtraTab;
 #if PRICELIB
 #else
-  using IxmetraMini;
 #endif
 
   public partial class QuoteDetail : XtraUserControl {
@@ -160,9 +159,6 @@ namespace IxmeTra.Control {
     public SpinEdit AmountSpinEdit { get; set; }
     private TreeListNode RootNode {
       get { return treeList1.Nodes.FirstNode; }
-    }
-    private TreeListNode RealTotalNode {//表格根节点下的有效数据节点，就是工程直接费
-      get { return treeList1.Nodes.FirstNode.FirstNode; }
     }
     private Boolean HasAreaL2 {//是否有二级面积
       get { return AllAreaL2.Length != 0; }
