@@ -38,6 +38,5 @@ namespace IxmeTra.Control
                 return OK;
             }
         }
-
     }
 }
