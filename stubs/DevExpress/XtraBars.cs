@@ -139,6 +139,9 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public int Id { get; set; }
 
+        /// <summary>The manager's item list this item is in (for check items of one group).</summary>
+        internal BarItems OwnerItems { get; set; }
+
         public event ItemClickEventHandler ItemClick;
 
         /// <summary>Raises ItemClick as a click on the item does.</summary>
@@ -205,10 +208,15 @@ namespace DevExpress.XtraBars
     {
     }
 
-    /// <summary>A toggle; a click flips Checked, which raises CheckedChanged (also when set from code), then ItemClick.</summary>
+    /// <summary>
+    /// A toggle; a click flips Checked, which raises CheckedChanged (also when set from code), then ItemClick.
+    /// Items of one GroupIndex (not 0) are radio items: checking one unchecks the others, a click leaves a checked one checked.
+    /// </summary>
     public class BarCheckItem : BarItem
     {
         private bool isChecked;
+
+        public int GroupIndex { get; set; }
 
         public bool Checked
         {
@@ -217,6 +225,8 @@ namespace DevExpress.XtraBars
             {
                 if (isChecked == value) return;
                 isChecked = value;
+                if (value && GroupIndex != 0 && OwnerItems != null)
+                    foreach (BarCheckItem other in OwnerItems.OfType<BarCheckItem>().Where(a => a != this && a.GroupIndex == GroupIndex)) other.Checked = false;
                 UpdateLinks();
                 ItemClickEventHandler handler = CheckedChanged;
                 if (handler != null) handler(this, new ItemClickEventArgs(this, null));
@@ -229,7 +239,7 @@ namespace DevExpress.XtraBars
 
         internal override void OnClick()
         {
-            Checked = !Checked;
+            if (!isChecked || GroupIndex == 0) Checked = !Checked;
             base.OnClick();
         }
 
@@ -401,7 +411,7 @@ namespace DevExpress.XtraBars
 
         internal BarItems() { }
 
-        public void Add(BarItem item) { list.Add(item); }
+        public void Add(BarItem item) { list.Add(item); item.OwnerItems = this; }
         public void AddRange(BarItem[] items) { foreach (BarItem item in items) Add(item); }
 
         public IEnumerator<BarItem> GetEnumerator() { return list.GetEnumerator(); }
