@@ -117,11 +117,28 @@ namespace IxmeTra
         private void priceTreeList1_UsePrice(object sender, PriceTreeList.UsePriceEventArgs e)
         {
             bool IsOpen, isP;
-            this.ActiveMdi(out IsOpen, out isP);
+            Form frm = this.ActiveMdi(out IsOpen, out isP);
             if (!IsOpen)
             {
                 MessageBox.Show("请先打开要使用报价的工程。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            else if (e.IDs != null && QuoteDetailOf(frm) != null)
+            {
+                QuoteDetailOf(frm).PriceInsert(e.IDs, e.Kind);
+            }
+        }
+
+        /// <summary>
+        /// 工程窗口中的报价明细表（第一个）
+        /// </summary>
+        static QuoteDetail QuoteDetailOf(System.Windows.Forms.Control Parent)
+        {
+            foreach (System.Windows.Forms.Control c in Parent.Controls)
+            {
+                QuoteDetail q = c as QuoteDetail ?? QuoteDetailOf(c);
+                if (q != null) return q;
+            }
+            return null;
         }
 
         /// <summary>

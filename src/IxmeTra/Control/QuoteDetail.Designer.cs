@@ -966,6 +966,7 @@ namespace IxmeTra.Control
             this.barCheckItem4.Caption = "按施工方位";
             this.barCheckItem4.Id = 29;
             this.barCheckItem4.Name = "barCheckItem4";
+            this.barCheckItem4.GroupIndex = 1;
             this.barCheckItem4.Checked = true;
             this.barCheckItem4.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem4_CheckedChanged);
             // 
@@ -974,6 +975,7 @@ namespace IxmeTra.Control
             this.barCheckItem5.Caption = "按工种";
             this.barCheckItem5.Id = 30;
             this.barCheckItem5.Name = "barCheckItem5";
+            this.barCheckItem5.GroupIndex = 1;
             this.barCheckItem5.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem4_CheckedChanged);
             // 
             // barCheckItem6
@@ -981,6 +983,7 @@ namespace IxmeTra.Control
             this.barCheckItem6.Caption = "成本利润";
             this.barCheckItem6.Id = 31;
             this.barCheckItem6.Name = "barCheckItem6";
+            this.barCheckItem6.GroupIndex = 1;
             this.barCheckItem6.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem4_CheckedChanged);
             // 
             // barButtonItem22
