@@ -186,6 +186,11 @@ namespace CloudServer
             row["childrenuserslimit"] = DefaultChildrenUsersLimit;
             foreach (DataColumn column in DAL._masteruser_MasterUserPermissionsGet.DataTable().Columns)
                 row[column.ColumnName] = true;
+            // 默认设置同本机库的初值：各项费用不计取，不打折。
+            foreach (string name in new[] { "feedesignbase", "feemanagebase", "feeclearbase", "feetaxbase" })
+                row[name] = "无";
+            row["feediscountbase"] = "不取整";
+            row["feediscountrate"] = 10m;
             row["masteruseridcode"] = Guid.NewGuid().ToString("N").ToUpperInvariant();
             row["prjlibver"] = Store.NewVersion();
             row["prclibver"] = Store.NewVersion();
