@@ -174,5 +174,21 @@ namespace IxmeTra
             catch { }
         }
         #endregion
+
+        #region 报价库管理
+        private void barButtonItem30_ItemClick(object sender, ItemClickEventArgs e)//报价库管理
+        {
+            try
+            {
+                bool CloudUpdated, LocalUpdated;
+                Price.PriceLibManager.Shows(out CloudUpdated, out LocalUpdated);
+                if (CloudUpdated || LocalUpdated)
+                {
+                    this.PriceTreeListRefresh();
+                }
+            }
+            catch { }
+        }
+        #endregion
     }
 }

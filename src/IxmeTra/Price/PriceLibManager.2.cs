@@ -47,20 +47,20 @@ namespace IxmeTra.Price
                                 // The cloud views take decimal values through ExObject.ToDecimal,
                                 // while the local views below take double. A field added to one
                                 // store needs the matching conversion in the other.
-                                view.sortid = Ralnoren.Tools.ExObject.ToInt32(dr["sortid"]);
+                                view.sortid = ExObject.ToInt32(dr["sortid"]);
                                 // ToString is called on each cell, so every text column read here
                                 // has to exist in the node's data.
                                 view.pricename = dr["pricename"].ToString();
-                                view.price = Ralnoren.Tools.ExObject.ToDecimal(dr["price"]);
+                                view.price = ExObject.ToDecimal(dr["price"]);
                                 view.unit = dr["unit"].ToString();
                                 view.pricecode = dr["pricecode"].ToString();
 
-                                view.zhucai = Ralnoren.Tools.ExObject.ToDecimal(dr["zhucai"]);
-                                view.fucai = Ralnoren.Tools.ExObject.ToDecimal(dr["fucai"]);
-                                view.rengong = Ralnoren.Tools.ExObject.ToDecimal(dr["rengong"]);
-                                view.jixie = Ralnoren.Tools.ExObject.ToDecimal(dr["jixie"]);
-                                view.sunhao = Ralnoren.Tools.ExObject.ToDecimal(dr["sunhao"]);
-                                view.chengben = Ralnoren.Tools.ExObject.ToDecimal(dr["chengben"]);
+                                view.zhucai = ExObject.ToDecimal(dr["zhucai"]);
+                                view.fucai = ExObject.ToDecimal(dr["fucai"]);
+                                view.rengong = ExObject.ToDecimal(dr["rengong"]);
+                                view.jixie = ExObject.ToDecimal(dr["jixie"]);
+                                view.sunhao = ExObject.ToDecimal(dr["sunhao"]);
+                                view.chengben = ExObject.ToDecimal(dr["chengben"]);
 
                                 view.gongyi = dr["gongyi"].ToString();
                                 view.brand = dr["brand"].ToString();
@@ -74,38 +74,38 @@ namespace IxmeTra.Price
                                 view.sunhaofml = dr["sunhaofml"].ToString();
                                 view.chengbenfml = dr["chengbenfml"].ToString();
 
-                                view.yunshu = Ralnoren.Tools.ExObject.ToDecimal(dr["yunshu"]);
+                                view.yunshu = ExObject.ToDecimal(dr["yunshu"]);
                                 view.yunshufml = dr["yunshufml"].ToString();
 
                                 view.gongzhong = dr["gongzhong"].ToString();
 
-                                view.guanli = Ralnoren.Tools.ExObject.ToDecimal(dr["guanli"]);
+                                view.guanli = ExObject.ToDecimal(dr["guanli"]);
 
                                 view.guanlifml = dr["guanlifml"].ToString();
 
-                                view.zhucaichengben = Ralnoren.Tools.ExObject.ToDecimal(dr["zhucaichengben"]);
+                                view.zhucaichengben = ExObject.ToDecimal(dr["zhucaichengben"]);
                                 view.zhucaichengbenfml = dr["zhucaichengbenfml"].ToString();
-                                view.fucaichengben = Ralnoren.Tools.ExObject.ToDecimal(dr["fucaichengben"]);
+                                view.fucaichengben = ExObject.ToDecimal(dr["fucaichengben"]);
                                 view.fucaichengbenfml = dr["fucaichengbenfml"].ToString();
-                                view.rengongchengben = Ralnoren.Tools.ExObject.ToDecimal(dr["rengongchengben"]);
+                                view.rengongchengben = ExObject.ToDecimal(dr["rengongchengben"]);
                                 view.guanlichengbenfml = dr["guanlichengbenfml"].ToString();
-                                view.guanlichengben = Ralnoren.Tools.ExObject.ToDecimal(dr["guanlichengben"]);
+                                view.guanlichengben = ExObject.ToDecimal(dr["guanlichengben"]);
                                 view.yunshuchengbenfml = dr["yunshuchengbenfml"].ToString();
-                                view.yunshuchengben = Ralnoren.Tools.ExObject.ToDecimal(dr["yunshuchengben"]);
+                                view.yunshuchengben = ExObject.ToDecimal(dr["yunshuchengben"]);
                                 view.jixiechengbenfml = dr["jixiechengbenfml"].ToString();
-                                view.jixiechengben = Ralnoren.Tools.ExObject.ToDecimal(dr["jixiechengben"]);
+                                view.jixiechengben = ExObject.ToDecimal(dr["jixiechengben"]);
                                 view.rengongchengbenfml = dr["rengongchengbenfml"].ToString();
 
 
 
-                                view.lirun = Ralnoren.Tools.ExObject.ToDecimal(dr["lirun"]);
+                                view.lirun = ExObject.ToDecimal(dr["lirun"]);
 
                                 view.lirunfml = dr["lirunfml"].ToString();
 
                                 view.calcrule = dr["calcrule"].ToString();
                                 view.internalremark = dr["internalremark"].ToString();
 
-                                view.difficulty = Ralnoren.Tools.ExObject.ToDecimal(dr["difficulty"]);
+                                view.difficulty = ExObject.ToDecimal(dr["difficulty"]);
                                 view.difficultyfml = dr["difficultyfml"].ToString();
 
                                 // Rows.Add() with no arguments appends an empty row to the table,
@@ -121,18 +121,18 @@ namespace IxmeTra.Price
                                 // the record. New rows above have no ID.
                                 DAL._price_PriceEdit view = new DAL._price_PriceEdit();
 
-                                view.ID = Ralnoren.Tools.ExObject.ToInt32(dr["ID"]);
+                                view.ID = ExObject.ToInt32(dr["ID"]);
                                 view.pricename = dr["pricename"].ToString();
                                 view.pricecode = dr["pricecode"].ToString();
                                 view.unit = dr["unit"].ToString();
 
-                                view.price = Ralnoren.Tools.ExObject.ToDecimal(dr["price"]);
-                                view.zhucai = Ralnoren.Tools.ExObject.ToDecimal(dr["zhucai"]);
-                                view.fucai = Ralnoren.Tools.ExObject.ToDecimal(dr["fucai"]);
-                                view.rengong = Ralnoren.Tools.ExObject.ToDecimal(dr["rengong"]);
-                                view.jixie = Ralnoren.Tools.ExObject.ToDecimal(dr["jixie"]);
-                                view.sunhao = Ralnoren.Tools.ExObject.ToDecimal(dr["sunhao"]);
-                                view.chengben = Ralnoren.Tools.ExObject.ToDecimal(dr["chengben"]);
+                                view.price = ExObject.ToDecimal(dr["price"]);
+                                view.zhucai = ExObject.ToDecimal(dr["zhucai"]);
+                                view.fucai = ExObject.ToDecimal(dr["fucai"]);
+                                view.rengong = ExObject.ToDecimal(dr["rengong"]);
+                                view.jixie = ExObject.ToDecimal(dr["jixie"]);
+                                view.sunhao = ExObject.ToDecimal(dr["sunhao"]);
+                                view.chengben = ExObject.ToDecimal(dr["chengben"]);
 
                                 view.gongyi = dr["gongyi"].ToString();
                                 view.brand = dr["brand"].ToString();
@@ -146,34 +146,34 @@ namespace IxmeTra.Price
                                 view.sunhaofml = dr["sunhaofml"].ToString();
                                 view.chengbenfml = dr["chengbenfml"].ToString();
 
-                                view.yunshu = Ralnoren.Tools.ExObject.ToDecimal(dr["yunshu"]);
+                                view.yunshu = ExObject.ToDecimal(dr["yunshu"]);
                                 view.yunshufml = dr["yunshufml"].ToString();
 
 
                                 view.gongzhong = dr["gongzhong"].ToString();
-                                view.lirun = Ralnoren.Tools.ExObject.ToDecimal(dr["lirun"]);
+                                view.lirun = ExObject.ToDecimal(dr["lirun"]);
                                 view.lirunfml = dr["lirunfml"].ToString();
 
-                                view.guanli = Ralnoren.Tools.ExObject.ToDecimal(dr["guanli"]);
+                                view.guanli = ExObject.ToDecimal(dr["guanli"]);
 
                                 view.guanlifml = dr["guanlifml"].ToString();
 
-                                view.zhucaichengben = Ralnoren.Tools.ExObject.ToDecimal(dr["zhucaichengben"]);
+                                view.zhucaichengben = ExObject.ToDecimal(dr["zhucaichengben"]);
                                 view.zhucaichengbenfml = dr["zhucaichengbenfml"].ToString();
-                                view.fucaichengben = Ralnoren.Tools.ExObject.ToDecimal(dr["fucaichengben"]);
+                                view.fucaichengben = ExObject.ToDecimal(dr["fucaichengben"]);
                                 view.fucaichengbenfml = dr["fucaichengbenfml"].ToString();
-                                view.rengongchengben = Ralnoren.Tools.ExObject.ToDecimal(dr["rengongchengben"]);
+                                view.rengongchengben = ExObject.ToDecimal(dr["rengongchengben"]);
                                 view.rengongchengbenfml = dr["rengongchengbenfml"].ToString();
-                                view.jixiechengben = Ralnoren.Tools.ExObject.ToDecimal(dr["jixiechengben"]);
+                                view.jixiechengben = ExObject.ToDecimal(dr["jixiechengben"]);
                                 view.jixiechengbenfml = dr["jixiechengbenfml"].ToString();
                                 view.guanlichengbenfml = dr["guanlichengbenfml"].ToString();
-                                view.guanlichengben = Ralnoren.Tools.ExObject.ToDecimal(dr["guanlichengben"]);
+                                view.guanlichengben = ExObject.ToDecimal(dr["guanlichengben"]);
                                 view.yunshuchengbenfml = dr["yunshuchengbenfml"].ToString();
-                                view.yunshuchengben = Ralnoren.Tools.ExObject.ToDecimal(dr["yunshuchengben"]);
+                                view.yunshuchengben = ExObject.ToDecimal(dr["yunshuchengben"]);
                                 view.calcrule = dr["calcrule"].ToString();
                                 view.internalremark = dr["internalremark"].ToString();
 
-                                view.difficulty = Ralnoren.Tools.ExObject.ToDecimal(dr["difficulty"]);
+                                view.difficulty = ExObject.ToDecimal(dr["difficulty"]);
                                 view.difficultyfml = dr["difficultyfml"].ToString();
 
                                 DataRow dsDr = dtSetEdit.Rows.Add();
@@ -182,7 +182,7 @@ namespace IxmeTra.Price
 
                             // Deleted items are sent by ID only. Their nodes stay in the tree
                             // until the batch call has returned.
-                            int[] IDs = DeletedRows.Select(a => Ralnoren.Tools.ExObject.ToInt32(a["ID"])).ToArray();
+                            int[] IDs = DeletedRows.Select(a => ExObject.ToInt32(a["ID"])).ToArray();
 
                             int idNew = 0;
                             // A single call carries new rows, edited rows, deleted IDs and the new
@@ -212,18 +212,18 @@ namespace IxmeTra.Price
                             // The new row starts with 0 here as well. The category comes from
                             // FocusedID in the PriceAddNew call.
                             view.PARENTID = 0;
-                            view.SORTID = Ralnoren.Tools.ExObject.ToInt32(dr["sortid"]);
+                            view.SORTID = ExObject.ToInt32(dr["sortid"]);
                             view.pricename = dr["pricename"].ToString();
-                            view.price = Ralnoren.Tools.ExObject.ToDouble(dr["price"]);
+                            view.price = ExObject.ToDouble(dr["price"]);
                             view.unit = dr["unit"].ToString();
                             view.pricecode = dr["pricecode"].ToString();
 
-                            view.zhucai = Ralnoren.Tools.ExObject.ToDouble(dr["zhucai"]);
-                            view.fucai = Ralnoren.Tools.ExObject.ToDouble(dr["fucai"]);
-                            view.rengong = Ralnoren.Tools.ExObject.ToDouble(dr["rengong"]);
-                            view.jixie = Ralnoren.Tools.ExObject.ToDouble(dr["jixie"]);
-                            view.sunhao = Ralnoren.Tools.ExObject.ToDouble(dr["sunhao"]);
-                            view.chengben = Ralnoren.Tools.ExObject.ToDouble(dr["chengben"]);
+                            view.zhucai = ExObject.ToDouble(dr["zhucai"]);
+                            view.fucai = ExObject.ToDouble(dr["fucai"]);
+                            view.rengong = ExObject.ToDouble(dr["rengong"]);
+                            view.jixie = ExObject.ToDouble(dr["jixie"]);
+                            view.sunhao = ExObject.ToDouble(dr["sunhao"]);
+                            view.chengben = ExObject.ToDouble(dr["chengben"]);
 
                             view.gongyi = dr["gongyi"].ToString();
                             view.brand = dr["brand"].ToString();
@@ -237,29 +237,29 @@ namespace IxmeTra.Price
                             view.sunhaofml = dr["sunhaofml"].ToString();
                             view.chengbenfml = dr["chengbenfml"].ToString();
 
-                            view.yunshu = Ralnoren.Tools.ExObject.ToDouble(dr["yunshu"]);
+                            view.yunshu = ExObject.ToDouble(dr["yunshu"]);
                             view.yunshufml = dr["yunshufml"].ToString();
 
                             view.gongzhong = dr["gongzhong"].ToString();
 
-                            view.guanli = Ralnoren.Tools.ExObject.ToDouble(dr["guanli"]);
+                            view.guanli = ExObject.ToDouble(dr["guanli"]);
 
                             view.guanlifml = dr["guanlifml"].ToString();
 
-                            view.zhucaichengben = Ralnoren.Tools.ExObject.ToDouble(dr["zhucaichengben"]);
+                            view.zhucaichengben = ExObject.ToDouble(dr["zhucaichengben"]);
                             view.zhucaichengbenfml = dr["zhucaichengbenfml"].ToString();
-                            view.fucaichengben = Ralnoren.Tools.ExObject.ToDouble(dr["fucaichengben"]);
+                            view.fucaichengben = ExObject.ToDouble(dr["fucaichengben"]);
                             view.fucaichengbenfml = dr["fucaichengbenfml"].ToString();
-                            view.rengongchengben = Ralnoren.Tools.ExObject.ToDouble(dr["rengongchengben"]);
+                            view.rengongchengben = ExObject.ToDouble(dr["rengongchengben"]);
                             view.guanlichengbenfml = dr["guanlichengbenfml"].ToString();
-                            view.guanlichengben = Ralnoren.Tools.ExObject.ToDouble(dr["guanlichengben"]);
+                            view.guanlichengben = ExObject.ToDouble(dr["guanlichengben"]);
                             view.yunshuchengbenfml = dr["yunshuchengbenfml"].ToString();
-                            view.yunshuchengben = Ralnoren.Tools.ExObject.ToDouble(dr["yunshuchengben"]);
+                            view.yunshuchengben = ExObject.ToDouble(dr["yunshuchengben"]);
                             view.jixiechengbenfml = dr["jixiechengbenfml"].ToString();
-                            view.jixiechengben = Ralnoren.Tools.ExObject.ToDouble(dr["jixiechengben"]);
+                            view.jixiechengben = ExObject.ToDouble(dr["jixiechengben"]);
                             view.rengongchengbenfml = dr["rengongchengbenfml"].ToString();
 
-                            view.lirun = Ralnoren.Tools.ExObject.ToDouble(dr["lirun"]);
+                            view.lirun = ExObject.ToDouble(dr["lirun"]);
 
 
                             view.lirunfml = dr["lirunfml"].ToString();
@@ -267,7 +267,7 @@ namespace IxmeTra.Price
                             view.calcrule = dr["calcrule"].ToString();
                             view.internalremark = dr["internalremark"].ToString();
 
-                            view.difficulty = Ralnoren.Tools.ExObject.ToDouble(dr["difficulty"]);
+                            view.difficulty = ExObject.ToDouble(dr["difficulty"]);
                             view.difficultyfml = dr["difficultyfml"].ToString();
 
                             DataRow dsDr = dtSetNew.Rows.Add();
@@ -285,18 +285,18 @@ namespace IxmeTra.Price
                         {
                             DALLocal.ITEMS_PRICE__PriceEdit view = new DALLocal.ITEMS_PRICE__PriceEdit();
 
-                            view.ID = Ralnoren.Tools.ExObject.ToInt32(dr["ID"]);
+                            view.ID = ExObject.ToInt32(dr["ID"]);
                             view.pricename = dr["pricename"].ToString();
                             view.pricecode = dr["pricecode"].ToString();
                             view.unit = dr["unit"].ToString();
 
-                            view.price = Ralnoren.Tools.ExObject.ToDouble(dr["price"]);
-                            view.zhucai = Ralnoren.Tools.ExObject.ToDouble(dr["zhucai"]);
-                            view.fucai = Ralnoren.Tools.ExObject.ToDouble(dr["fucai"]);
-                            view.rengong = Ralnoren.Tools.ExObject.ToDouble(dr["rengong"]);
-                            view.jixie = Ralnoren.Tools.ExObject.ToDouble(dr["jixie"]);
-                            view.sunhao = Ralnoren.Tools.ExObject.ToDouble(dr["sunhao"]);
-                            view.chengben = Ralnoren.Tools.ExObject.ToDouble(dr["chengben"]);
+                            view.price = ExObject.ToDouble(dr["price"]);
+                            view.zhucai = ExObject.ToDouble(dr["zhucai"]);
+                            view.fucai = ExObject.ToDouble(dr["fucai"]);
+                            view.rengong = ExObject.ToDouble(dr["rengong"]);
+                            view.jixie = ExObject.ToDouble(dr["jixie"]);
+                            view.sunhao = ExObject.ToDouble(dr["sunhao"]);
+                            view.chengben = ExObject.ToDouble(dr["chengben"]);
 
                             view.gongyi = dr["gongyi"].ToString();
                             view.brand = dr["brand"].ToString();
@@ -310,38 +310,38 @@ namespace IxmeTra.Price
                             view.sunhaofml = dr["sunhaofml"].ToString();
                             view.chengbenfml = dr["chengbenfml"].ToString();
 
-                            view.yunshu = Ralnoren.Tools.ExObject.ToDouble(dr["yunshu"]);
+                            view.yunshu = ExObject.ToDouble(dr["yunshu"]);
                             view.yunshufml = dr["yunshufml"].ToString();
 
 
 
                             view.gongzhong = dr["gongzhong"].ToString();
-                            view.lirun = Ralnoren.Tools.ExObject.ToDouble(dr["lirun"]);
+                            view.lirun = ExObject.ToDouble(dr["lirun"]);
                             view.lirunfml = dr["lirunfml"].ToString();
 
-                            view.guanli = Ralnoren.Tools.ExObject.ToDouble(dr["guanli"]);
+                            view.guanli = ExObject.ToDouble(dr["guanli"]);
 
                             view.guanlifml = dr["guanlifml"].ToString();
 
-                            view.zhucaichengben = Ralnoren.Tools.ExObject.ToDouble(dr["zhucaichengben"]);
+                            view.zhucaichengben = ExObject.ToDouble(dr["zhucaichengben"]);
                             view.zhucaichengbenfml = dr["zhucaichengbenfml"].ToString();
-                            view.fucaichengben = Ralnoren.Tools.ExObject.ToDouble(dr["fucaichengben"]);
+                            view.fucaichengben = ExObject.ToDouble(dr["fucaichengben"]);
                             view.fucaichengbenfml = dr["fucaichengbenfml"].ToString();
-                            view.rengongchengben = Ralnoren.Tools.ExObject.ToDouble(dr["rengongchengben"]);
+                            view.rengongchengben = ExObject.ToDouble(dr["rengongchengben"]);
                             view.rengongchengbenfml = dr["rengongchengbenfml"].ToString();
-                            view.jixiechengben = Ralnoren.Tools.ExObject.ToDouble(dr["jixiechengben"]);
+                            view.jixiechengben = ExObject.ToDouble(dr["jixiechengben"]);
                             view.jixiechengbenfml = dr["jixiechengbenfml"].ToString();
                             view.guanlichengbenfml = dr["guanlichengbenfml"].ToString();
-                            view.guanlichengben = Ralnoren.Tools.ExObject.ToDouble(dr["guanlichengben"]);
+                            view.guanlichengben = ExObject.ToDouble(dr["guanlichengben"]);
 
                             view.yunshuchengbenfml = dr["yunshuchengbenfml"].ToString();
-                            view.yunshuchengben = Ralnoren.Tools.ExObject.ToDouble(dr["yunshuchengben"]);
+                            view.yunshuchengben = ExObject.ToDouble(dr["yunshuchengben"]);
 
 
                             view.calcrule = dr["calcrule"].ToString();
                             view.internalremark = dr["internalremark"].ToString();
 
-                            view.difficulty = Ralnoren.Tools.ExObject.ToDouble(dr["difficulty"]);
+                            view.difficulty = ExObject.ToDouble(dr["difficulty"]);
                             view.difficultyfml = dr["difficultyfml"].ToString();
 
                             // The ID is passed both as the key and inside the one-row table built
@@ -349,7 +349,7 @@ namespace IxmeTra.Price
                             Program.Local.PriceEdit(view.ID, view.ToDataTable());
                         }
 
-                        int[] IDs = DeletedRows.Select(a => Ralnoren.Tools.ExObject.ToInt32(a["ID"])).ToArray();
+                        int[] IDs = DeletedRows.Select(a => ExObject.ToInt32(a["ID"])).ToArray();
                         // Runs even when no rows were deleted, in which case an empty ID array is
                         // passed.
                         Program.Local.PriceItemRemoveByIDs(IDs);
@@ -396,7 +396,7 @@ namespace IxmeTra.Price
                 // Only visible nodes with an ID above 0 are ordered. Rows without a stored ID are
                 // left out. The IDs are listed in tree index order: nodes at index 0, 1, 2 with
                 // IDs 7, 3, 9 give {7, 3, 9}.
-                IDsSort = treeList1.Nodes.Where(a => a.Visible && Ralnoren.Tools.ExObject.ToInt32(a["ID"]) > 0).OrderBy(a => treeList1.GetNodeIndex(a)).Select(a => Ralnoren.Tools.ExObject.ToInt32(a["ID"])).ToArray();
+                IDsSort = treeList1.Nodes.Where(a => a.Visible && ExObject.ToInt32(a["ID"]) > 0).OrderBy(a => treeList1.GetNodeIndex(a)).Select(a => ExObject.ToInt32(a["ID"])).ToArray();
             }
             return (NewRows.Length != 0) || (EditedRows.Length != 0) || (DeletedRows.Length != 0) || (IDsSort.Length != 0);
         }
@@ -510,7 +510,7 @@ namespace IxmeTra.Price
             treeList1.BeginUpdate();
             // Each node's checkstate is flipped individually, so checked nodes become unchecked
             // and unchecked nodes become checked.
-            treeList1.Nodes.ToList().ForEach(a => a["checkstate"] = !Ralnoren.Tools.ExObject.ToBool(a["checkstate"]));
+            treeList1.Nodes.ToList().ForEach(a => a["checkstate"] = !ExObject.ToBool(a["checkstate"]));
             treeList1.EndUpdate();
             #endregion
         }

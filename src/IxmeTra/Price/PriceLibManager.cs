@@ -88,9 +88,9 @@ namespace IxmeTra.Price
                     // sortid. The local path instead asks only for the category's rows.
                     var itemrows = 
                         from a in Items.AsEnumerable().ToArray()
-                        where IxmeTra.ExObject.ToInt32(a["parentid"]) == priceTreeList1.FocusedID
-                            && !IxmeTra.ExObject.ToBool(a["deleted"])
-                        orderby IxmeTra.ExObject.ToInt32(a["sortid"])
+                        where ExObject.ToInt32(a["parentid"]) == priceTreeList1.FocusedID
+                            && !ExObject.ToBool(a["deleted"])
+                        orderby ExObject.ToInt32(a["sortid"])
                         select a;
 
                     treeList1.BeginUpdate();
@@ -138,7 +138,7 @@ namespace IxmeTra.Price
             {
                 using (DataTable Items = Program.Local.PriceLibPriceGetByCategoryID(priceTreeList1.FocusedID))
                 {
-                    var itemrows = Items.AsEnumerable().OrderBy(a => IxmeTra.ExObject.ToInt32(a["SORTID"]));
+                    var itemrows = Items.AsEnumerable().OrderBy(a => ExObject.ToInt32(a["SORTID"]));
 
                     treeList1.BeginUpdate();
                     treeList1.ClearNodes();
