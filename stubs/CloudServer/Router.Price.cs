@@ -307,7 +307,8 @@ namespace CloudServer
             int newID = 0;
             foreach (DataRow price in newRows.Rows)
             {
-                int sort = price.Table.Columns.Contains("sortid") && price["sortid"] != DBNull.Value ? price["sortid"].ToInt32() : NextSort(c, Store.Price, parentID);
+                // sortid 0 (a new row of the price library manager) goes after the others, as in the local store
+                int sort = price.Table.Columns.Contains("sortid") && price["sortid"] != DBNull.Value && price["sortid"].ToInt32() != 0 ? price["sortid"].ToInt32() : NextSort(c, Store.Price, parentID);
                 int id = AddPrice(c, price, DAL._price_PriceAddNew.DataTable(), parentID, sort)["ID"].ToInt32();
                 if (newID == 0)
                     newID = id;

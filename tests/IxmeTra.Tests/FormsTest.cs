@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using IxmeTra.Control;
 using Xunit;
 
 namespace IxmeTra.Tests
@@ -99,6 +100,25 @@ namespace IxmeTra.Tests
             if (failure != null) throw new Exception("An answer failed", failure);
             Assert.False(timedOut, "the forms were still open after 60 seconds");
             Assert.Equal(answers.Length, next);
+        }
+
+        /// <summary>
+        /// Opens Main as Program does, runs the job on its price library tree (loaded as Main loads it)
+        /// and closes it; the dialogs the job opens get the answers, in the order they open.
+        /// </summary>
+        protected void InMain(Action<PriceTreeList> job, params Action<Form>[] dialogs)
+        {
+            Action<Form> onMain = main =>
+            {
+                job(Find<PriceTreeList>(main, "priceTreeList1"));
+                main.Close();
+            };
+            Run(() =>
+            {
+                Main main = new Main();
+                SetProgram("MainForm", main);
+                Application.Run(main);
+            }, new[] { onMain }.Concat(dialogs).ToArray());
         }
 
         /// <summary>A window is answered once it has shown (Mono's Form keeps that in shown_raised).</summary>

@@ -29,8 +29,8 @@ namespace IxmeTra.Tests
     [Collection(CloudServerFixture.Collection)]
     public class PriceTreeListTests : FormsTest, IDisposable
     {
-        private static string LocalCachePath { get { return Application.StartupPath + "/Data/localcache.adb"; } }
-        private static string LocalAdminPath { get { return Application.StartupPath + "/Data/localadmin.psw"; } }
+        internal static string LocalCachePath { get { return Application.StartupPath + "/Data/localcache.adb"; } }
+        internal static string LocalAdminPath { get { return Application.StartupPath + "/Data/localadmin.psw"; } }
 
         private readonly CloudServerFixture Server;
 
@@ -55,32 +55,13 @@ namespace IxmeTra.Tests
 
         #region Forms
 
-        /// <summary>
-        /// Opens Main as Program does, runs the job on its price library tree (loaded as Main loads it)
-        /// and closes it; the dialogs the job opens get the answers, in the order they open.
-        /// </summary>
-        private void InMain(Action<PriceTreeList> job, params Action<Form>[] dialogs)
-        {
-            Action<Form> onMain = main =>
-            {
-                job(Find<PriceTreeList>(main, "priceTreeList1"));
-                main.Close();
-            };
-            Run(() =>
-            {
-                Main main = new Main();
-                SetProgram("MainForm", main);
-                Application.Run(main);
-            }, new[] { onMain }.Concat(dialogs).ToArray());
-        }
-
-        private static TreeList Nodes(PriceTreeList tree) { return Field<TreeList>(tree, "treeList1"); }
+        internal static TreeList Nodes(PriceTreeList tree) { return Field<TreeList>(tree, "treeList1"); }
 
         /// <summary>
         /// The node of that kind in the cloud or local library (not among search results) found by its
         /// name, or by its path from the library's root ("云盘报价库/category/item").
         /// </summary>
-        private static TreeListNode Node(PriceTreeList tree, NodeKind kind, string path)
+        internal static TreeListNode Node(PriceTreeList tree, NodeKind kind, string path)
         {
             return Nodes(tree).GetNodeList().SingleOrDefault(n => (NodeKind)n["kind"] == kind && (NodeKind)n.RootNode["kind"] != NodeKind.SearchRoot &&
                 (path.Contains("/") ? PathOf(n) == path : n["name"].ToString() == path));
@@ -99,7 +80,7 @@ namespace IxmeTra.Tests
         }
 
         /// <summary>Selects the node as a click on it does.</summary>
-        private static void Select(PriceTreeList tree, TreeListNode node)
+        internal static void Select(PriceTreeList tree, TreeListNode node)
         {
             Assert.NotNull(node);
             Nodes(tree).SetFocusedNode(node);
@@ -114,17 +95,17 @@ namespace IxmeTra.Tests
             bar.PerformClick();
         }
 
-        private static string[] Children(TreeListNode node)
+        internal static string[] Children(TreeListNode node)
         {
             return node.Nodes.Cast<TreeListNode>().Select(n => n["name"].ToString()).ToArray();
         }
 
-        private static NodeKind Category(bool cloud) { return cloud ? NodeKind.CloudCategory : NodeKind.LocalCategory; }
-        private static NodeKind Price(bool cloud) { return cloud ? NodeKind.CloudPrice : NodeKind.LocalPrice; }
+        internal static NodeKind Category(bool cloud) { return cloud ? NodeKind.CloudCategory : NodeKind.LocalCategory; }
+        internal static NodeKind Price(bool cloud) { return cloud ? NodeKind.CloudPrice : NodeKind.LocalPrice; }
         #endregion
 
         #region Libraries as stored
-        private static int NewCategory(bool cloud, int parentID, string name)
+        internal static int NewCategory(bool cloud, int parentID, string name)
         {
             int id;
             if (cloud) Cloud.PriceCategoryAddNew(parentID, name, "", "", out id);
@@ -132,7 +113,7 @@ namespace IxmeTra.Tests
             return id;
         }
 
-        private static int NewPrice(bool cloud, int categoryID, string name)
+        internal static int NewPrice(bool cloud, int categoryID, string name)
         {
             int id;
             if (cloud)
@@ -173,7 +154,7 @@ namespace IxmeTra.Tests
         /// the tree's order: the categories of a level by their stored order, each followed by what it
         /// holds, then the items of the level by their stored order.
         /// </summary>
-        private static string[] Stored(bool cloud)
+        internal static string[] Stored(bool cloud)
         {
             DataRow[] categories, items;
             Library(cloud, out categories, out items);
@@ -195,7 +176,7 @@ namespace IxmeTra.Tests
             return paths.ToArray();
         }
 
-        private static DataRow StoredPrice(bool cloud, string name)
+        internal static DataRow StoredPrice(bool cloud, string name)
         {
             DataRow[] categories, items;
             Library(cloud, out categories, out items);
