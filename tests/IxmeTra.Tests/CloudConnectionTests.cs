@@ -92,7 +92,7 @@ namespace IxmeTra.Tests
         /// One row of shape filled from the columns source has, as the program's editors fill their
         /// rows (PriceEditor.Save); an ID source lacks is 0.
         /// </summary>
-        private static DataTable RowFrom(DataTable shape, DataRow source)
+        internal static DataTable RowFrom(DataTable shape, DataRow source)
         {
             DataRow row = shape.Rows.Add();
             foreach (DataColumn column in shape.Columns)
