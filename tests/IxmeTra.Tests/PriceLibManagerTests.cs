@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -286,7 +287,7 @@ namespace IxmeTra.Tests
         {
             int a = T.NewCategory(false, 0, "甲");
             foreach (string name in new[] { "一", "二", "三" }) T.NewPrice(false, a, name);
-            var shown = new System.Collections.Generic.List<string[]>();
+            var shown = new List<string[]>();
             InManager(manager =>
             {
                 Open(manager, NodeKind.LocalCategory, "甲");

@@ -55,7 +55,7 @@ namespace IxmeTra.Tests
 
         #region Forms
 
-        internal static TreeList Nodes(PriceTreeList tree) { return Field<TreeList>(tree, "treeList1"); }
+        private static TreeList Nodes(PriceTreeList tree) { return Field<TreeList>(tree, "treeList1"); }
 
         /// <summary>
         /// The node of that kind in the cloud or local library (not among search results) found by its
@@ -101,7 +101,7 @@ namespace IxmeTra.Tests
         }
 
         internal static NodeKind Category(bool cloud) { return cloud ? NodeKind.CloudCategory : NodeKind.LocalCategory; }
-        internal static NodeKind Price(bool cloud) { return cloud ? NodeKind.CloudPrice : NodeKind.LocalPrice; }
+        private static NodeKind Price(bool cloud) { return cloud ? NodeKind.CloudPrice : NodeKind.LocalPrice; }
         #endregion
 
         #region Libraries as stored
