@@ -174,5 +174,56 @@ namespace IxmeTra
             catch { }
         }
         #endregion
+
+        #region 帐号、版本与备份
+        private void barButtonItem50_ItemClick(object sender, ItemClickEventArgs e)//帐号管理
+        {
+            SystemSetting.CloudUserManager.Shows();
+        }
+
+        private void barButtonItem51_ItemClick(object sender, ItemClickEventArgs e)//本机帐号管理
+        {
+            SystemSetting.LocalUserManager.Shows();
+        }
+
+        /// <summary>
+        /// 备份本机数据库：复制为同一目录中以当前时间命名的.bak文件
+        /// </summary>
+        private void barButtonItem52_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            try
+            {
+                Misc.BackupFile(LocalConnection.DataBasePath);
+                MessageBox.Show("本机数据库已备份到：\r\n" + System.IO.Path.GetDirectoryName(LocalConnection.DataBasePath), "备份本机数据库", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "备份本机数据库", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// 恢复本机数据库：选择备份文件后关闭软件，由Program.RestoreLocalDB在本机数据文件关闭后用它覆盖
+        /// </summary>
+        private void barButtonItem53_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using (OpenFileDialog Dlg = new OpenFileDialog())
+            {
+                Dlg.Title = "选择要恢复的本机数据库备份";
+                Dlg.Filter = "本机数据库备份(*.bak)|*.bak";
+                Dlg.InitialDirectory = System.IO.Path.GetDirectoryName(LocalConnection.DataBasePath);
+                if (Dlg.ShowDialog(this) != DialogResult.OK) return;
+                if (MessageBox.Show("本机数据库将被该备份替换，软件随即关闭。确定要恢复吗？", "恢复本机数据库", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+                Program.ToRestoreLocalDB = true;
+                Program.RestoreLocalDBPath = Dlg.FileName;
+                this.Close();
+            }
+        }
+
+        private void barButtonItem54_ItemClick(object sender, ItemClickEventArgs e)//版本信息
+        {
+            SystemSetting.Version.Shows();
+        }
+        #endregion
     }
 }
