@@ -374,7 +374,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ToggleSwitchProperties
+    public class ToggleSwitchProperties : ISupportInitialize
     {
         private string onText = "On";
         private string offText = "Off";
@@ -392,6 +392,9 @@ namespace DevExpress.XtraEditors
         public string OffText { get { return offText; } set { offText = value; OnChanged(); } }
         public AppearanceObject Appearance { get; private set; }
         public UserLookAndFeel LookAndFeel { get; private set; }
+
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
 
         private void OnChanged()
         {

@@ -433,7 +433,7 @@ namespace DevExpress.XtraTreeList
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            ApplyAutoFocus();
+            ApplyAutoFocus(true);
         }
         public void LayoutChanged() { rowsDirty = true; if (updateCount == 0) { UpdateScrollBars(); Invalidate(); } }
         #endregion
@@ -519,15 +519,22 @@ namespace DevExpress.XtraTreeList
 
         /// <summary>
         /// A tree that gets nodes while nothing is focused focuses its first row, as DevExpress does, once the
-        /// control exists on screen (so not yet while its form's InitializeComponent runs).
+        /// control exists on screen (so not yet while its form's InitializeComponent runs). Nodes loaded before
+        /// that (quiet, from OnHandleCreated) get the focus without events: the form's handlers, attached in
+        /// InitializeComponent, see no change before the form shows.
         /// </summary>
-        private void ApplyAutoFocus()
+        private void ApplyAutoFocus(bool quiet = false)
         {
             if (!autoFocusPending || updateCount > 0 || !IsHandleCreated) return;
             autoFocusPending = false;
             if (focusedNode != null) return;
             TreeListNode first = VisibleRows.FirstOrDefault();
-            if (first != null) ChangeFocusedNode(first, true, true);
+            if (first != null && quiet)
+            {
+                focusedNode = first;
+                Selection.Set(new[] { first });
+            }
+            else if (first != null) ChangeFocusedNode(first, true, true);
         }
 
         /// <summary>
