@@ -388,6 +388,69 @@ namespace IxmeTra
             PaymentTerm = ((byte[])Project.Rows[0]["paymentterm"]).ToDataTable();
             MoneyInOut = ((byte[])Project.Rows[0]["moneyinout"]).ToDataTable();
         }
+
+        /// <summary>
+        /// 本机工程库：全部本机工程（不含四张表）
+        /// </summary>
+        public DataTable ProjectLibGet()
+        {
+            return DbQuery.Fetch(DALLocal.PROJECTS__ProjectLibGet.ViewDef);
+        }
+
+        /// <summary>
+        /// 本机工程中用过的设计师、工长、监理、户型、风格（与云端ProjectLibOptionsGet相同）
+        /// </summary>
+        public void ProjectLibOptionsGet(out string[] Designers, out string[] GongZhang, out string[] JianLi, out string[] HuXing, out string[] FengGe)
+        {
+            using (DataTable projectlib = DbQuery.Fetch(DALLocal.PROJECTS__ProjectLibOptionsGet.ViewDef))
+            {
+                Func<string, string[]> Options = Field => (from a in projectlib.AsEnumerable()
+                                                           select a[Field].ToString()).Distinct().OrderBy(a => a).ToArray();
+                Designers = Options("shejishi");
+                GongZhang = Options("fuzegongchang");
+                JianLi = Options("fuzejianli");
+                HuXing = Options("huxing");
+                FengGe = Options("zhuangxiufengge");
+            }
+        }
+
+        /// <summary>
+        /// 保存本机工程：四张表打包进工程记录，修改时间取当前时间
+        /// </summary>
+        public void ProjectSave(int ID, DataTable Project, DataTable Detail, DataTable Formula, DataTable MoneyInOut, DataTable PaymentTerm)
+        {
+            DataRow Row = Project.Rows[0];
+            Row["detail"] = ExDataTable.AsBytes(Detail);
+            Row["formulatable"] = ExDataTable.AsBytes(Formula);
+            Row["moneyinout"] = ExDataTable.AsBytes(MoneyInOut);
+            Row["paymentterm"] = ExDataTable.AsBytes(PaymentTerm);
+            Row["modifytime"] = DateTime.Now;
+            if (DbQuery.Update(DALLocal.PROJECTS__ProjectSave.ViewDef, ID, Row) == 0)
+            {
+                UserException.Throw("该工程不存在，可能已被删除。", UserException.ExceptionIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// 复制本机工程，返回最后一个新工程的ID
+        /// </summary>
+        public int ProjectCopy(int[] IDs)
+        {
+            int NewID = 0;
+            foreach (int ID in IDs)
+            {
+                using (DataTable Project = DbQuery.Fetch(DALLocal.PROJECTS__ProjectCopy.ViewDef, ID))
+                {
+                    if (Project.Rows.Count == 0)
+                    {
+                        UserException.Throw("该工程不存在，可能已被删除。", UserException.ExceptionIcon.Error);
+                    }
+                    NewID = Convert.ToInt32(DbQuery.Insert(DALLocal.PROJECTS__ProjectCopy.ViewDef, Project.Rows[0]));
+                    DbQuery.UpdateTwoField("PROJECTS", NewID, "createtime", DateTime.Now, "modifytime", DateTime.Now);
+                }
+            }
+            return NewID;
+        }
         #endregion
 
         #region 默认设置

@@ -112,8 +112,10 @@ namespace IxmeTra
         /// </summary>
         private void LocalCountGet(out uint ProjectsCount, out uint PriceCount)
         {
-            // LocalConnection还没有读取本机工程列表的方法（随本机工程库界面加入），工程数暂报0
-            ProjectsCount = 0;
+            using (DataTable Projects = Program.Local.ProjectLibGet())
+            {
+                ProjectsCount = (uint)Projects.Rows.Count;
+            }
             DataTable Categorys, Items;
             Program.Local.PriceCategorysAndItemsGet(out Categorys, out Items);
             PriceCount = (uint)Items.Rows.Count;
