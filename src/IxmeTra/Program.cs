@@ -27,6 +27,11 @@ namespace IxmeTra
         public static bool Relogin = false;
         public static bool ToExit = false;
 
+        /// <summary>
+        /// 双击工程文件（.ljt）启动时命令行上的文件路径，主窗口显示后导入并打开
+        /// </summary>
+        public static string ProjectFilePath = "";
+
         public static Main MainForm;
         public static CloudConnection Cloud;
         public static LocalConnection Local;
@@ -42,6 +47,7 @@ namespace IxmeTra
         {
             try
             {
+                ProjectFilePath = arg.Length > 0 ? arg[0] : "";
                 if (ReOpenAnti())
                 {
                     return;

@@ -330,6 +330,7 @@ namespace IxmeTra.Project
                 ProjectTable.Rows[0]["ID"] = ProjectID;
                 Modified = false;
                 TitleUpdate();
+                try { Program.MainForm.ProjectLibLoad(); } catch { }
                 return true;
             }
             catch (Exception ex)
