@@ -115,6 +115,7 @@ namespace IxmeTra
         private void ProjectNew(bool IsCloud)
         {
             ProjectEditor Editor = ProjectEditor.CreateNew(IsCloud);
+            if (Editor == null) return;
             Editor.MdiParent = this;
             Editor.Show();
         }

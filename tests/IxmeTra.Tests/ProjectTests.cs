@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
+using IxmeTra.Control;
 using IxmeTra.Project;
 using Xunit;
 
@@ -53,7 +54,7 @@ namespace IxmeTra.Tests
             }, new[] { onMain }.Concat(dialogs).ToArray());
         }
 
-        private static void Click(object owner, string item) { Field<BarItem>(owner, item).PerformClick(); }
+        private static void ClickItem(object owner, string item) { Field<BarItem>(owner, item).PerformClick(); }
 
         private static TreeList Library(Main main) { return Field<TreeList>(main, "treeList2"); }
 
@@ -65,28 +66,75 @@ namespace IxmeTra.Tests
 
         private static ProjectEditor Editor(Main main) { return (ProjectEditor)main.ActiveMdiChild; }
 
+        private static TreeList Grid(ProjectEditor editor) { return Find<QuoteDetail>(editor, "quoteDetail1").treeList1; }
+
+        /// <summary>The grid's row (area or item) of that name.</summary>
+        private static TreeListNode Row(ProjectEditor editor, string name) { return Grid(editor).GetNodeList().First(n => n["pricename"].ToString() == name); }
+
+        /// <summary>The totals of the grid's rows, as "name:total".</summary>
+        private static string[] Totals(ProjectEditor editor) { return Grid(editor).GetNodeList().Select(n => n["pricename"] + ":" + Convert.ToDecimal(n["rowtotal"]).ToString("0.##")).ToArray(); }
+
+        /// <summary>Types a quantity into the row's cell through its editor.</summary>
+        private static void Quantity(ProjectEditor editor, string name, string value)
+        {
+            TreeList grid = Grid(editor);
+            grid.SetFocusedNode(Row(editor, name));
+            grid.FocusedColumn = grid.Columns["shuliang"];
+            grid.ShowEditor();
+            grid.ActiveEditor.Text = value;
+            grid.CloseEditor();
+        }
+
+        /// <summary>The areas 客厅 and 卧室 added and checked in the area selector a new project opens.</summary>
+        private static void TwoAreas(Form areas)
+        {
+            foreach (string area in new[] { "客厅", "卧室" })
+            {
+                Type(areas, "textBox1", area);
+                Click(areas, "simpleButton3");
+            }
+            Click(areas, "simpleButton1");
+        }
+
         /// <summary>Focuses the project in the library and clicks the menu item.</summary>
         private static void ClickOn(Main main, bool cloud, string name, string item)
         {
             TreeListNode node = Listed(main, cloud, name);
             Assert.NotNull(node);
             Library(main).SetFocusedNode(node);
-            Click(main, item);
+            ClickItem(main, item);
         }
         #endregion
 
         #region Projects as stored
-        private static int NewCloudProject(string name, params string[] items)
+        /// <summary>A cloud project whose quote, made by the grid, has those areas.</summary>
+        private static int NewCloudProject(string name, params string[] areas)
         {
             var p = DAL._projects_ProjectAddNew.Default();
             p.projectname = name;
-            DataTable detail = DAL._projectdetailtemplate_ProjectGetByID.DataTable();
-            foreach (string item in items) detail.Rows.Add()["pricename"] = item;
+            var quote = new QuoteDetail { AreaSpinEdit = new DevExpress.XtraEditors.SpinEdit(), AmountSpinEdit = new DevExpress.XtraEditors.SpinEdit() };
+            quote.Init();
+            quote.CreateNew(areas);
+            DataTable detail = quote.QuoteDataGet();
             int id;
             byte[] stamp;
             Cloud.ProjectAddNew(p.ToDataTable(), detail, DAL._projectformulatabletemplate_ProjectGetByID.DataTable(),
                 DAL._projectmoneyinouttemplate_ProjectGetByID.DataTable(), DAL._projectpaymenttermtemplate_ProjectGetByID.DataTable(), out id, out stamp);
             return id;
+        }
+
+        /// <summary>A priced item (price 100, or 20 for the second) in a new category of the cloud or local library.</summary>
+        private static void NewPrices(bool cloud, params string[] names)
+        {
+            int category, id;
+            if (cloud) Cloud.PriceCategoryAddNew(0, "类别", "", "", out category);
+            else Local.PriceCategoryAddNew(0, "类别", "", "", out category);
+            for (int i = 0; i < names.Length; i++)
+            {
+                DataTable dt = cloud ? DAL._price_PriceAddNew.DataTable() : DALLocal.ITEMS_PRICE__PriceAddNew.DataTable();
+                if (cloud) { var p = DAL._price_PriceAddNew.Default(); p.pricename = names[i]; p.unit = "m2"; p.price = i == 0 ? 100 : 20; p.ToDataRow(dt.Rows.Add()); Cloud.PriceAddNew(category, dt, out id); }
+                else { var p = DALLocal.ITEMS_PRICE__PriceAddNew.Default(); p.pricename = names[i]; p.unit = "m2"; p.price = i == 0 ? 100 : 20; p.ToDataRow(dt.Rows.Add()); Local.PriceAddNew(category, dt, out id); }
+            }
         }
 
         private static string[] Items(DataTable detail) { return detail.AsEnumerable().Select(a => a["pricename"].ToString()).ToArray(); }
@@ -111,17 +159,28 @@ namespace IxmeTra.Tests
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
-        public void NewProjectSavedClosedAndOpenedAgain(bool cloud)
+        public void NewProjectQuotedSavedClosedAndOpenedAgain(bool cloud)
         {
+            NewPrices(cloud, "墙面乳胶漆", "地面找平");
+            string[] totals = null;
             InMain(main =>
             {
-                Click(main, cloud ? "barButtonItem10" : "barButtonItem11");
+                ClickItem(main, cloud ? "barButtonItem10" : "barButtonItem11");
                 ProjectEditor editor = Editor(main);
                 Type(editor, "projectname", "王先生新房");
                 Type(editor, "shejishi", "张工");
-                Find<DevExpress.XtraEditors.SpinEdit>(editor, "zhuangxiumianji").Value = 96.5m;
+                // The category's two items into 客厅 through the price library's 新增此分类到报价表, as Main forwards it.
+                Grid(editor).SetFocusedNode(Row(editor, "客厅"));
+                TreeList library = Field<TreeList>(Find<PriceTreeList>(main, "priceTreeList1"), "treeList1");
+                library.SetFocusedNode(library.GetNodeList().First(n => n["name"].ToString() == "类别" && (PriceTreeList.NodeKind)n["kind"] == (cloud ? PriceTreeList.NodeKind.CloudCategory : PriceTreeList.NodeKind.LocalCategory)));
+                ClickItem(Find<PriceTreeList>(main, "priceTreeList1"), "barButtonItem1");
+                Quantity(editor, "墙面乳胶漆", "12.5");
+                Quantity(editor, "地面找平", "3");
+                totals = Totals(editor);
+                Assert.Contains("客厅:1310", totals);
+                Assert.Equal(1310m, Find<DevExpress.XtraEditors.SpinEdit>(editor, "hetongjine").Value);
                 Assert.EndsWith("王先生新房 *", editor.Text);
-                Click(editor, "barButtonItem1");
+                ClickItem(editor, "barButtonItem1");
                 Assert.False(editor.Modified);
                 Assert.EndsWith("王先生新房", editor.Text);
                 editor.Close();
@@ -130,12 +189,14 @@ namespace IxmeTra.Tests
                 ClickOn(main, cloud, "王先生新房", "barButtonItem12");
                 editor = Editor(main);
                 Assert.Equal(cloud, editor.IsCloud);
+                Assert.False(editor.Modified);
                 Assert.Equal("张工", Find<Control>(editor, "shejishi").Text);
-                Assert.Equal(96.5m, Find<DevExpress.XtraEditors.SpinEdit>(editor, "zhuangxiumianji").Value);
+                Assert.Equal(totals, Totals(editor));
+                Assert.Equal(1310m, Find<DevExpress.XtraEditors.SpinEdit>(editor, "hetongjine").Value);
                 // Opening it again activates the same window.
                 ClickOn(main, cloud, "王先生新房", "barButtonItem12");
                 Assert.Single(main.MdiChildren);
-            });
+            }, TwoAreas);
             Assert.Empty(Messages);
             Assert.Single(Projects(cloud));
         }
@@ -173,7 +234,8 @@ namespace IxmeTra.Tests
         [Fact]
         public void CopiedFromCloudToLocalAndBackWithTheSameRows()
         {
-            NewCloudProject("赵家翻新", "墙面乳胶漆", "地砖铺贴");
+            string[] rows = StoredItems(true, NewCloudProject("赵家翻新", "客厅", "卧室"));
+            Assert.Contains("卧室", rows);
             InMain(main =>
             {
                 ClickOn(main, true, "赵家翻新", "barButtonItem16");
@@ -183,25 +245,25 @@ namespace IxmeTra.Tests
             Assert.Equal(2, Projects(true).Length);
             Assert.Equal(2, Projects(false).Length);
             foreach (DataRow row in Projects(true))
-                Assert.Equal(new[] { "墙面乳胶漆", "地砖铺贴" }, StoredItems(true, row["ID"].ToInt32()));
+                Assert.Equal(rows, StoredItems(true, row["ID"].ToInt32()));
             foreach (DataRow row in Projects(false))
-                Assert.Equal(new[] { "墙面乳胶漆", "地砖铺贴" }, StoredItems(false, row["ID"].ToInt32()));
+                Assert.Equal(rows, StoredItems(false, row["ID"].ToInt32()));
         }
 
         [Fact]
         public void DeletedToTheRecycleBinRestoredThenPurged()
         {
             NewCloudProject("孙宅");
-            Action<Form> restore = recycle => { Click(recycle, "barButtonItem1"); Click(recycle, "barButtonItem4"); recycle.Close(); };
-            Action<Form> purge = recycle => { Click(recycle, "barButtonItem1"); Click(recycle, "barButtonItem6"); recycle.Close(); };
+            Action<Form> restore = recycle => { ClickItem(recycle, "barButtonItem1"); ClickItem(recycle, "barButtonItem4"); recycle.Close(); };
+            Action<Form> purge = recycle => { ClickItem(recycle, "barButtonItem1"); ClickItem(recycle, "barButtonItem6"); recycle.Close(); };
             InMain(main =>
             {
                 ClickOn(main, true, "孙宅", "barButtonItem14");
                 Assert.Null(Listed(main, true, "孙宅"));
-                Click(main, "barButtonItem19");
+                ClickItem(main, "barButtonItem19");
                 Assert.NotNull(Listed(main, true, "孙宅"));
                 ClickOn(main, true, "孙宅", "barButtonItem14");
-                Click(main, "barButtonItem19");
+                ClickItem(main, "barButtonItem19");
             }, restore, purge);
             DataTable all;
             Cloud.ProjectLibGet(out all);
@@ -211,7 +273,7 @@ namespace IxmeTra.Tests
         [Fact]
         public void ExportedToALjtFileAndImportedAsANewLocalProject()
         {
-            int id = NewCloudProject("周宅", "吊顶", "水电改造");
+            int id = NewCloudProject("周宅", "客厅", "卧室");
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ljt");
             try
             {
@@ -223,7 +285,7 @@ namespace IxmeTra.Tests
                     Assert.False(editor.IsCloud);
                     Assert.Equal("周宅", Find<Control>(editor, "projectname").Text);
                 });
-                Assert.Equal(new[] { "吊顶", "水电改造" }, StoredItems(false, Projects(false).Single()["ID"].ToInt32()));
+                Assert.Equal(StoredItems(true, id), StoredItems(false, Projects(false).Single()["ID"].ToInt32()));
             }
             finally { File.Delete(path); }
         }

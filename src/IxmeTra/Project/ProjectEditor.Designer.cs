@@ -42,10 +42,12 @@ namespace IxmeTra.Project
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.spinEdit1 = new DevExpress.XtraEditors.SpinEdit();
             this.spinEdit2 = new DevExpress.XtraEditors.SpinEdit();
+            this.quoteDetail1 = new IxmeTra.Control.QuoteDetail();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
             this.xtraTabControl1.SuspendLayout();
             this.xtraTabPage1.SuspendLayout();
+            this.xtraTabPage2.SuspendLayout();
             this.SuspendLayout();
             // 
             // barManager1
@@ -130,8 +132,15 @@ namespace IxmeTra.Project
             // 
             // xtraTabPage2
             // 
+            this.xtraTabPage2.Controls.Add(this.quoteDetail1);
             this.xtraTabPage2.Name = "xtraTabPage2";
             this.xtraTabPage2.Text = "报价明细";
+            // 
+            // quoteDetail1
+            // 
+            this.quoteDetail1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.quoteDetail1.Name = "quoteDetail1";
+            this.quoteDetail1.TabIndex = 0;
             // 
             // tableLayoutPanel1
             // 
@@ -164,6 +173,7 @@ namespace IxmeTra.Project
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
             this.xtraTabControl1.ResumeLayout(false);
             this.xtraTabPage1.ResumeLayout(false);
+            this.xtraTabPage2.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -183,5 +193,6 @@ namespace IxmeTra.Project
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private DevExpress.XtraEditors.SpinEdit spinEdit1;
         private DevExpress.XtraEditors.SpinEdit spinEdit2;
+        private IxmeTra.Control.QuoteDetail quoteDetail1;
     }
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using IxmeTra.Control;
 
 namespace IxmeTra.Project
 {
@@ -44,11 +45,6 @@ namespace IxmeTra.Project
         public DataTable PaymentTermTable;
 
         /// <summary>
-        /// 报价明细与代数算量表（报价表格接入前原样保存）
-        /// </summary>
-        private DataTable DetailTable, AlgebraTable;
-
-        /// <summary>
         /// 有未保存的修改
         /// </summary>
         public bool Modified { get; private set; }
@@ -61,23 +57,28 @@ namespace IxmeTra.Project
         {
             InitializeComponent();
             FieldsInit();
+            quoteDetail1.AreaSpinEdit = spinEdit1;
+            quoteDetail1.AmountSpinEdit = spinEdit2;
+            quoteDetail1.Init();
+            quoteDetail1.Changed += Field_Changed;
         }
 
         /// <summary>
-        /// 新建工程（未保存）
+        /// 新建工程（未保存）：先选择施工方位，取消时返回null
         /// </summary>
         public static ProjectEditor CreateNew(bool IsCloud)
         {
+            string[] Areas;
+            if (!AreaSelector.Shows(out Areas)) return null;
             ProjectEditor Editor = new ProjectEditor();
             Editor.IsCloud = IsCloud;
             Editor.ProjectTable = DAL._projects_ProjectSave.DataTable();
             DataRow Row = Editor.ProjectTable.Rows.Add();
             DALEx._projects_ProjectGetByID_ProjectEditor_LoadData.Default().ToDataRow(Row);
-            Editor.DetailTable = DAL._projectdetailtemplate_ProjectGetByID.DataTable();
-            Editor.AlgebraTable = DAL._projectformulatabletemplate_ProjectGetByID.DataTable();
             Editor.FundsInOutTable = DAL._projectmoneyinouttemplate_ProjectGetByID.DataTable();
             Editor.PaymentTermTable = DAL._projectpaymenttermtemplate_ProjectGetByID.DataTable();
             Editor.FieldsLoad();
+            Editor.quoteDetail1.CreateNew(Areas);
             Editor.Modified = true;
             Editor.TitleUpdate();
             return Editor;
@@ -106,11 +107,12 @@ namespace IxmeTra.Project
             Editor.ProjectTable = DAL._projects_ProjectSave.DataTable();
             DALEx._projects_ProjectGetByID_ProjectEditor_LoadData.FromDataRow(Project.Rows[0]).ToDataRow(Editor.ProjectTable.Rows.Add());
             Project.Dispose();
-            Editor.DetailTable = Detail;
-            Editor.AlgebraTable = Formula;
             Editor.FundsInOutTable = MoneyInOut;
             Editor.PaymentTermTable = PaymentTerm;
             Editor.FieldsLoad();
+            Editor.Loading = true;
+            Editor.quoteDetail1.DataLoad(Detail, Formula);
+            Editor.Loading = false;
             Editor.TitleUpdate();
             return Editor;
         }
@@ -299,7 +301,7 @@ namespace IxmeTra.Project
         {
             try
             {
-                DataTable Detail = DetailTable.Copy(), Algebra = AlgebraTable.Copy();
+                DataTable Detail = quoteDetail1.QuoteDataGet(), Algebra = quoteDetail1.AlgebraDataGet();
                 if (IsCloud)
                 {
                     DataTable Project = ProjectDataGet().Copy(), FundsInOut = FundsInOutTable.Copy(), PaymentTerm = PaymentTermTable.Copy();
@@ -349,7 +351,7 @@ namespace IxmeTra.Project
             ProjectFileConnection.CreateNewFile(Path);
             using (ProjectFileConnection File = new ProjectFileConnection(Path))
             {
-                File.Save(LocalProjectDataGet(), DetailTable, AlgebraTable, FundsInOutTable, PaymentTermTable);
+                File.Save(LocalProjectDataGet(), quoteDetail1.QuoteDataGet(), quoteDetail1.AlgebraDataGet(), FundsInOutTable, PaymentTermTable);
             }
         }
 
