@@ -180,6 +180,11 @@ namespace IxmeTra.Tests
                 Assert.Contains("客厅:1310", totals);
                 Assert.Equal(1310m, Find<DevExpress.XtraEditors.SpinEdit>(editor, "hetongjine").Value);
                 Assert.EndsWith("王先生新房 *", editor.Text);
+                // A payment term, on its tab.
+                var tabs = Field<DevExpress.XtraTab.XtraTabControl>(editor, "xtraTabControl1");
+                tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(editor, "xtraTabPage4");
+                ClickItem(editor, "barButtonItem2");
+                Field<TreeList>(editor, "treeList2").FocusedNode["stage"] = "水电验收";
                 ClickItem(editor, "barButtonItem1");
                 Assert.False(editor.Modified);
                 Assert.EndsWith("王先生新房", editor.Text);
@@ -192,6 +197,7 @@ namespace IxmeTra.Tests
                 Assert.False(editor.Modified);
                 Assert.Equal("张工", Find<Control>(editor, "shejishi").Text);
                 Assert.Equal(totals, Totals(editor));
+                Assert.Equal("水电验收", Field<TreeList>(editor, "treeList2").Nodes[0]["stage"]);
                 Assert.Equal(1310m, Find<DevExpress.XtraEditors.SpinEdit>(editor, "hetongjine").Value);
                 // Opening it again activates the same window.
                 ClickOn(main, cloud, "王先生新房", "barButtonItem12");

@@ -61,6 +61,8 @@ namespace IxmeTra.Project
             quoteDetail1.AmountSpinEdit = spinEdit2;
             quoteDetail1.Init();
             quoteDetail1.Changed += Field_Changed;
+            TableGridInit(treeList1, FundsInOutColumns);
+            TableGridInit(treeList2, PaymentTermColumns);
         }
 
         /// <summary>
@@ -78,6 +80,7 @@ namespace IxmeTra.Project
             Editor.FundsInOutTable = DAL._projectmoneyinouttemplate_ProjectGetByID.DataTable();
             Editor.PaymentTermTable = DAL._projectpaymenttermtemplate_ProjectGetByID.DataTable();
             Editor.FieldsLoad();
+            Editor.TableGridsLoad();
             Editor.quoteDetail1.CreateNew(Areas);
             Editor.Modified = true;
             Editor.TitleUpdate();
@@ -110,6 +113,7 @@ namespace IxmeTra.Project
             Editor.FundsInOutTable = MoneyInOut;
             Editor.PaymentTermTable = PaymentTerm;
             Editor.FieldsLoad();
+            Editor.TableGridsLoad();
             Editor.Loading = true;
             Editor.quoteDetail1.DataLoad(Detail, Formula);
             Editor.Loading = false;
@@ -235,10 +239,12 @@ namespace IxmeTra.Project
         }
 
         /// <summary>
-        /// 按界面更新并返回工程信息（ProjectTable）
+        /// 按界面更新并返回工程信息（ProjectTable），收支明细和付款方式（FundsInOutTable、PaymentTermTable）同时更新
         /// </summary>
         public DataTable ProjectDataGet()
         {
+            TableGridGet(treeList1, FundsInOutTable);
+            TableGridGet(treeList2, PaymentTermTable);
             DataRow Row = ProjectTable.Rows[0];
             foreach (string[] Field in Fields)
             {
@@ -290,6 +296,86 @@ namespace IxmeTra.Project
         {
             string Name = FieldEditor("projectname").Text.Trim();
             Text = (IsCloud ? "[云盘] " : "[本机] ") + (Name == "" ? "未命名工程" : Name) + (Modified ? " *" : "");
+        }
+        #endregion
+
+        #region 收支明细与付款方式
+        /// <summary>
+        /// 收支明细、付款方式表格的列（即表的列）及其标题
+        /// </summary>
+        private static readonly string[][] FundsInOutColumns = { new[] { "item", "项目" }, new[] { "income", "收入" }, new[] { "spend", "支出" }, new[] { "recdate", "日期" }, new[] { "remark", "备注" } };
+        private static readonly string[][] PaymentTermColumns = { new[] { "stage", "付款节点" }, new[] { "rate", "付款比例(%)" }, new[] { "amount", "付款金额" } };
+
+        private void TableGridInit(DevExpress.XtraTreeList.TreeList Grid, string[][] Columns)
+        {
+            for (int i = 0; i < Columns.Length; i++)
+            {
+                var Column = new DevExpress.XtraTreeList.Columns.TreeListColumn { FieldName = Columns[i][0], Caption = Columns[i][1], Visible = true, VisibleIndex = i, Width = 120 };
+                if (new[] { "income", "spend", "rate", "amount" }.Contains(Columns[i][0]))
+                    Column.ColumnEdit = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
+                Grid.Columns.Add(Column);
+            }
+            Grid.CellValueChanged += (s, e) => Field_Changed(s, e);
+        }
+
+        private void TableGridsLoad()
+        {
+            foreach (var Pair in new[] { Tuple.Create(treeList1, FundsInOutTable), Tuple.Create(treeList2, PaymentTermTable) })
+            {
+                Pair.Item1.ClearNodes();
+                foreach (DataRow Row in Pair.Item2.Rows)
+                {
+                    var Node = Pair.Item1.Nodes.Add(new object[0]);
+                    foreach (DevExpress.XtraTreeList.Columns.TreeListColumn Column in Pair.Item1.Columns)
+                    {
+                        object Value = Pair.Item2.Columns.Contains(Column.FieldName) ? Row[Column.FieldName] : DBNull.Value;
+                        Node[Column.FieldName] = Value is DateTime ? (((DateTime)Value).Year > 1900 ? ((DateTime)Value).ToShortDateString() : "") : Value;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 表格的各行写回表中（日期无法识别的为未设定）
+        /// </summary>
+        private void TableGridGet(DevExpress.XtraTreeList.TreeList Grid, DataTable Table)
+        {
+            Table.Rows.Clear();
+            foreach (var Node in Grid.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>())
+            {
+                DataRow Row = Table.Rows.Add();
+                foreach (DevExpress.XtraTreeList.Columns.TreeListColumn Column in Grid.Columns)
+                {
+                    Type Kind = Table.Columns[Column.FieldName].DataType;
+                    object Value = Node[Column.FieldName];
+                    DateTime Date;
+                    if (Kind == typeof(decimal)) Row[Column.FieldName] = Value.ToDecimal();
+                    else if (Kind == typeof(DateTime)) Row[Column.FieldName] = DateTime.TryParse(Convert.ToString(Value), out Date) ? Date : DateTime.MinValue;
+                    else Row[Column.FieldName] = Convert.ToString(Value);
+                }
+                if (Table.Columns.Contains("isincome"))
+                {
+                    Row["isincome"] = Row["income"].ToDecimal() > 0;
+                    Row["removed"] = false;
+                    Row["sortid"] = Table.Rows.Count;
+                }
+            }
+        }
+
+        private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)//新增行
+        {
+            var Grid = xtraTabControl1.SelectedTabPage == xtraTabPage4 ? treeList2 : treeList1;
+            xtraTabControl1.SelectedTabPage = Grid == treeList1 ? xtraTabPage3 : xtraTabPage4;
+            Grid.SetFocusedNode(Grid.Nodes.Add(new object[0]));
+            Field_Changed(sender, e);
+        }
+
+        private void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e)//删除行
+        {
+            var Grid = xtraTabControl1.SelectedTabPage == xtraTabPage4 ? treeList2 : xtraTabControl1.SelectedTabPage == xtraTabPage3 ? treeList1 : null;
+            if (Grid == null || Grid.FocusedNode == null) return;
+            Grid.DeleteNode(Grid.FocusedNode);
+            Field_Changed(sender, e);
         }
         #endregion
 
