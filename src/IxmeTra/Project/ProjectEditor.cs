@@ -53,8 +53,9 @@ namespace IxmeTra.Project
         #endregion
 
         #region 构造函数
-        public ProjectEditor()
+        private ProjectEditor(bool IsCloud)
         {
+            this.IsCloud = IsCloud;
             InitializeComponent();
             FieldsInit();
             quoteDetail1.AreaSpinEdit = spinEdit1;
@@ -72,8 +73,7 @@ namespace IxmeTra.Project
         {
             string[] Areas;
             if (!AreaSelector.Shows(out Areas)) return null;
-            ProjectEditor Editor = new ProjectEditor();
-            Editor.IsCloud = IsCloud;
+            ProjectEditor Editor = new ProjectEditor(IsCloud);
             Editor.ProjectTable = DAL._projects_ProjectSave.DataTable();
             DataRow Row = Editor.ProjectTable.Rows.Add();
             DALEx._projects_ProjectGetByID_ProjectEditor_LoadData.Default().ToDataRow(Row);
@@ -103,8 +103,7 @@ namespace IxmeTra.Project
             {
                 Program.Local.ProjectGetByID(ID, out Project, out Detail, out Formula, out PaymentTerm, out MoneyInOut);
             }
-            ProjectEditor Editor = new ProjectEditor();
-            Editor.IsCloud = IsCloud;
+            ProjectEditor Editor = new ProjectEditor(IsCloud);
             Editor.ProjectID = ID;
             Editor.Stamp = Stamp;
             Editor.ProjectTable = DAL._projects_ProjectSave.DataTable();
@@ -149,7 +148,7 @@ namespace IxmeTra.Project
             string[] Designers, GongZhang, JianLi, HuXing, FengGe;
             try
             {
-                if (Program.Cloud.Logined)
+                if (IsCloud)
                     Program.Cloud.ProjectLibOptionsGet(out Designers, out GongZhang, out JianLi, out HuXing, out FengGe);
                 else
                     Program.Local.ProjectLibOptionsGet(out Designers, out GongZhang, out JianLi, out HuXing, out FengGe);
