@@ -285,6 +285,22 @@ namespace IxmeTra.Tests
         }
 
         [Fact]
+        public void AnAreaPastedOnAnAreaBecomesItsSecondLevelArea()
+        {
+            Host(quote =>
+            {
+                Click(quote, "barButtonItem15", "pricename", Area(quote, "客厅"));   // 复制
+                Click(quote, "barButtonItem16", "pricename", Area(quote, "卧室"));   // 粘贴
+                TreeListNode pasted = Area(quote, "卧室").Nodes.Single();
+                Assert.Equal(new object[] { "客厅", "施工单元" }, new[] { pasted["pricename"], pasted["nodekind"] });
+                Assert.Equal("墙面乳胶漆", pasted.Nodes.Single()["pricename"]);
+                Assert.Equal(1000m, Total(Area(quote, "卧室")));
+                Assert.Equal(2000m, quote.AmountSpinEdit.Value);
+            }, false,
+            f => { Find<RadioButton>(f, "radioButton2").Checked = true; Click(f, "simpleButton1"); });
+        }
+
+        [Fact]
         public void AreasArePickedFromTheAccountsListAndAnEmptyNameIsRefused()
         {
             Host(quote =>
