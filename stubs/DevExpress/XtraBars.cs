@@ -596,14 +596,33 @@ namespace DevExpress.XtraBars
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    /// <summary>Ribbon page of the rich-text editor: its settings are stored only.</summary>
+    /// <summary>Ribbon page of the rich-text editor: hiding it hides its groups.</summary>
     public class RibbonPage : Component
     {
-        public bool Visible { get; set; } = true;
+        private bool visible = true;
+
+        public List<RibbonPageGroup> Groups { get; } = new List<RibbonPageGroup>();
+        public string Text { get; set; }
+
+        public bool Visible
+        {
+            get { return visible; }
+            set { visible = value; foreach (RibbonPageGroup group in Groups) group.Visible = value; }
+        }
     }
 
+    /// <summary>A group of a ribbon page: hiding it hides the items it links.</summary>
     public class RibbonPageGroup : Component
     {
-        public bool Visible { get; set; } = true;
+        private bool visible = true;
+
+        public List<BarItem> ItemLinks { get; } = new List<BarItem>();
+        public string Text { get; set; }
+
+        public bool Visible
+        {
+            get { return visible; }
+            set { visible = value; foreach (BarItem item in ItemLinks) item.Visibility = value ? BarItemVisibility.Always : BarItemVisibility.Never; }
+        }
     }
 }
