@@ -40,6 +40,32 @@ namespace IxmeTra
             this.barStaticItem1 = new DevExpress.XtraBars.BarStaticItem();
             this.barStaticItem2 = new DevExpress.XtraBars.BarStaticItem();
             this.barStaticItem3 = new DevExpress.XtraBars.BarStaticItem();
+            this.barSubItem4 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2022_S1 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2022_S2 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2022_S3 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2022_S4 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2022_S5 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2022_T1 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2022_T2 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2022_T3 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2022_T4 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2022_T5 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2019_S1 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2019_S2 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2019_S3 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2019_S4 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2019_S5 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2019_T1 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2019_T2 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2019_T3 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2019_T4 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2019_T5 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenu2017 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenuUserRPT = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItemMenuUserRTF = new DevExpress.XtraBars.BarSubItem();
+            this.barButtonItem40 = new DevExpress.XtraBars.BarButtonItem();
+            this.printPreviewer1 = new IxmeTra.Print.PrintPreviewer(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -71,7 +97,32 @@ namespace IxmeTra
             this.barButtonItem3,
             this.barStaticItem1,
             this.barStaticItem2,
-            this.barStaticItem3});
+            this.barStaticItem3,
+            this.barSubItem4,
+            this.barSubItemMenu2022_S1,
+            this.barSubItemMenu2022_S2,
+            this.barSubItemMenu2022_S3,
+            this.barSubItemMenu2022_S4,
+            this.barSubItemMenu2022_S5,
+            this.barSubItemMenu2022_T1,
+            this.barSubItemMenu2022_T2,
+            this.barSubItemMenu2022_T3,
+            this.barSubItemMenu2022_T4,
+            this.barSubItemMenu2022_T5,
+            this.barSubItemMenu2019_S1,
+            this.barSubItemMenu2019_S2,
+            this.barSubItemMenu2019_S3,
+            this.barSubItemMenu2019_S4,
+            this.barSubItemMenu2019_S5,
+            this.barSubItemMenu2019_T1,
+            this.barSubItemMenu2019_T2,
+            this.barSubItemMenu2019_T3,
+            this.barSubItemMenu2019_T4,
+            this.barSubItemMenu2019_T5,
+            this.barSubItemMenu2017,
+            this.barSubItemMenuUserRPT,
+            this.barSubItemMenuUserRTF,
+            this.barButtonItem40});
             this.barManager1.MainMenu = this.bar1;
             this.barManager1.MaxItemId = 8;
             this.barManager1.StatusBar = this.bar2;
@@ -84,7 +135,8 @@ namespace IxmeTra
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem2)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem4)});
             this.bar1.OptionsBar.MultiLine = true;
             this.bar1.OptionsBar.UseWholeRow = true;
             this.bar1.Text = "主菜单";
@@ -158,6 +210,208 @@ namespace IxmeTra
             // 
             this.barStaticItem3.Id = 7;
             this.barStaticItem3.Name = "barStaticItem3";
+            // 
+            // barSubItem4
+            // 
+            this.barSubItem4.Caption = "打印报表";
+            this.barSubItem4.Id = 4;
+            this.barSubItem4.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2022_S1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2022_S2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2022_S3),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2022_S4),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2022_S5),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2022_T1, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2022_T2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2022_T3),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2022_T4),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2022_T5),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2019_S1, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2019_S2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2019_S3),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2019_S4),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2019_S5),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2019_T1, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2019_T2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2019_T3),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2019_T4),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2019_T5),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2017, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenuUserRPT, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenuUserRTF),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem40, true)});
+            this.barSubItem4.Name = "barSubItem4";
+            // 
+            // barSubItemMenu2022_S1
+            // 
+            this.barSubItemMenu2022_S1.Caption = "2022版：报价单";
+            this.barSubItemMenu2022_S1.Id = 50;
+            this.barSubItemMenu2022_S1.Name = "barSubItemMenu2022_S1";
+            // 
+            // barSubItemMenu2022_S2
+            // 
+            this.barSubItemMenu2022_S2.Caption = "2022版：成本核算";
+            this.barSubItemMenu2022_S2.Id = 51;
+            this.barSubItemMenu2022_S2.Name = "barSubItemMenu2022_S2";
+            // 
+            // barSubItemMenu2022_S3
+            // 
+            this.barSubItemMenu2022_S3.Caption = "2022版：项目清单和物料清单";
+            this.barSubItemMenu2022_S3.Id = 52;
+            this.barSubItemMenu2022_S3.Name = "barSubItemMenu2022_S3";
+            // 
+            // barSubItemMenu2022_S4
+            // 
+            this.barSubItemMenu2022_S4.Caption = "2022版：资金收支表";
+            this.barSubItemMenu2022_S4.Id = 53;
+            this.barSubItemMenu2022_S4.Name = "barSubItemMenu2022_S4";
+            // 
+            // barSubItemMenu2022_S5
+            // 
+            this.barSubItemMenu2022_S5.Caption = "2022版：合同和封面";
+            this.barSubItemMenu2022_S5.Id = 54;
+            this.barSubItemMenu2022_S5.Name = "barSubItemMenu2022_S5";
+            // 
+            // barSubItemMenu2022_T1
+            // 
+            this.barSubItemMenu2022_T1.Caption = "2022版繁體：報價單";
+            this.barSubItemMenu2022_T1.Id = 55;
+            this.barSubItemMenu2022_T1.Name = "barSubItemMenu2022_T1";
+            // 
+            // barSubItemMenu2022_T2
+            // 
+            this.barSubItemMenu2022_T2.Caption = "2022版繁體：成本核算";
+            this.barSubItemMenu2022_T2.Id = 56;
+            this.barSubItemMenu2022_T2.Name = "barSubItemMenu2022_T2";
+            // 
+            // barSubItemMenu2022_T3
+            // 
+            this.barSubItemMenu2022_T3.Caption = "2022版繁體：項目清單和物料清單";
+            this.barSubItemMenu2022_T3.Id = 57;
+            this.barSubItemMenu2022_T3.Name = "barSubItemMenu2022_T3";
+            // 
+            // barSubItemMenu2022_T4
+            // 
+            this.barSubItemMenu2022_T4.Caption = "2022版繁體：資金收支表";
+            this.barSubItemMenu2022_T4.Id = 58;
+            this.barSubItemMenu2022_T4.Name = "barSubItemMenu2022_T4";
+            // 
+            // barSubItemMenu2022_T5
+            // 
+            this.barSubItemMenu2022_T5.Caption = "2022版繁體：合同和封面";
+            this.barSubItemMenu2022_T5.Id = 59;
+            this.barSubItemMenu2022_T5.Name = "barSubItemMenu2022_T5";
+            // 
+            // barSubItemMenu2019_S1
+            // 
+            this.barSubItemMenu2019_S1.Caption = "2019版：报价单";
+            this.barSubItemMenu2019_S1.Id = 60;
+            this.barSubItemMenu2019_S1.Name = "barSubItemMenu2019_S1";
+            // 
+            // barSubItemMenu2019_S2
+            // 
+            this.barSubItemMenu2019_S2.Caption = "2019版：成本核算";
+            this.barSubItemMenu2019_S2.Id = 61;
+            this.barSubItemMenu2019_S2.Name = "barSubItemMenu2019_S2";
+            // 
+            // barSubItemMenu2019_S3
+            // 
+            this.barSubItemMenu2019_S3.Caption = "2019版：项目清单和物料清单";
+            this.barSubItemMenu2019_S3.Id = 62;
+            this.barSubItemMenu2019_S3.Name = "barSubItemMenu2019_S3";
+            // 
+            // barSubItemMenu2019_S4
+            // 
+            this.barSubItemMenu2019_S4.Caption = "2019版：资金收支表";
+            this.barSubItemMenu2019_S4.Id = 63;
+            this.barSubItemMenu2019_S4.Name = "barSubItemMenu2019_S4";
+            // 
+            // barSubItemMenu2019_S5
+            // 
+            this.barSubItemMenu2019_S5.Caption = "2019版：合同和封面";
+            this.barSubItemMenu2019_S5.Id = 64;
+            this.barSubItemMenu2019_S5.Name = "barSubItemMenu2019_S5";
+            // 
+            // barSubItemMenu2019_T1
+            // 
+            this.barSubItemMenu2019_T1.Caption = "2019版繁體：報價單";
+            this.barSubItemMenu2019_T1.Id = 65;
+            this.barSubItemMenu2019_T1.Name = "barSubItemMenu2019_T1";
+            // 
+            // barSubItemMenu2019_T2
+            // 
+            this.barSubItemMenu2019_T2.Caption = "2019版繁體：成本核算";
+            this.barSubItemMenu2019_T2.Id = 66;
+            this.barSubItemMenu2019_T2.Name = "barSubItemMenu2019_T2";
+            // 
+            // barSubItemMenu2019_T3
+            // 
+            this.barSubItemMenu2019_T3.Caption = "2019版繁體：項目清單和物料清單";
+            this.barSubItemMenu2019_T3.Id = 67;
+            this.barSubItemMenu2019_T3.Name = "barSubItemMenu2019_T3";
+            // 
+            // barSubItemMenu2019_T4
+            // 
+            this.barSubItemMenu2019_T4.Caption = "2019版繁體：資金收支表";
+            this.barSubItemMenu2019_T4.Id = 68;
+            this.barSubItemMenu2019_T4.Name = "barSubItemMenu2019_T4";
+            // 
+            // barSubItemMenu2019_T5
+            // 
+            this.barSubItemMenu2019_T5.Caption = "2019版繁體：合同和封面";
+            this.barSubItemMenu2019_T5.Id = 69;
+            this.barSubItemMenu2019_T5.Name = "barSubItemMenu2019_T5";
+            // 
+            // barSubItemMenu2017
+            // 
+            this.barSubItemMenu2017.Caption = "2017版报表";
+            this.barSubItemMenu2017.Id = 70;
+            this.barSubItemMenu2017.Name = "barSubItemMenu2017";
+            // 
+            // barSubItemMenuUserRPT
+            // 
+            this.barSubItemMenuUserRPT.Caption = "我的报表模板";
+            this.barSubItemMenuUserRPT.Id = 71;
+            this.barSubItemMenuUserRPT.Name = "barSubItemMenuUserRPT";
+            // 
+            // barSubItemMenuUserRTF
+            // 
+            this.barSubItemMenuUserRTF.Caption = "我的文本模板";
+            this.barSubItemMenuUserRTF.Id = 72;
+            this.barSubItemMenuUserRTF.Name = "barSubItemMenuUserRTF";
+            // 
+            // barButtonItem40
+            // 
+            this.barButtonItem40.Caption = "自定义文本模板";
+            this.barButtonItem40.Id = 40;
+            this.barButtonItem40.Name = "barButtonItem40";
+            this.barButtonItem40.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem40_ItemClick);
+            // 
+            // printPreviewer1
+            // 
+            this.printPreviewer1.Menu2022_S1 = this.barSubItemMenu2022_S1;
+            this.printPreviewer1.Menu2022_S2 = this.barSubItemMenu2022_S2;
+            this.printPreviewer1.Menu2022_S3 = this.barSubItemMenu2022_S3;
+            this.printPreviewer1.Menu2022_S4 = this.barSubItemMenu2022_S4;
+            this.printPreviewer1.Menu2022_S5 = this.barSubItemMenu2022_S5;
+            this.printPreviewer1.Menu2022_T1 = this.barSubItemMenu2022_T1;
+            this.printPreviewer1.Menu2022_T2 = this.barSubItemMenu2022_T2;
+            this.printPreviewer1.Menu2022_T3 = this.barSubItemMenu2022_T3;
+            this.printPreviewer1.Menu2022_T4 = this.barSubItemMenu2022_T4;
+            this.printPreviewer1.Menu2022_T5 = this.barSubItemMenu2022_T5;
+            this.printPreviewer1.Menu2019_S1 = this.barSubItemMenu2019_S1;
+            this.printPreviewer1.Menu2019_S2 = this.barSubItemMenu2019_S2;
+            this.printPreviewer1.Menu2019_S3 = this.barSubItemMenu2019_S3;
+            this.printPreviewer1.Menu2019_S4 = this.barSubItemMenu2019_S4;
+            this.printPreviewer1.Menu2019_S5 = this.barSubItemMenu2019_S5;
+            this.printPreviewer1.Menu2019_T1 = this.barSubItemMenu2019_T1;
+            this.printPreviewer1.Menu2019_T2 = this.barSubItemMenu2019_T2;
+            this.printPreviewer1.Menu2019_T3 = this.barSubItemMenu2019_T3;
+            this.printPreviewer1.Menu2019_T4 = this.barSubItemMenu2019_T4;
+            this.printPreviewer1.Menu2019_T5 = this.barSubItemMenu2019_T5;
+            this.printPreviewer1.Menu2017 = this.barSubItemMenu2017;
+            this.printPreviewer1.MenuUserRPT = this.barSubItemMenuUserRPT;
+            this.printPreviewer1.MenuUserRTF = this.barSubItemMenuUserRTF;
             // 
             // barDockControlTop
             // 
@@ -248,6 +502,7 @@ namespace IxmeTra
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Main_FormClosed);
             this.Load += new System.EventHandler(this.Main_Load);
+            this.Load += new System.EventHandler(this.printPreviewer1_MenuInit);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);
@@ -276,5 +531,31 @@ namespace IxmeTra
         private DevExpress.XtraEditors.SplitterControl splitterControl1;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private System.Windows.Forms.ProgressBar progressBar1;
+        private DevExpress.XtraBars.BarSubItem barSubItem4;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2022_S1;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2022_S2;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2022_S3;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2022_S4;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2022_S5;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2022_T1;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2022_T2;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2022_T3;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2022_T4;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2022_T5;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2019_S1;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2019_S2;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2019_S3;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2019_S4;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2019_S5;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2019_T1;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2019_T2;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2019_T3;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2019_T4;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2019_T5;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenu2017;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenuUserRPT;
+        private DevExpress.XtraBars.BarSubItem barSubItemMenuUserRTF;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem40;
+        public IxmeTra.Print.PrintPreviewer printPreviewer1;
     }
 }

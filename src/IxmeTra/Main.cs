@@ -174,5 +174,20 @@ namespace IxmeTra
             catch { }
         }
         #endregion
+
+        #region 打印
+        /// <summary>
+        /// 启动时生成【打印报表】中的模板菜单
+        /// </summary>
+        private void printPreviewer1_MenuInit(object sender, EventArgs e)
+        {
+            this.printPreviewer1.MenuInit();
+        }
+
+        private void barButtonItem40_ItemClick(object sender, ItemClickEventArgs e)//自定义文本模板
+        {
+            IxmeTra.Print.RTFEditor2019.ShowsAsEditor();
+        }
+        #endregion
     }
 }
