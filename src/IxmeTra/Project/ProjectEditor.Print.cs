@@ -48,6 +48,17 @@ namespace IxmeTra.Project
                 OtherFee.ImportRow(Row);
             }
         }
+
+        /// <summary>
+        /// 打印用的数据（副本）：工程信息、报价明细、收支明细和付款方式
+        /// </summary>
+        private void PrintSource(out DataTable Project, out DataTable Detail, out DataTable Funds, out DataTable PaymentTerm)
+        {
+            Project = ProjectDataGet().Copy();
+            Detail = DetailTable.Copy();
+            Funds = FundsInOutTable.Copy();
+            PaymentTerm = PaymentTermTable.Copy();
+        }
         #endregion
     }
 }
