@@ -164,6 +164,7 @@ namespace DevExpress.XtraReports.UI
             string[] filter = ((string)band.Attribute("Filter") ?? "").Split('=');
             string group = (string)band.Attribute("Group"), sum = (string)band.Attribute("Sum");
             var rows = table.Rows.Cast<DataRow>().Where(r => filter.Length < 2 || (table.Columns.Contains(filter[0]) && filter[1].Split(',').Contains(r[filter[0]].ToString()))).ToList();
+            if (rows.Count == 0) return;
             float[] widths = columns.Select(c => c[0] == "pricename" || c[0] == "gongyi" || c[0] == "item" || c[0] == "remark" ? 3f : 1f).ToArray();
             float unit = Width / Math.Max(1f, widths.Sum());
             Action header = () =>

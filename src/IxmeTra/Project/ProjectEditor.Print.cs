@@ -56,6 +56,15 @@ namespace IxmeTra.Project
         {
             Project = ProjectDataGet().Copy();
             Detail = DetailTable.Copy();
+            // 报价表格接入前，明细没有金额列：按数量×单价
+            if (!Detail.Columns.Contains("rowtotal"))
+            {
+                Detail.Columns.Add("rowtotal", typeof(decimal));
+                foreach (DataRow Row in Detail.Rows)
+                {
+                    Row["rowtotal"] = ExObject.ToDecimal(Row["shuliang"]) * ExObject.ToDecimal(Row["price"]);
+                }
+            }
             Funds = FundsInOutTable.Copy();
             PaymentTerm = PaymentTermTable.Copy();
         }

@@ -1,0 +1,138 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraReports.UI;
+using IxmeTra.Print;
+using IxmeTra.Project;
+using Xunit;
+
+namespace IxmeTra.Tests
+{
+    /// <summary>
+    /// The 打印报表 menus of Main on an open cloud project with two areas and priced items: built-in
+    /// and cloud report templates previewed, contracts filled, text templates edited and saved, and the
+    /// refusals of PrintPreviewer and RTFEditor2019.
+    /// </summary>
+    [Collection(CloudServerFixture.Collection)]
+    public class PrintTests : FormsTest, IDisposable
+    {
+        private readonly CloudServerFixture Server;
+        private readonly int ProjectID;
+
+        public PrintTests(CloudServerFixture server)
+        {
+            Server = server;
+            File.Delete(LocalConnection.DataBasePath);
+            string user;
+            SetProgram("Cloud", server.SignInNewAccount(out user));
+            SetProgram("Local", new LocalConnection());
+            SetProgram("ToExit", false);
+            SetProgram("Relogin", false);
+            DAL._masteruser_CompanyInfoEdit company = DAL._masteruser_CompanyInfoEdit.Default();
+            company.company = "安居装饰";
+            company.address = "文三路1号";
+            Cloud.CompanyInfoEdit(company.ToDataTable());
+            ProjectID = ProjectAdd();
+        }
+
+        public void Dispose()
+        {
+            Cloud.Dispose();
+            Local.Dispose();
+        }
+
+        #region 工程与窗口
+        /// <summary>A cloud project "幸福家园" of 张先生: areas 客厅 and 卧室 with one priced item each, a payment term.</summary>
+        private static int ProjectAdd()
+        {
+            DataTable project = DAL._projects_ProjectSave.DataTable();
+            DataRow row = project.Rows.Add();
+            DALEx._projects_ProjectGetByID_ProjectEditor_LoadData.Default().ToDataRow(row);
+            row["projectname"] = "幸福家园";
+            row["kehumingcheng"] = "张先生";
+            row["hetongjine"] = 2000m;
+            DataTable detail = DAL._projectdetailtemplate_ProjectGetByID.DataTable();
+            string[][] rows = { new[] { "施工单元", "客厅", "0", "0" }, new[] { "施工项目", "地面找平", "20", "60" }, new[] { "施工单元", "卧室", "0", "0" }, new[] { "施工项目", "墙面乳胶漆", "40", "20" } };
+            for (int i = 0; i < rows.Length; i++)
+            {
+                DAL._projectdetailtemplate_ProjectGetByID item = DAL._projectdetailtemplate_ProjectGetByID.Default();
+                item.tableindex = i + 1;
+                item.nodekind = rows[i][0];
+                item.pricename = rows[i][1];
+                item.shuliang = decimal.Parse(rows[i][2]);
+                item.price = decimal.Parse(rows[i][3]);
+                item.unit = "平方米";
+                DataRow r = detail.NewRow();
+                item.ToDataRow(r);
+                detail.Rows.Add(r);
+            }
+            DataTable payment = DAL._projectpaymenttermtemplate_ProjectGetByID.DataTable();
+            payment.Rows.Add("开工前", 30m, 600m);
+            int id;
+            byte[] stamp;
+            Cloud.ProjectAddNew(project, detail, DAL._projectformulatabletemplate_ProjectGetByID.DataTable(), DAL._projectmoneyinouttemplate_ProjectGetByID.DataTable(), payment, out id, out stamp);
+            return id;
+        }
+
+        /// <summary>Opens Main as Program does (with the project open unless open is false), runs the job and closes it.</summary>
+        private void InMain(bool open, Action<Main> job, params Action<Form>[] dialogs)
+        {
+            Action<Form> onMain = form =>
+            {
+                Main main = (Main)form;
+                if (open) main.ProjectOpen(true, ProjectID);
+                job(main);
+                main.Close();
+            };
+            Run(() =>
+            {
+                Main main = new Main();
+                SetProgram("MainForm", main);
+                Application.Run(main);
+            }, new[] { onMain }.Concat(open ? new Action<Form>[] { editor => Assert.IsType<ProjectEditor>(editor) } : new Action<Form>[0]).Concat(dialogs).ToArray());
+        }
+
+        /// <summary>Clicks the item of that caption in one of the 打印报表 menus.</summary>
+        private static void Click(BarSubItem menu, string caption)
+        {
+            menu.LinksPersistInfo.Select(l => l.Item).Single(i => i.Caption == caption).PerformClick();
+        }
+
+        /// <summary>The texts of a report preview's pages, then closes it.</summary>
+        private static string Preview(Form form)
+        {
+            XtraReport report = Field<XtraReport>(form, "Report");
+            string text = string.Join("\n", report.Pages.SelectMany(p => p.Items).Select(i => i.Text));
+            form.Close();
+            return text;
+        }
+        #endregion
+
+        [Fact]
+        public void BuiltInReportsPreviewTheProjectsRowsTotalsAndCompany()
+        {
+            string r2022 = null, r2019 = null, r2017 = null;
+            InMain(true, main =>
+            {
+                Click(main.printPreviewer1.Menu2022_S1, "报价单_品牌_规格");
+                Click(main.printPreviewer1.Menu2019_T1, "報價單");
+                Click(main.printPreviewer1.Menu2017, "报价单");
+            }, f => r2022 = Preview(f), f => r2019 = Preview(f), f => r2017 = Preview(f));
+            foreach (string text in new[] { r2022, r2019, r2017 })
+            {
+                Assert.Contains("安居装饰", text);
+                Assert.Contains("工程名称：幸福家园", text);
+                Assert.Contains("客厅", text);
+                Assert.Contains("墙面乳胶漆", text);
+                Assert.Contains("客厅 小计：1,200.00", text);
+                Assert.Contains("合计：2,000.00", text);
+            }
+            Assert.Contains("报价单_品牌_规格", r2022);
+            Assert.Contains("规格", r2022);
+            Assert.Contains("報價單", r2019);
+        }
+    }
+}
