@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
@@ -109,6 +110,12 @@ namespace IxmeTra.Tests
             form.Close();
             return text;
         }
+
+        /// <summary>The texts of a rich-text editor's body, header and footer.</summary>
+        private static string Text(System.Windows.Forms.Control control)
+        {
+            return control is RichTextBox ? control.Text : string.Join("\n", control.Controls.Cast<System.Windows.Forms.Control>().Select(Text));
+        }
         #endregion
 
         [Fact]
@@ -133,6 +140,72 @@ namespace IxmeTra.Tests
             Assert.Contains("报价单_品牌_规格", r2022);
             Assert.Contains("规格", r2022);
             Assert.Contains("報價單", r2019);
+        }
+
+        [Fact]
+        public void CloudReportTemplateAppearsInItsMenuAndPreviews()
+        {
+            DAL._userreport_UserReportTemplateAddNew template;
+            template.ID = 0;
+            template.masteruserid = 0;
+            template.reportname = "我的报价单";
+            template.kind = "RPT";
+            template.reportfile = Encoding.UTF8.GetBytes("<XtraReportsLayoutSerializer Title=\"我的报价单\"><Parameters><Item1 Name=\"version\" ValueInfo=\"2022.2\" Type=\"System.String\" /></Parameters>"
+                + "<Band DataMember=\"Detail\" Filter=\"nodekind=施工项目\" Sum=\"rowtotal\" Columns=\"pricename=项目,rowtotal=金额\" /></XtraReportsLayoutSerializer>");
+            int id;
+            Cloud.UserReportTemplateAddNew(template.ToDataTable(), out id);
+            string text = null;
+            InMain(true, main => Click(main.printPreviewer1.MenuUserRPT, "我的报价单"), f => text = Preview(f));
+            Assert.Contains("我的报价单", text);
+            Assert.Contains("地面找平", text);
+            Assert.Contains("合计：2,000.00", text);
+        }
+
+        [Fact]
+        public void ContractPreviewFillsTheProjectsAndCompanysFields()
+        {
+            string text = null;
+            InMain(true, main => Click(main.printPreviewer1.Menu2022_S5, "合同"), f =>
+            {
+                text = Text(f);
+                Field<BarItem>(f, "barButtonItem15").PerformClick();
+            });
+            Assert.Contains("工程名称：幸福家园", text);
+            Assert.Contains("发包方（甲方）：张先生", text);
+            Assert.Contains("承包方（乙方）：安居装饰　地址：文三路1号", text);
+            Assert.Contains("开工前", text);
+            Assert.DoesNotContain("插入", text);
+        }
+
+        [Fact]
+        public void NewTextTemplateWithAFieldIsSavedToTheCloudListedAndOpenedAgain()
+        {
+            string opened = null;
+            string[] menu = null;
+            InMain(false, main =>
+            {
+                Field<BarItem>(main, "barButtonItem40").PerformClick();
+                menu = main.printPreviewer1.MenuUserRTF.LinksPersistInfo.Select(l => l.Item.Caption).ToArray();
+            }, editor =>
+            {
+                BarSubItem fields = Field<BarSubItem>(editor, "barSubItem1");
+                fields.LinksPersistInfo.Select(l => l.Item).Single(i => i.Caption == "插入工程名称").PerformClick();
+                Field<BarItem>(editor, "barButtonItem9").PerformClick();   // 另存为
+                Field<BarItem>(editor, "barButtonItem7").PerformClick();   // 打开云盘模板
+                opened = editor.Text + "|" + Text(editor);
+                Field<BarItem>(editor, "barButtonItem15").PerformClick();
+            }, name =>
+            {
+                Type(name, "textEdit1", "我的合同");
+                Click(name, "simpleButton1");
+            }, selector =>
+            {
+                Assert.Equal("我的合同", ((ListBox)Find<ListBox>(selector, "listBox1")).Text);
+                Click(selector, "simpleButton1");
+            });
+            Assert.Contains("保存成功。请在【打印报表】→【自定义文本模板】中打开。", Messages);
+            Assert.Equal("我的合同|插入工程名称", opened.Trim());
+            Assert.Equal(new[] { "我的合同" }, menu);
         }
     }
 }
