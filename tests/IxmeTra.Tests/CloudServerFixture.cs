@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace IxmeTra.Tests
@@ -33,7 +34,7 @@ namespace IxmeTra.Tests
         /// <summary>The password of the accounts Register makes.</summary>
         public const string Password = "abc123";
 
-        private readonly Process Server;
+        private Process Server;
         private readonly List<string> Lines = new List<string>();
         /// <summary>Per kind, the index of the line LastCode returned last.</summary>
         private readonly Dictionary<string, int> Taken = new Dictionary<string, int>();
@@ -46,26 +47,47 @@ namespace IxmeTra.Tests
             // The tests run in tests/IxmeTra.Tests/bin/<configuration>/net48; the server is built beside its project.
             string bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
             string exe = Path.GetFullPath(Path.Combine(bin, "../../../../../stubs/CloudServer/bin", Path.GetFileName(Path.GetDirectoryName(bin)), "net48/CloudServer.exe"));
-            Server = new Process
+            Start(new ProcessStartInfo("mono", "\"" + exe + "\" \"" + DataFolder + "\"")
             {
-                StartInfo = new ProcessStartInfo("mono", "\"" + exe + "\" \"" + DataFolder + "\"")
-                {
-                    UseShellExecute = false,
-                    RedirectStandardOutput = true,
-                    RedirectStandardError = true,
-                }
-            };
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            });
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:6888");
+        }
+
+        private void Start(ProcessStartInfo startInfo)
+        {
+            int after;
+            lock (Lines) after = Lines.Count - 1;
+            Server = new Process { StartInfo = startInfo };
             Server.OutputDataReceived += Received;
             Server.ErrorDataReceived += Received;
             Server.Start();
             Server.BeginOutputReadLine();
             Server.BeginErrorReadLine();
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:6888");
-            if (Wait(-1, "CloudServer ready") < 0)
+            if (Wait(after, "CloudServer ready") < 0)
             {
                 Dispose();
                 throw new InvalidOperationException("The cloud server stand-in did not start:\n" + Output());
             }
+        }
+
+        /// <summary>
+        /// Sets an account's member kind (FreeUser, Trial ...) in the server's data, which the server
+        /// reads when it is started again; its sessions end with it.
+        /// </summary>
+        public void SetMemberKind(string userName, CloudConnection.MemberKinds kind)
+        {
+            ProcessStartInfo startInfo = Server.StartInfo;
+            Server.Kill();
+            Server.WaitForExit();
+            Server.Dispose();
+            string file = Path.Combine(DataFolder, "clouddata.xml");
+            XDocument data = XDocument.Load(file);
+            data.Root.Elements("masteruser").Single(a => (string)a.Element("username") == userName).Element("memberkind").Value = ((int)kind).ToString();
+            data.Save(file);
+            Start(startInfo);
         }
 
         private void Received(object sender, DataReceivedEventArgs e)

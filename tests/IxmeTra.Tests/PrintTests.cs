@@ -22,13 +22,13 @@ namespace IxmeTra.Tests
     {
         private readonly CloudServerFixture Server;
         private readonly int ProjectID;
+        private readonly string UserName;
 
         public PrintTests(CloudServerFixture server)
         {
             Server = server;
             File.Delete(LocalConnection.DataBasePath);
-            string user;
-            SetProgram("Cloud", server.SignInNewAccount(out user));
+            SetProgram("Cloud", server.SignInNewAccount(out UserName));
             SetProgram("Local", new LocalConnection());
             SetProgram("ToExit", false);
             SetProgram("Relogin", false);
@@ -206,6 +206,88 @@ namespace IxmeTra.Tests
             Assert.Contains("保存成功。请在【打印报表】→【自定义文本模板】中打开。", Messages);
             Assert.Equal("我的合同|插入工程名称", opened.Trim());
             Assert.Equal(new[] { "我的合同" }, menu);
+        }
+
+        [Fact]
+        public void WithoutAnOpenProjectOrASignInNothingPreviews()
+        {
+            InMain(false, main => Click(main.printPreviewer1.Menu2022_S1, "报价单"));
+            Assert.Equal(new[] { "请先打开要打印报表的工程。" }, Messages);
+
+            // Offline, with a new local project open: the login prompt, then the relogin that closes Main.
+            Cloud.Dispose();
+            SetProgram("Cloud", new CloudConnection());
+            string prompt = null;
+            Run(() =>
+            {
+                Main main = new Main();
+                SetProgram("MainForm", main);
+                Application.Run(main);
+            }, main =>
+            {
+                Field<BarItem>(main, "barButtonItem11").PerformClick();   // 新建本机工程
+                Click(((Main)main).printPreviewer1.Menu2019_S1, "报价单");
+            }, editor => { }, login =>
+            {
+                prompt = Find<DevExpress.XtraEditors.LabelControl>(login, "labelControl1").Text;
+                login.Close();
+            });
+            Assert.Equal("必须先登录，才能使用“打印报表”功能。", prompt);
+            Assert.True((bool)ProgramField("Relogin"));
+        }
+
+        [Fact]
+        public void SubAccountWithoutTheCostPermissionIsRefusedCostReportsOnly()
+        {
+            string name = "child" + Server.NewMobile();
+            Cloud.ChildUserAddnew(name, CloudServerFixture.Password);
+            DataTable masterUser, childUser;
+            Cloud.UserGet(out masterUser, out childUser);
+            DataRow child = childUser.AsEnumerable().Single(a => a["username"].ToString() == name);
+            DataTable permissions = DAL._childrenuser_ChildUserPermissionsEdit.DataTable();
+            DataRow row = permissions.Rows.Add();
+            foreach (DataColumn column in permissions.Columns.Cast<DataColumn>().Where(a => a.ColumnName.StartsWith("allow")))
+                row[column] = child[column.ColumnName];
+            row["ID"] = 0;
+            row["enable"] = true;
+            row["allowprintreport6"] = false;
+            Cloud.ChildUserPermissionsEdit(child["ID"].ToInt32(), permissions);
+            Cloud.Dispose();
+            CloudConnection childCloud = new CloudConnection();
+            childCloud.Login(name, CloudServerFixture.Password, "", 0, 0);
+            SetProgram("Cloud", childCloud);
+
+            string text = null;
+            InMain(true, main =>
+            {
+                Click(main.printPreviewer1.Menu2022_S2, "总价成本利润核算");
+                Click(main.printPreviewer1.Menu2022_S1, "报价单");
+            }, f => text = Preview(f));
+            Assert.StartsWith("但本子账号没有“允许预览和打印含有成本价格的报表”的权限", Messages.Single());
+            Assert.Contains("地面找平", text);
+        }
+
+        [Fact]
+        public void TrialAccountPreviewsButCannotPrint()
+        {
+            Cloud.Dispose();
+            Server.SetMemberKind(UserName, CloudConnection.MemberKinds.Trial);
+            CloudConnection trial = new CloudConnection();
+            trial.Login(UserName, CloudServerFixture.Password, "", 0, 0);
+            SetProgram("Cloud", trial);
+            string text = null, prompt = null;
+            InMain(true, main => Click(main.printPreviewer1.Menu2022_S1, "报价单"), preview =>
+            {
+                text = Text(preview);
+                Field<BarItem>(preview, "barButtonItem5").PerformClick();   // 打印
+                text = Preview(preview);
+            }, buy =>
+            {
+                prompt = Find<DevExpress.XtraEditors.LabelControl>(buy, "labelControl1").Text;
+                buy.Close();
+            });
+            Assert.Contains("地面找平", text);
+            Assert.Equal("当前软件版本为：试用版，报表可以预览，但无法打印，如有问题请与客服联系。", prompt);
         }
     }
 }
