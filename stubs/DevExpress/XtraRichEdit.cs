@@ -4,7 +4,7 @@
 // follow edits, tables and images inserted at positions, document variables, RTF load and save, printing.
 // The text is kept plain (character formatting of a loaded file is not kept); RTF is read and written by
 // this file's own reader and writer (hyperlinks as HYPERLINK fields, header and footer, tables, PNG
-// pictures; document variables are written, not read). Word (OpenXml) and PDF export are not available here.
+// pictures; document variables are written, not read). Word (.docx) and PDF export: XtraRichEdit.Export.cs.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -157,7 +157,7 @@ namespace DevExpress.XtraRichEdit
 
         public void ExportToPdf(string fileName)
         {
-            throw new NotSupportedException("PDF export is not available in this build.");
+            DocumentExport.WritePdf(fileName, Header.Text, ((NativeDocument)Document).Text, Footer.Text);
         }
 
         public RichEditCommand CreateCommand(RichEditCommandId id) { return new RichEditCommand(this, id); }
@@ -981,20 +981,21 @@ namespace DevExpress.XtraRichEdit.API.Native.Implementation
             Control.OnLoaded();
         }
 
-        /// <summary>Writes RTF (Rtf, Doc: Word opens RTF under a .doc name); other formats are not available.</summary>
+        /// <summary>Writes RTF or Word (.docx); other formats are refused with a message.</summary>
         public void SaveDocument(Stream stream, DocumentFormat documentFormat)
         {
-            byte[] data;
             switch (documentFormat)
             {
                 case DocumentFormat.Rtf:
-                case DocumentFormat.Doc:
-                    data = Encoding.ASCII.GetBytes(RtfWriter.Write(this, Control.Header, Control.Footer));
+                    byte[] data = Encoding.ASCII.GetBytes(RtfWriter.Write(this, Control.Header, Control.Footer));
+                    stream.Write(data, 0, data.Length);
+                    break;
+                case DocumentFormat.OpenXml:
+                    DocumentExport.WriteDocx(stream, Control.Header.Text, Text, Control.Footer.Text);
                     break;
                 default:
-                    throw new NotSupportedException(documentFormat + " documents cannot be written in this build.");
+                    throw DocumentExport.Refuse("无法导出该格式的文档（" + documentFormat + "），请导出为RTF或Word(*.docx)文档。");
             }
-            stream.Write(data, 0, data.Length);
         }
     }
 }

@@ -116,6 +116,18 @@ namespace IxmeTra.Tests
         {
             return control is RichTextBox ? control.Text : string.Join("\n", control.Controls.Cast<System.Windows.Forms.Control>().Select(Text));
         }
+
+        /// <summary>Answers Mono's save dialog with that file name.</summary>
+        private static Action<Form> SaveAs(string fileName)
+        {
+            return dialog =>
+            {
+                Func<System.Windows.Forms.Control, System.Collections.Generic.IEnumerable<System.Windows.Forms.Control>> all = null;
+                all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+                all(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+                all(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+            };
+        }
         #endregion
 
         [Fact]
@@ -288,6 +300,28 @@ namespace IxmeTra.Tests
             });
             Assert.Contains("地面找平", text);
             Assert.Equal("当前软件版本为：试用版，报表可以预览，但无法打印，如有问题请与客服联系。", prompt);
+        }
+
+        [Fact]
+        public void ContractExportsAsRtfWordAndPdf()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "ixmetra-print-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            // 导出RTF, Word, PDF: each from a preview of its own (Mono's save dialog is one window per editor).
+            foreach (string export in new[] { "barButtonItem10:合同.rtf", "barButtonItem13:合同.docx", "barButtonItem14:合同.pdf" })
+            {
+                InMain(true, main => Click(main.printPreviewer1.Menu2019_S5, "合同"), preview =>
+                {
+                    Field<BarItem>(preview, export.Split(':')[0]).PerformClick();
+                    Field<BarItem>(preview, "barButtonItem15").PerformClick();
+                }, SaveAs(folder + "/" + export.Split(':')[1]));
+            }
+            Assert.Contains("\\u24184?\\u31119?\\u23478?\\u22253?", File.ReadAllText(folder + "/合同.rtf"));   // 幸福家园
+            using (var docx = new ICSharpCode.SharpZipLib.Zip.ZipFile(folder + "/合同.docx"))
+            using (var document = new StreamReader(docx.GetInputStream(docx.GetEntry("word/document.xml"))))
+                Assert.Contains("工程名称：幸福家园", document.ReadToEnd());
+            Assert.StartsWith("%PDF", File.ReadAllText(folder + "/合同.pdf"));
+            Directory.Delete(folder, true);
         }
     }
 }
