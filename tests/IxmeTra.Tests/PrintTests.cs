@@ -117,6 +117,14 @@ namespace IxmeTra.Tests
             return control is RichTextBox ? control.Text : string.Join("\n", control.Controls.Cast<System.Windows.Forms.Control>().Select(Text));
         }
 
+        /// <summary>Clicks a bar item of a window, which must be shown there.</summary>
+        private static void Press(Form form, string item)
+        {
+            BarItem bar = Field<BarItem>(form, item);
+            Assert.True(bar.Visibility != BarItemVisibility.Never, bar.Caption + " is hidden");
+            bar.PerformClick();
+        }
+
         /// <summary>Answers Mono's save dialog with that file name.</summary>
         private static Action<Form> SaveAs(string fileName)
         {
@@ -180,7 +188,7 @@ namespace IxmeTra.Tests
             InMain(true, main => Click(main.printPreviewer1.Menu2022_S5, "合同"), f =>
             {
                 text = Text(f);
-                Field<BarItem>(f, "barButtonItem15").PerformClick();
+                Press(f, "barButtonItem15");
             });
             Assert.Contains("工程名称：幸福家园", text);
             Assert.Contains("发包方（甲方）：张先生", text);
@@ -202,10 +210,10 @@ namespace IxmeTra.Tests
             {
                 BarSubItem fields = Field<BarSubItem>(editor, "barSubItem1");
                 fields.LinksPersistInfo.Select(l => l.Item).Single(i => i.Caption == "插入工程名称").PerformClick();
-                Field<BarItem>(editor, "barButtonItem9").PerformClick();   // 另存为
-                Field<BarItem>(editor, "barButtonItem7").PerformClick();   // 打开云盘模板
+                Press(editor, "barButtonItem9");   // 另存为
+                Press(editor, "barButtonItem7");   // 打开云盘模板
                 opened = editor.Text + "|" + Text(editor);
-                Field<BarItem>(editor, "barButtonItem15").PerformClick();
+                Press(editor, "barButtonItem15");
             }, name =>
             {
                 Type(name, "textEdit1", "我的合同");
@@ -291,7 +299,7 @@ namespace IxmeTra.Tests
             InMain(true, main => Click(main.printPreviewer1.Menu2022_S1, "报价单"), preview =>
             {
                 text = Text(preview);
-                Field<BarItem>(preview, "barButtonItem5").PerformClick();   // 打印
+                Press(preview, "barButtonItem5");   // 打印
                 text = Preview(preview);
             }, buy =>
             {
@@ -303,20 +311,26 @@ namespace IxmeTra.Tests
         }
 
         [Fact]
-        public void ContractExportsAsRtfWordAndPdf()
+        public void TemplateExportsAsRtfAndContractPreviewAsWordAndPdf()
         {
             string folder = Path.Combine(Path.GetTempPath(), "ixmetra-print-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            // 导出RTF, Word, PDF: each from a preview of its own (Mono's save dialog is one window per editor).
-            foreach (string export in new[] { "barButtonItem10:合同.rtf", "barButtonItem13:合同.docx", "barButtonItem14:合同.pdf" })
+            InMain(false, main => Field<BarItem>(main, "barButtonItem40").PerformClick(), editor =>
+            {
+                Press(editor, "barButtonItem3");    // 合同样本
+                Press(editor, "barButtonItem10");   // 导出RTF
+                Press(editor, "barButtonItem15");
+            }, SaveAs(folder + "/合同.rtf"));
+            // Each from a preview of its own (Mono's save dialog is one window per editor).
+            foreach (string export in new[] { "barButtonItem13:合同.docx", "barButtonItem14:合同.pdf" })
             {
                 InMain(true, main => Click(main.printPreviewer1.Menu2019_S5, "合同"), preview =>
                 {
-                    Field<BarItem>(preview, export.Split(':')[0]).PerformClick();
-                    Field<BarItem>(preview, "barButtonItem15").PerformClick();
+                    Press(preview, export.Split(':')[0]);
+                    Press(preview, "barButtonItem15");
                 }, SaveAs(folder + "/" + export.Split(':')[1]));
             }
-            Assert.Contains("\\u24184?\\u31119?\\u23478?\\u22253?", File.ReadAllText(folder + "/合同.rtf"));   // 幸福家园
+            Assert.Contains("{\\field{\\*\\fldinst HYPERLINK \"\\u25554?\\u20837?", File.ReadAllText(folder + "/合同.rtf"));   // 插入...
             using (var docx = new ICSharpCode.SharpZipLib.Zip.ZipFile(folder + "/合同.docx"))
             using (var document = new StreamReader(docx.GetInputStream(docx.GetEntry("word/document.xml"))))
                 Assert.Contains("工程名称：幸福家园", document.ReadToEnd());
