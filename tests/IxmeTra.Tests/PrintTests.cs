@@ -1,0 +1,341 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraReports.UI;
+using IxmeTra.Print;
+using IxmeTra.Project;
+using Xunit;
+
+namespace IxmeTra.Tests
+{
+    /// <summary>
+    /// The 打印报表 menus of Main on an open cloud project with two areas and priced items: built-in
+    /// and cloud report templates previewed, contracts filled, text templates edited and saved, and the
+    /// refusals of PrintPreviewer and RTFEditor2019.
+    /// </summary>
+    [Collection(CloudServerFixture.Collection)]
+    public class PrintTests : FormsTest, IDisposable
+    {
+        private readonly CloudServerFixture Server;
+        private readonly int ProjectID;
+        private readonly string UserName;
+
+        public PrintTests(CloudServerFixture server)
+        {
+            Server = server;
+            File.Delete(LocalConnection.DataBasePath);
+            SetProgram("Cloud", server.SignInNewAccount(out UserName));
+            SetProgram("Local", new LocalConnection());
+            SetProgram("ToExit", false);
+            SetProgram("Relogin", false);
+            DAL._masteruser_CompanyInfoEdit company = DAL._masteruser_CompanyInfoEdit.Default();
+            company.company = "安居装饰";
+            company.address = "文三路1号";
+            Cloud.CompanyInfoEdit(company.ToDataTable());
+            ProjectID = ProjectAdd();
+        }
+
+        public void Dispose()
+        {
+            Cloud.Dispose();
+            Local.Dispose();
+        }
+
+        #region 工程与窗口
+        /// <summary>A cloud project "幸福家园" of 张先生: areas 客厅 and 卧室 with one priced item each, a payment term.</summary>
+        private static int ProjectAdd()
+        {
+            DataTable project = DAL._projects_ProjectSave.DataTable();
+            DataRow row = project.Rows.Add();
+            DALEx._projects_ProjectGetByID_ProjectEditor_LoadData.Default().ToDataRow(row);
+            row["projectname"] = "幸福家园";
+            row["kehumingcheng"] = "张先生";
+            row["hetongjine"] = 2000m;
+            DataTable detail = DAL._projectdetailtemplate_ProjectGetByID.DataTable();
+            string[][] rows = { new[] { "施工单元", "客厅", "0", "0" }, new[] { "施工项目", "地面找平", "20", "60" }, new[] { "施工单元", "卧室", "0", "0" }, new[] { "施工项目", "墙面乳胶漆", "40", "20" } };
+            for (int i = 0; i < rows.Length; i++)
+            {
+                DAL._projectdetailtemplate_ProjectGetByID item = DAL._projectdetailtemplate_ProjectGetByID.Default();
+                item.tableindex = i + 1;
+                item.nodekind = rows[i][0];
+                item.pricename = rows[i][1];
+                item.shuliang = decimal.Parse(rows[i][2]);
+                item.price = decimal.Parse(rows[i][3]);
+                item.unit = "平方米";
+                DataRow r = detail.NewRow();
+                item.ToDataRow(r);
+                detail.Rows.Add(r);
+            }
+            DataTable payment = DAL._projectpaymenttermtemplate_ProjectGetByID.DataTable();
+            payment.Rows.Add("开工前", 30m, 600m);
+            int id;
+            byte[] stamp;
+            Cloud.ProjectAddNew(project, detail, DAL._projectformulatabletemplate_ProjectGetByID.DataTable(), DAL._projectmoneyinouttemplate_ProjectGetByID.DataTable(), payment, out id, out stamp);
+            return id;
+        }
+
+        /// <summary>Opens Main as Program does (with the project open unless open is false), runs the job and closes it.</summary>
+        private void InMain(bool open, Action<Main> job, params Action<Form>[] dialogs)
+        {
+            Action<Form> onMain = form =>
+            {
+                Main main = (Main)form;
+                if (open) main.ProjectOpen(true, ProjectID);
+                job(main);
+                main.Close();
+            };
+            Run(() =>
+            {
+                Main main = new Main();
+                SetProgram("MainForm", main);
+                Application.Run(main);
+            }, new[] { onMain }.Concat(open ? new Action<Form>[] { editor => Assert.IsType<ProjectEditor>(editor) } : new Action<Form>[0]).Concat(dialogs).ToArray());
+        }
+
+        /// <summary>Clicks the item of that caption in one of the 打印报表 menus.</summary>
+        private static void Click(BarSubItem menu, string caption)
+        {
+            menu.LinksPersistInfo.Select(l => l.Item).Single(i => i.Caption == caption).PerformClick();
+        }
+
+        /// <summary>The texts of a report preview's pages, then closes it.</summary>
+        private static string Preview(Form form)
+        {
+            XtraReport report = Field<XtraReport>(form, "Report");
+            string text = string.Join("\n", report.Pages.SelectMany(p => p.Items).Select(i => i.Text));
+            form.Close();
+            return text;
+        }
+
+        /// <summary>The texts of a rich-text editor's body, header and footer.</summary>
+        private static string Text(System.Windows.Forms.Control control)
+        {
+            return control is RichTextBox ? control.Text : string.Join("\n", control.Controls.Cast<System.Windows.Forms.Control>().Select(Text));
+        }
+
+        /// <summary>Clicks a bar item of a window, which must be shown there.</summary>
+        private static void Press(Form form, string item)
+        {
+            BarItem bar = Field<BarItem>(form, item);
+            Assert.True(bar.Visibility != BarItemVisibility.Never, bar.Caption + " is hidden");
+            bar.PerformClick();
+        }
+
+        /// <summary>Answers Mono's save dialog with that file name.</summary>
+        private static Action<Form> SaveAs(string fileName)
+        {
+            return dialog =>
+            {
+                Func<System.Windows.Forms.Control, System.Collections.Generic.IEnumerable<System.Windows.Forms.Control>> all = null;
+                all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+                all(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+                all(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+            };
+        }
+        #endregion
+
+        [Fact]
+        public void BuiltInReportsPreviewTheProjectsRowsTotalsAndCompany()
+        {
+            string r2022 = null, r2019 = null, r2017 = null;
+            InMain(true, main =>
+            {
+                Click(main.printPreviewer1.Menu2022_S1, "报价单_品牌_规格");
+                Click(main.printPreviewer1.Menu2019_T1, "報價單");
+                Click(main.printPreviewer1.Menu2017, "报价单");
+            }, f => r2022 = Preview(f), f => r2019 = Preview(f), f => r2017 = Preview(f));
+            foreach (string text in new[] { r2022, r2019, r2017 })
+            {
+                Assert.Contains("安居装饰", text);
+                Assert.Contains("工程名称：幸福家园", text);
+                Assert.Contains("客厅", text);
+                Assert.Contains("墙面乳胶漆", text);
+                Assert.Contains("客厅 小计：1,200.00", text);
+                Assert.Contains("合计：2,000.00", text);
+            }
+            Assert.Contains("报价单_品牌_规格", r2022);
+            Assert.Contains("规格", r2022);
+            Assert.Contains("報價單", r2019);
+        }
+
+        [Fact]
+        public void CloudReportTemplateAppearsInItsMenuAndPreviews()
+        {
+            DAL._userreport_UserReportTemplateAddNew template;
+            template.ID = 0;
+            template.masteruserid = 0;
+            template.reportname = "我的报价单";
+            template.kind = "RPT";
+            template.reportfile = Encoding.UTF8.GetBytes("<XtraReportsLayoutSerializer Title=\"我的报价单\"><Parameters><Item1 Name=\"version\" ValueInfo=\"2022.2\" Type=\"System.String\" /></Parameters>"
+                + "<Band DataMember=\"Detail\" Filter=\"nodekind=施工项目\" Sum=\"rowtotal\" Columns=\"pricename=项目,rowtotal=金额\" /></XtraReportsLayoutSerializer>");
+            int id;
+            Cloud.UserReportTemplateAddNew(template.ToDataTable(), out id);
+            string text = null;
+            InMain(true, main => Click(main.printPreviewer1.MenuUserRPT, "我的报价单"), f => text = Preview(f));
+            Assert.Contains("我的报价单", text);
+            Assert.Contains("地面找平", text);
+            Assert.Contains("合计：2,000.00", text);
+        }
+
+        [Fact]
+        public void ContractPreviewFillsTheProjectsAndCompanysFields()
+        {
+            string text = null;
+            InMain(true, main => Click(main.printPreviewer1.Menu2022_S5, "合同"), f =>
+            {
+                text = Text(f);
+                Press(f, "barButtonItem15");
+            });
+            Assert.Contains("工程名称：幸福家园", text);
+            Assert.Contains("发包方（甲方）：张先生", text);
+            Assert.Contains("承包方（乙方）：安居装饰　地址：文三路1号", text);
+            Assert.Contains("开工前", text);
+            Assert.DoesNotContain("插入", text);
+        }
+
+        [Fact]
+        public void NewTextTemplateWithAFieldIsSavedToTheCloudListedAndOpenedAgain()
+        {
+            string opened = null;
+            string[] menu = null;
+            InMain(false, main =>
+            {
+                Field<BarItem>(main, "barButtonItem40").PerformClick();
+                menu = main.printPreviewer1.MenuUserRTF.LinksPersistInfo.Select(l => l.Item.Caption).ToArray();
+            }, editor =>
+            {
+                BarSubItem fields = Field<BarSubItem>(editor, "barSubItem1");
+                fields.LinksPersistInfo.Select(l => l.Item).Single(i => i.Caption == "插入工程名称").PerformClick();
+                Press(editor, "barButtonItem9");   // 另存为
+                Press(editor, "barButtonItem7");   // 打开云盘模板
+                opened = editor.Text + "|" + Text(editor);
+                Press(editor, "barButtonItem15");
+            }, name =>
+            {
+                Type(name, "textEdit1", "我的合同");
+                Click(name, "simpleButton1");
+            }, selector =>
+            {
+                Assert.Equal("我的合同", ((ListBox)Find<ListBox>(selector, "listBox1")).Text);
+                Click(selector, "simpleButton1");
+            });
+            Assert.Contains("保存成功。请在【打印报表】→【自定义文本模板】中打开。", Messages);
+            Assert.Equal("我的合同|插入工程名称", opened.Trim());
+            Assert.Equal(new[] { "我的合同" }, menu);
+        }
+
+        [Fact]
+        public void WithoutAnOpenProjectOrASignInNothingPreviews()
+        {
+            InMain(false, main => Click(main.printPreviewer1.Menu2022_S1, "报价单"));
+            Assert.Equal(new[] { "请先打开要打印报表的工程。" }, Messages);
+
+            // Offline, with a new local project open: the login prompt, then the relogin that closes Main.
+            Cloud.Dispose();
+            SetProgram("Cloud", new CloudConnection());
+            string prompt = null;
+            Run(() =>
+            {
+                Main main = new Main();
+                SetProgram("MainForm", main);
+                Application.Run(main);
+            }, main =>
+            {
+                Field<BarItem>(main, "barButtonItem11").PerformClick();   // 新建本机工程
+                Click(((Main)main).printPreviewer1.Menu2019_S1, "报价单");
+            }, editor => { }, login =>
+            {
+                prompt = Find<DevExpress.XtraEditors.LabelControl>(login, "labelControl1").Text;
+                login.Close();
+            });
+            Assert.Equal("必须先登录，才能使用“打印报表”功能。", prompt);
+            Assert.True((bool)ProgramField("Relogin"));
+        }
+
+        [Fact]
+        public void SubAccountWithoutTheCostPermissionIsRefusedCostReportsOnly()
+        {
+            string name = "child" + Server.NewMobile();
+            Cloud.ChildUserAddnew(name, CloudServerFixture.Password);
+            DataTable masterUser, childUser;
+            Cloud.UserGet(out masterUser, out childUser);
+            DataRow child = childUser.AsEnumerable().Single(a => a["username"].ToString() == name);
+            DataTable permissions = DAL._childrenuser_ChildUserPermissionsEdit.DataTable();
+            DataRow row = permissions.Rows.Add();
+            foreach (DataColumn column in permissions.Columns.Cast<DataColumn>().Where(a => a.ColumnName.StartsWith("allow")))
+                row[column] = child[column.ColumnName];
+            row["ID"] = 0;
+            row["enable"] = true;
+            row["allowprintreport6"] = false;
+            Cloud.ChildUserPermissionsEdit(child["ID"].ToInt32(), permissions);
+            Cloud.Dispose();
+            CloudConnection childCloud = new CloudConnection();
+            childCloud.Login(name, CloudServerFixture.Password, "", 0, 0);
+            SetProgram("Cloud", childCloud);
+
+            string text = null;
+            InMain(true, main =>
+            {
+                Click(main.printPreviewer1.Menu2022_S2, "总价成本利润核算");
+                Click(main.printPreviewer1.Menu2022_S1, "报价单");
+            }, f => text = Preview(f));
+            Assert.StartsWith("但本子账号没有“允许预览和打印含有成本价格的报表”的权限", Messages.Single());
+            Assert.Contains("地面找平", text);
+        }
+
+        [Fact]
+        public void TrialAccountPreviewsButCannotPrint()
+        {
+            Cloud.Dispose();
+            Server.SetMemberKind(UserName, CloudConnection.MemberKinds.Trial);
+            CloudConnection trial = new CloudConnection();
+            trial.Login(UserName, CloudServerFixture.Password, "", 0, 0);
+            SetProgram("Cloud", trial);
+            string text = null, prompt = null;
+            InMain(true, main => Click(main.printPreviewer1.Menu2022_S1, "报价单"), preview =>
+            {
+                text = Text(preview);
+                Press(preview, "barButtonItem5");   // 打印
+                text = Preview(preview);
+            }, buy =>
+            {
+                prompt = Find<DevExpress.XtraEditors.LabelControl>(buy, "labelControl1").Text;
+                buy.Close();
+            });
+            Assert.Contains("地面找平", text);
+            Assert.Equal("当前软件版本为：试用版，报表可以预览，但无法打印，如有问题请与客服联系。", prompt);
+        }
+
+        [Fact]
+        public void TemplateExportsAsRtfAndContractPreviewAsWordAndPdf()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "ixmetra-print-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            InMain(false, main => Field<BarItem>(main, "barButtonItem40").PerformClick(), editor =>
+            {
+                Press(editor, "barButtonItem3");    // 合同样本
+                Press(editor, "barButtonItem10");   // 导出RTF
+                Press(editor, "barButtonItem15");
+            }, SaveAs(folder + "/合同.rtf"));
+            // Each from a preview of its own (Mono's save dialog is one window per editor).
+            foreach (string export in new[] { "barButtonItem13:合同.docx", "barButtonItem14:合同.pdf" })
+            {
+                InMain(true, main => Click(main.printPreviewer1.Menu2019_S5, "合同"), preview =>
+                {
+                    Press(preview, export.Split(':')[0]);
+                    Press(preview, "barButtonItem15");
+                }, SaveAs(folder + "/" + export.Split(':')[1]));
+            }
+            Assert.Contains("{\\field{\\*\\fldinst HYPERLINK \"\\u25554?\\u20837?", File.ReadAllText(folder + "/合同.rtf"));   // 插入...
+            using (var docx = new ICSharpCode.SharpZipLib.Zip.ZipFile(folder + "/合同.docx"))
+            using (var document = new StreamReader(docx.GetInputStream(docx.GetEntry("word/document.xml"))))
+                Assert.Contains("工程名称：幸福家园", document.ReadToEnd());
+            Assert.StartsWith("%PDF", File.ReadAllText(folder + "/合同.pdf"));
+            Directory.Delete(folder, true);
+        }
+    }
+}
