@@ -170,7 +170,7 @@ namespace IxmeTra
             this.barSubItemMenuUserRTF,
             this.barButtonItem40});
             this.barManager1.MainMenu = this.bar1;
-            this.barManager1.MaxItemId = 30;
+            this.barManager1.MaxItemId = 79;
             this.barManager1.StatusBar = this.bar2;
             // 
             // bar1
@@ -482,7 +482,7 @@ namespace IxmeTra
             // barSubItem4
             // 
             this.barSubItem4.Caption = "打印报表";
-            this.barSubItem4.Id = 4;
+            this.barSubItem4.Id = 55;
             this.barSubItem4.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2022_S1),
             new DevExpress.XtraBars.LinkPersistInfo(this.barSubItemMenu2022_S2),
@@ -513,139 +513,139 @@ namespace IxmeTra
             // barSubItemMenu2022_S1
             // 
             this.barSubItemMenu2022_S1.Caption = "2022版：报价单";
-            this.barSubItemMenu2022_S1.Id = 50;
+            this.barSubItemMenu2022_S1.Id = 56;
             this.barSubItemMenu2022_S1.Name = "barSubItemMenu2022_S1";
             // 
             // barSubItemMenu2022_S2
             // 
             this.barSubItemMenu2022_S2.Caption = "2022版：成本核算";
-            this.barSubItemMenu2022_S2.Id = 51;
+            this.barSubItemMenu2022_S2.Id = 57;
             this.barSubItemMenu2022_S2.Name = "barSubItemMenu2022_S2";
             // 
             // barSubItemMenu2022_S3
             // 
             this.barSubItemMenu2022_S3.Caption = "2022版：项目清单和物料清单";
-            this.barSubItemMenu2022_S3.Id = 52;
+            this.barSubItemMenu2022_S3.Id = 58;
             this.barSubItemMenu2022_S3.Name = "barSubItemMenu2022_S3";
             // 
             // barSubItemMenu2022_S4
             // 
             this.barSubItemMenu2022_S4.Caption = "2022版：资金收支表";
-            this.barSubItemMenu2022_S4.Id = 53;
+            this.barSubItemMenu2022_S4.Id = 59;
             this.barSubItemMenu2022_S4.Name = "barSubItemMenu2022_S4";
             // 
             // barSubItemMenu2022_S5
             // 
             this.barSubItemMenu2022_S5.Caption = "2022版：合同和封面";
-            this.barSubItemMenu2022_S5.Id = 54;
+            this.barSubItemMenu2022_S5.Id = 60;
             this.barSubItemMenu2022_S5.Name = "barSubItemMenu2022_S5";
             // 
             // barSubItemMenu2022_T1
             // 
             this.barSubItemMenu2022_T1.Caption = "2022版繁體：報價單";
-            this.barSubItemMenu2022_T1.Id = 55;
+            this.barSubItemMenu2022_T1.Id = 61;
             this.barSubItemMenu2022_T1.Name = "barSubItemMenu2022_T1";
             // 
             // barSubItemMenu2022_T2
             // 
             this.barSubItemMenu2022_T2.Caption = "2022版繁體：成本核算";
-            this.barSubItemMenu2022_T2.Id = 56;
+            this.barSubItemMenu2022_T2.Id = 62;
             this.barSubItemMenu2022_T2.Name = "barSubItemMenu2022_T2";
             // 
             // barSubItemMenu2022_T3
             // 
             this.barSubItemMenu2022_T3.Caption = "2022版繁體：項目清單和物料清單";
-            this.barSubItemMenu2022_T3.Id = 57;
+            this.barSubItemMenu2022_T3.Id = 63;
             this.barSubItemMenu2022_T3.Name = "barSubItemMenu2022_T3";
             // 
             // barSubItemMenu2022_T4
             // 
             this.barSubItemMenu2022_T4.Caption = "2022版繁體：資金收支表";
-            this.barSubItemMenu2022_T4.Id = 58;
+            this.barSubItemMenu2022_T4.Id = 64;
             this.barSubItemMenu2022_T4.Name = "barSubItemMenu2022_T4";
             // 
             // barSubItemMenu2022_T5
             // 
             this.barSubItemMenu2022_T5.Caption = "2022版繁體：合同和封面";
-            this.barSubItemMenu2022_T5.Id = 59;
+            this.barSubItemMenu2022_T5.Id = 65;
             this.barSubItemMenu2022_T5.Name = "barSubItemMenu2022_T5";
             // 
             // barSubItemMenu2019_S1
             // 
             this.barSubItemMenu2019_S1.Caption = "2019版：报价单";
-            this.barSubItemMenu2019_S1.Id = 60;
+            this.barSubItemMenu2019_S1.Id = 66;
             this.barSubItemMenu2019_S1.Name = "barSubItemMenu2019_S1";
             // 
             // barSubItemMenu2019_S2
             // 
             this.barSubItemMenu2019_S2.Caption = "2019版：成本核算";
-            this.barSubItemMenu2019_S2.Id = 61;
+            this.barSubItemMenu2019_S2.Id = 67;
             this.barSubItemMenu2019_S2.Name = "barSubItemMenu2019_S2";
             // 
             // barSubItemMenu2019_S3
             // 
             this.barSubItemMenu2019_S3.Caption = "2019版：项目清单和物料清单";
-            this.barSubItemMenu2019_S3.Id = 62;
+            this.barSubItemMenu2019_S3.Id = 68;
             this.barSubItemMenu2019_S3.Name = "barSubItemMenu2019_S3";
             // 
             // barSubItemMenu2019_S4
             // 
             this.barSubItemMenu2019_S4.Caption = "2019版：资金收支表";
-            this.barSubItemMenu2019_S4.Id = 63;
+            this.barSubItemMenu2019_S4.Id = 69;
             this.barSubItemMenu2019_S4.Name = "barSubItemMenu2019_S4";
             // 
             // barSubItemMenu2019_S5
             // 
             this.barSubItemMenu2019_S5.Caption = "2019版：合同和封面";
-            this.barSubItemMenu2019_S5.Id = 64;
+            this.barSubItemMenu2019_S5.Id = 70;
             this.barSubItemMenu2019_S5.Name = "barSubItemMenu2019_S5";
             // 
             // barSubItemMenu2019_T1
             // 
             this.barSubItemMenu2019_T1.Caption = "2019版繁體：報價單";
-            this.barSubItemMenu2019_T1.Id = 65;
+            this.barSubItemMenu2019_T1.Id = 71;
             this.barSubItemMenu2019_T1.Name = "barSubItemMenu2019_T1";
             // 
             // barSubItemMenu2019_T2
             // 
             this.barSubItemMenu2019_T2.Caption = "2019版繁體：成本核算";
-            this.barSubItemMenu2019_T2.Id = 66;
+            this.barSubItemMenu2019_T2.Id = 72;
             this.barSubItemMenu2019_T2.Name = "barSubItemMenu2019_T2";
             // 
             // barSubItemMenu2019_T3
             // 
             this.barSubItemMenu2019_T3.Caption = "2019版繁體：項目清單和物料清單";
-            this.barSubItemMenu2019_T3.Id = 67;
+            this.barSubItemMenu2019_T3.Id = 73;
             this.barSubItemMenu2019_T3.Name = "barSubItemMenu2019_T3";
             // 
             // barSubItemMenu2019_T4
             // 
             this.barSubItemMenu2019_T4.Caption = "2019版繁體：資金收支表";
-            this.barSubItemMenu2019_T4.Id = 68;
+            this.barSubItemMenu2019_T4.Id = 74;
             this.barSubItemMenu2019_T4.Name = "barSubItemMenu2019_T4";
             // 
             // barSubItemMenu2019_T5
             // 
             this.barSubItemMenu2019_T5.Caption = "2019版繁體：合同和封面";
-            this.barSubItemMenu2019_T5.Id = 69;
+            this.barSubItemMenu2019_T5.Id = 75;
             this.barSubItemMenu2019_T5.Name = "barSubItemMenu2019_T5";
             // 
             // barSubItemMenu2017
             // 
             this.barSubItemMenu2017.Caption = "2017版报表";
-            this.barSubItemMenu2017.Id = 70;
+            this.barSubItemMenu2017.Id = 76;
             this.barSubItemMenu2017.Name = "barSubItemMenu2017";
             // 
             // barSubItemMenuUserRPT
             // 
             this.barSubItemMenuUserRPT.Caption = "我的报表模板";
-            this.barSubItemMenuUserRPT.Id = 71;
+            this.barSubItemMenuUserRPT.Id = 77;
             this.barSubItemMenuUserRPT.Name = "barSubItemMenuUserRPT";
             // 
             // barSubItemMenuUserRTF
             // 
             this.barSubItemMenuUserRTF.Caption = "我的文本模板";
-            this.barSubItemMenuUserRTF.Id = 72;
+            this.barSubItemMenuUserRTF.Id = 78;
             this.barSubItemMenuUserRTF.Name = "barSubItemMenuUserRTF";
             // 
             // barButtonItem40
