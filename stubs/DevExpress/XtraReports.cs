@@ -9,8 +9,10 @@
 //     </Parameters>
 //     <Fields>Project.projectname=工程名称,Project.kehumingcheng=客户名称</Fields>
 //     <Band DataMember="Detail" Filter="nodekind=施工项目,自定义施工项目" Group="areaname" Sum="rowtotal"
-//           Columns="pricename=项目名称,unit=单位,rowtotal=金额" />
+//           GroupSum="areatotal" Columns="pricename=项目名称,unit=单位,rowtotal=金额" />
 //   </XtraReportsLayoutSerializer>
+// A group's subtotal is the Sum of its rows, or with GroupSum the value of that column in its first row;
+// the band's total is the sum of its groups' subtotals.
 // The company's name and logo are the columns company and reportlogo of the table CompanyInfo. A Type that
 // names no .NET type (such as "#Ref-N") leaves Value as the text. A layout that is not such XML has no
 // parameters (Parameters[name] is null) and no bands.
@@ -162,9 +164,8 @@ namespace DevExpress.XtraReports.UI
             if (table == null) return;
             string[][] columns = Split((string)band.Attribute("Columns")).Select(c => c.Split('=')).Where(c => table.Columns.Contains(c[0])).ToArray();
             string[] filter = ((string)band.Attribute("Filter") ?? "").Split('=');
-            string group = (string)band.Attribute("Group"), sum = (string)band.Attribute("Sum");
+            string group = (string)band.Attribute("Group"), sum = (string)band.Attribute("Sum"), groupSum = (string)band.Attribute("GroupSum");
             var rows = table.Rows.Cast<DataRow>().Where(r => filter.Length < 2 || (table.Columns.Contains(filter[0]) && filter[1].Split(',').Contains(r[filter[0]].ToString()))).ToList();
-            if (rows.Count == 0) return;
             float[] widths = columns.Select(c => c[0] == "pricename" || c[0] == "gongyi" || c[0] == "item" || c[0] == "remark" ? 3f : 1f).ToArray();
             float unit = Width / Math.Max(1f, widths.Sum());
             Action header = () =>
@@ -175,6 +176,7 @@ namespace DevExpress.XtraReports.UI
             };
             y += Line / 2;
             header();
+            decimal total = 0;
             foreach (var g in rows.GroupBy(r => group != null && table.Columns.Contains(group) ? r[group].ToString() : ""))
             {
                 if (g.Key != "") Row(header, () => Add(Left, Width, g.Key, true, 9f, StringAlignment.Near, Line));
@@ -187,9 +189,11 @@ namespace DevExpress.XtraReports.UI
                         y += Line;
                     });
                 }
-                if (g.Key != "" && sum != null) Row(header, () => Add(Left, Width, g.Key + " 小计：" + Sum(g, sum), true, 9f, StringAlignment.Far, Line));
+                decimal subtotal = Sum(g.Key != "" && groupSum != null ? g.Take(1) : g, g.Key != "" && groupSum != null ? groupSum : sum);
+                total += subtotal;
+                if (g.Key != "" && sum != null) Row(header, () => Add(Left, Width, g.Key + " 小计：" + Money(subtotal), true, 9f, StringAlignment.Far, Line));
             }
-            if (sum != null) Row(header, () => Add(Left, Width, "合计：" + Sum(rows, sum), true, 9f, StringAlignment.Far, Line));
+            if (sum != null) Row(header, () => Add(Left, Width, "合计：" + Money(total), true, 9f, StringAlignment.Far, Line));
         }
 
         private void Row(Action header, Action row)
@@ -198,12 +202,16 @@ namespace DevExpress.XtraReports.UI
             row();
         }
 
-        private static string Sum(IEnumerable<DataRow> rows, string column)
+        /// <summary>The column's numbers in the rows (of any column type) added up; 0 without the column.</summary>
+        private static decimal Sum(IEnumerable<DataRow> rows, string column)
         {
             decimal total = 0, d;
-            foreach (DataRow r in rows) if (decimal.TryParse(r[column].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture, out d)) total += d;
-            return total.ToString("#,0.00", CultureInfo.InvariantCulture);
+            foreach (DataRow r in rows)
+                if (r.Table.Columns.Contains(column ?? "") && decimal.TryParse(System.Convert.ToString(r[column], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out d)) total += d;
+            return total;
         }
+
+        private static string Money(decimal value) { return value.ToString("#,0.00", CultureInfo.InvariantCulture); }
 
         private void NewPage()
         {

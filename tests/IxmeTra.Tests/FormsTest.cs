@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
 using IxmeTra.Control;
+using IxmeTra.Project;
 using Xunit;
 
 namespace IxmeTra.Tests
@@ -120,6 +124,49 @@ namespace IxmeTra.Tests
                 Application.Run(main);
             }, new[] { onMain }.Concat(dialogs).ToArray());
         }
+
+        #region Projects (the project window's grid, the areas of a new project, priced items)
+        protected static TreeList Grid(ProjectEditor editor) { return Find<QuoteDetail>(editor, "quoteDetail1").treeList1; }
+
+        /// <summary>The grid's row (area or item) of that name.</summary>
+        protected static TreeListNode Row(ProjectEditor editor, string name) { return Grid(editor).GetNodeList().First(n => n["pricename"].ToString() == name); }
+
+        /// <summary>Types a quantity into the row's cell through its editor.</summary>
+        protected static void Quantity(ProjectEditor editor, string name, string value)
+        {
+            TreeList grid = Grid(editor);
+            grid.SetFocusedNode(Row(editor, name));
+            grid.FocusedColumn = grid.Columns["shuliang"];
+            grid.ShowEditor();
+            grid.ActiveEditor.Text = value;
+            grid.CloseEditor();
+        }
+
+        /// <summary>The areas 客厅 and 卧室 added and checked in the area selector a new project opens.</summary>
+        protected static void TwoAreas(Form areas)
+        {
+            foreach (string area in new[] { "客厅", "卧室" })
+            {
+                Type(areas, "textBox1", area);
+                Click(areas, "simpleButton3");
+            }
+            Click(areas, "simpleButton1");
+        }
+
+        /// <summary>A priced item (price 100, or 20 for the second) in a new category of the cloud or local library.</summary>
+        protected static void NewPrices(bool cloud, params string[] names)
+        {
+            int category, id;
+            if (cloud) Cloud.PriceCategoryAddNew(0, "类别", "", "", out category);
+            else Local.PriceCategoryAddNew(0, "类别", "", "", out category);
+            for (int i = 0; i < names.Length; i++)
+            {
+                DataTable dt = cloud ? DAL._price_PriceAddNew.DataTable() : DALLocal.ITEMS_PRICE__PriceAddNew.DataTable();
+                if (cloud) { var p = DAL._price_PriceAddNew.Default(); p.pricename = names[i]; p.unit = "m2"; p.price = i == 0 ? 100 : 20; p.ToDataRow(dt.Rows.Add()); Cloud.PriceAddNew(category, dt, out id); }
+                else { var p = DALLocal.ITEMS_PRICE__PriceAddNew.Default(); p.pricename = names[i]; p.unit = "m2"; p.price = i == 0 ? 100 : 20; p.ToDataRow(dt.Rows.Add()); Local.PriceAddNew(category, dt, out id); }
+            }
+        }
+        #endregion
 
         /// <summary>A window is answered once it has shown (Mono's Form keeps that in shown_raised).</summary>
         protected static bool Ready(Form form)

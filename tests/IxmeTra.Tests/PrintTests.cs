@@ -6,6 +6,8 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
+using DevExpress.XtraTreeList;
+using IxmeTra.Control;
 using IxmeTra.Print;
 using IxmeTra.Project;
 using Xunit;
@@ -27,6 +29,7 @@ namespace IxmeTra.Tests
         public PrintTests(CloudServerFixture server)
         {
             Server = server;
+            File.Delete(Application.StartupPath + "/Data/localcache.adb");
             File.Delete(LocalConnection.DataBasePath);
             SetProgram("Cloud", server.SignInNewAccount(out UserName));
             SetProgram("Local", new LocalConnection());
@@ -46,35 +49,44 @@ namespace IxmeTra.Tests
         }
 
         #region 工程与窗口
-        /// <summary>A cloud project "幸福家园" of 张先生: areas 客厅 and 卧室 with one priced item each, a payment term.</summary>
-        private static int ProjectAdd()
+        /// <summary>
+        /// A cloud project "幸福家园" of 张先生 made through Main's 新建云盘工程: areas 客厅 and 卧室 with one priced
+        /// item each (1,200 and 800), the account's 管理费 (10% of the direct total) and 税费 (5%), a payment term.
+        /// </summary>
+        private int ProjectAdd()
         {
-            DataTable project = DAL._projects_ProjectSave.DataTable();
-            DataRow row = project.Rows.Add();
-            DALEx._projects_ProjectGetByID_ProjectEditor_LoadData.Default().ToDataRow(row);
-            row["projectname"] = "幸福家园";
-            row["kehumingcheng"] = "张先生";
-            row["hetongjine"] = 2000m;
-            DataTable detail = DAL._projectdetailtemplate_ProjectGetByID.DataTable();
-            string[][] rows = { new[] { "施工单元", "客厅", "0", "0" }, new[] { "施工项目", "地面找平", "20", "60" }, new[] { "施工单元", "卧室", "0", "0" }, new[] { "施工项目", "墙面乳胶漆", "40", "20" } };
-            for (int i = 0; i < rows.Length; i++)
+            DataTable setting, fees = DAL._masteruser_DefaultSettingEdit.DataTable();
+            Cloud.DefaultSettingGet(out setting);
+            DataRow row = fees.Rows.Add();
+            foreach (DataColumn column in fees.Columns)
+                row[column] = setting.Columns.Contains(column.ColumnName) ? setting.Rows[0][column.ColumnName] : 0;
+            row["feemanagebase"] = "工程直接费用总额";
+            row["feemanagerate"] = 10m;
+            row["feetaxbase"] = "工程不含税总额";
+            row["feetaxrate"] = 5m;
+            Cloud.DefaultSettingEdit(fees);
+            NewPrices(true, "地面找平", "墙面乳胶漆");
+            int id = 0;
+            InMain(false, main =>
             {
-                DAL._projectdetailtemplate_ProjectGetByID item = DAL._projectdetailtemplate_ProjectGetByID.Default();
-                item.tableindex = i + 1;
-                item.nodekind = rows[i][0];
-                item.pricename = rows[i][1];
-                item.shuliang = decimal.Parse(rows[i][2]);
-                item.price = decimal.Parse(rows[i][3]);
-                item.unit = "平方米";
-                DataRow r = detail.NewRow();
-                item.ToDataRow(r);
-                detail.Rows.Add(r);
-            }
-            DataTable payment = DAL._projectpaymenttermtemplate_ProjectGetByID.DataTable();
-            payment.Rows.Add("开工前", 30m, 600m);
-            int id;
-            byte[] stamp;
-            Cloud.ProjectAddNew(project, detail, DAL._projectformulatabletemplate_ProjectGetByID.DataTable(), DAL._projectmoneyinouttemplate_ProjectGetByID.DataTable(), payment, out id, out stamp);
+                Field<BarItem>(main, "barButtonItem10").PerformClick();   // 新建云盘工程
+                ProjectEditor editor = (ProjectEditor)main.ActiveMdiChild;
+                Type(editor, "projectname", "幸福家园");
+                Type(editor, "kehumingcheng", "张先生");
+                TreeList library = Field<TreeList>(Find<PriceTreeList>(main, "priceTreeList1"), "treeList1");
+                foreach (string[] item in new[] { new[] { "客厅", "地面找平", "12" }, new[] { "卧室", "墙面乳胶漆", "40" } })
+                {
+                    Grid(editor).SetFocusedNode(Row(editor, item[0]));
+                    library.SetFocusedNode(library.GetNodeList().Single(n => n["name"].ToString() == item[1]));
+                    Field<BarItem>(Find<PriceTreeList>(main, "priceTreeList1"), "barButtonItem1").PerformClick();   // 新增此项到报价表
+                    Quantity(editor, item[1], item[2]);
+                }
+                Field<DevExpress.XtraTab.XtraTabControl>(editor, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(editor, "xtraTabPage4");
+                Press(editor, "barButtonItem2");
+                Field<TreeList>(editor, "treeList2").FocusedNode["stage"] = "开工前";
+                Press(editor, "barButtonItem1");   // 保存
+                id = editor.ProjectID;
+            }, TwoAreas);
             return id;
         }
 
@@ -156,10 +168,39 @@ namespace IxmeTra.Tests
                 Assert.Contains("墙面乳胶漆", text);
                 Assert.Contains("客厅 小计：1,200.00", text);
                 Assert.Contains("合计：2,000.00", text);
+                Assert.Contains("工程直接费\n2,000\n管理费\n200\n其他费用\n0\n税费\n110\n总计\n2,310", text);
             }
             Assert.Contains("报价单_品牌_规格", r2022);
             Assert.Contains("规格", r2022);
             Assert.Contains("報價單", r2019);
+        }
+
+        [Fact]
+        public void AreaSubtotalsAreTheGridsWithANestedAreaAndTwoOfARoom()
+        {
+            string text = null;
+            InMain(true, main =>
+            {
+                ProjectEditor editor = (ProjectEditor)main.ActiveMdiChild;
+                Grid(editor).SetFocusedNode(Row(editor, "客厅"));
+                Field<BarItem>(Find<QuoteDetail>(editor, "quoteDetail1"), "barButtonItem31").PerformClick();   // 增加二级方位
+                TreeList library = Field<TreeList>(Find<PriceTreeList>(main, "priceTreeList1"), "treeList1");
+                library.SetFocusedNode(library.GetNodeList().Single(n => n["name"].ToString() == "墙面乳胶漆"));
+                Field<BarItem>(Find<PriceTreeList>(main, "priceTreeList1"), "barButtonItem1").PerformClick();   // 新增此项到报价表
+                Quantity(editor, "墙面乳胶漆", "5");
+                Quantity(editor, "客厅", "2");
+                Click(main.printPreviewer1.Menu2022_S1, "报价单");
+            }, areas =>
+            {
+                Type(areas, "textBox1", "储物间");
+                Click(areas, "simpleButton3");
+                Click(areas, "simpleButton1");
+            }, f => text = Preview(f));
+            // 客厅: (储物间 100 + 地面找平 1,200) x 2; 管理费 10%, 税费 5% of 3,740.
+            Assert.Contains("客厅 小计：2,600.00", text);
+            Assert.Contains("卧室 小计：800.00", text);
+            Assert.Contains("合计：3,400.00", text);
+            Assert.Contains("工程直接费\n3,400\n管理费\n340\n其他费用\n0\n税费\n187\n总计\n3,927", text);
         }
 
         [Fact]
@@ -247,7 +288,7 @@ namespace IxmeTra.Tests
             {
                 Field<BarItem>(main, "barButtonItem11").PerformClick();   // 新建本机工程
                 Click(((Main)main).printPreviewer1.Menu2019_S1, "报价单");
-            }, editor => { }, login =>
+            }, TwoAreas, editor => { }, login =>
             {
                 prompt = Find<DevExpress.XtraEditors.LabelControl>(login, "labelControl1").Text;
                 login.Close();

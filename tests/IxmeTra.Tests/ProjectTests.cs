@@ -66,35 +66,8 @@ namespace IxmeTra.Tests
 
         private static ProjectEditor Editor(Main main) { return (ProjectEditor)main.ActiveMdiChild; }
 
-        private static TreeList Grid(ProjectEditor editor) { return Find<QuoteDetail>(editor, "quoteDetail1").treeList1; }
-
-        /// <summary>The grid's row (area or item) of that name.</summary>
-        private static TreeListNode Row(ProjectEditor editor, string name) { return Grid(editor).GetNodeList().First(n => n["pricename"].ToString() == name); }
-
         /// <summary>The totals of the grid's rows, as "name:total".</summary>
         private static string[] Totals(ProjectEditor editor) { return Grid(editor).GetNodeList().Select(n => n["pricename"] + ":" + Convert.ToDecimal(n["rowtotal"]).ToString("0.##")).ToArray(); }
-
-        /// <summary>Types a quantity into the row's cell through its editor.</summary>
-        private static void Quantity(ProjectEditor editor, string name, string value)
-        {
-            TreeList grid = Grid(editor);
-            grid.SetFocusedNode(Row(editor, name));
-            grid.FocusedColumn = grid.Columns["shuliang"];
-            grid.ShowEditor();
-            grid.ActiveEditor.Text = value;
-            grid.CloseEditor();
-        }
-
-        /// <summary>The areas 客厅 and 卧室 added and checked in the area selector a new project opens.</summary>
-        private static void TwoAreas(Form areas)
-        {
-            foreach (string area in new[] { "客厅", "卧室" })
-            {
-                Type(areas, "textBox1", area);
-                Click(areas, "simpleButton3");
-            }
-            Click(areas, "simpleButton1");
-        }
 
         /// <summary>Focuses the project in the library and clicks the menu item.</summary>
         private static void ClickOn(Main main, bool cloud, string name, string item)
@@ -121,20 +94,6 @@ namespace IxmeTra.Tests
             Cloud.ProjectAddNew(p.ToDataTable(), detail, DAL._projectformulatabletemplate_ProjectGetByID.DataTable(),
                 DAL._projectmoneyinouttemplate_ProjectGetByID.DataTable(), DAL._projectpaymenttermtemplate_ProjectGetByID.DataTable(), out id, out stamp);
             return id;
-        }
-
-        /// <summary>A priced item (price 100, or 20 for the second) in a new category of the cloud or local library.</summary>
-        private static void NewPrices(bool cloud, params string[] names)
-        {
-            int category, id;
-            if (cloud) Cloud.PriceCategoryAddNew(0, "类别", "", "", out category);
-            else Local.PriceCategoryAddNew(0, "类别", "", "", out category);
-            for (int i = 0; i < names.Length; i++)
-            {
-                DataTable dt = cloud ? DAL._price_PriceAddNew.DataTable() : DALLocal.ITEMS_PRICE__PriceAddNew.DataTable();
-                if (cloud) { var p = DAL._price_PriceAddNew.Default(); p.pricename = names[i]; p.unit = "m2"; p.price = i == 0 ? 100 : 20; p.ToDataRow(dt.Rows.Add()); Cloud.PriceAddNew(category, dt, out id); }
-                else { var p = DALLocal.ITEMS_PRICE__PriceAddNew.Default(); p.pricename = names[i]; p.unit = "m2"; p.price = i == 0 ? 100 : 20; p.ToDataRow(dt.Rows.Add()); Local.PriceAddNew(category, dt, out id); }
-            }
         }
 
         private static string[] Items(DataTable detail) { return detail.AsEnumerable().Select(a => a["pricename"].ToString()).ToArray(); }

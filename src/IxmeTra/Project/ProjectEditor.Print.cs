@@ -34,19 +34,41 @@ namespace IxmeTra.Project
         private void PrintData(out DataTable Project, out DataTable Detail, out DataTable OtherFee, out DataTable Funds, out DataTable PaymentTerm)
         {
             PrintSource(out Project, out Detail, out Funds, out PaymentTerm);
-            // 每行所在的施工单元：明细按树的顺序排列，施工项目属于它前面最近的施工单元
+            // 每行所在的一级施工单元（二级施工单元的行也归它）及其金额（表格中已含二级施工单元并乘以施工单元的数量）：报表按它分组，小计即此金额
             Detail.Columns.Add("areaname", typeof(string));
-            string Area = "";
+            Detail.Columns.Add("areatotal", typeof(decimal));
+            var Rows = Detail.AsEnumerable().Where(a => Index(a["tableindex"]) > 0).ToDictionary(a => Index(a["tableindex"]));
             foreach (DataRow Row in Detail.Rows)
             {
-                if (Row["nodekind"].ToString() == "施工单元") Area = Row["pricename"].ToString();
-                Row["areaname"] = Area;
+                DataRow Area = null;
+                for (DataRow Up = Row; Up != null; Rows.TryGetValue(Index(Up["parentid"]), out Up))
+                {
+                    if (Up["nodekind"].ToString() == "施工单元") Area = Up;
+                }
+                Row["areaname"] = Area == null ? "" : Area["pricename"].ToString();
+                if (Area != null) Row["areatotal"] = ExObject.ToDecimal(Area["rowtotal"]);
+            }
+            // 总计是表格的根（第一行），报表中列在工程直接费和各项其他费用之后
+            DataRow Total = Detail.AsEnumerable().FirstOrDefault(a => a["nodekind"].ToString() == "总计");
+            if (Total != null)
+            {
+                object[] Items = Total.ItemArray;
+                Detail.Rows.Remove(Total);
+                Detail.Rows.Add(Items);
             }
             OtherFee = Detail.Clone();
             foreach (DataRow Row in Detail.AsEnumerable().Where(a => a["nodekind"].ToString() == "其他费用"))
             {
                 OtherFee.ImportRow(Row);
             }
+        }
+
+        /// <summary>
+        /// 行号（tableindex、parentid），总计、工程直接费等没有行号的为0
+        /// </summary>
+        private static int Index(object Value)
+        {
+            return Value == null || Value == System.DBNull.Value ? 0 : ExObject.ToInt32(Value);
         }
 
         /// <summary>

@@ -121,8 +121,8 @@ namespace IxmeTra.Properties
             if (!cost && !title.Contains("无工艺") && !title.Contains("無工藝") && !title.Contains("物料")) columns.Add("gongyi=工艺说明");
             string bands = money
                 ? "<Band DataMember=\"Funds\" Columns=\"recdate=日期,item=项目,income=收入,spend=支出,remark=备注\" />"
-                : "<Band DataMember=\"Detail\" Filter=\"nodekind=施工项目,自定义施工项目\" Group=\"areaname\" Sum=\"" + (cost ? "chengben" : "rowtotal")
-                  + "\" Columns=\"" + string.Join(",", columns) + "\" />"
+                : "<Band DataMember=\"Detail\" Filter=\"nodekind=施工项目,自定义施工项目\" Group=\"areaname\" Sum=\"" + (cost ? "chengben\"" : "rowtotal\" GroupSum=\"areatotal\"")
+                  + " Columns=\"" + string.Join(",", columns) + "\" />"
                   + (list || cost ? "" : "<Band DataMember=\"Detail\" Filter=\"nodekind=工程直接费,其他费用,总计\" Columns=\"pricename=费用,rowtotal=金额\" />");
             string xml = "<XtraReportsLayoutSerializer Title=\"" + title + "\"><Parameters>"
                 + "<Item1 Name=\"version\" ValueInfo=\"" + version + "\" Type=\"System.String\" />"
