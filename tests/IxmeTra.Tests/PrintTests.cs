@@ -73,14 +73,10 @@ namespace IxmeTra.Tests
                 ProjectEditor editor = (ProjectEditor)main.ActiveMdiChild;
                 Type(editor, "projectname", "幸福家园");
                 Type(editor, "kehumingcheng", "张先生");
-                TreeList library = Field<TreeList>(Find<PriceTreeList>(main, "priceTreeList1"), "treeList1");
-                foreach (string[] item in new[] { new[] { "客厅", "地面找平", "12" }, new[] { "卧室", "墙面乳胶漆", "40" } })
-                {
-                    Grid(editor).SetFocusedNode(Row(editor, item[0]));
-                    library.SetFocusedNode(library.GetNodeList().Single(n => n["name"].ToString() == item[1]));
-                    Field<BarItem>(Find<PriceTreeList>(main, "priceTreeList1"), "barButtonItem1").PerformClick();   // 新增此项到报价表
-                    Quantity(editor, item[1], item[2]);
-                }
+                Grid(editor).SetFocusedNode(Row(editor, "客厅"));
+                Quote(main, editor, "地面找平", "12");
+                Grid(editor).SetFocusedNode(Row(editor, "卧室"));
+                Quote(main, editor, "墙面乳胶漆", "40");
                 Field<DevExpress.XtraTab.XtraTabControl>(editor, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(editor, "xtraTabPage4");
                 Press(editor, "barButtonItem2");
                 Field<TreeList>(editor, "treeList2").FocusedNode["stage"] = "开工前";
@@ -88,6 +84,16 @@ namespace IxmeTra.Tests
                 id = editor.ProjectID;
             }, TwoAreas);
             return id;
+        }
+
+        /// <summary>The library's priced item into the grid's focused area through 新增此项到报价表, and its quantity typed.</summary>
+        private static void Quote(Main main, ProjectEditor editor, string name, string quantity)
+        {
+            PriceTreeList prices = Find<PriceTreeList>(main, "priceTreeList1");
+            TreeList library = Field<TreeList>(prices, "treeList1");
+            library.SetFocusedNode(library.GetNodeList().Single(n => n["name"].ToString() == name));
+            Field<BarItem>(prices, "barButtonItem1").PerformClick();
+            Quantity(editor, name, quantity);
         }
 
         /// <summary>Opens Main as Program does (with the project open unless open is false), runs the job and closes it.</summary>
@@ -184,10 +190,7 @@ namespace IxmeTra.Tests
                 ProjectEditor editor = (ProjectEditor)main.ActiveMdiChild;
                 Grid(editor).SetFocusedNode(Row(editor, "客厅"));
                 Field<BarItem>(Find<QuoteDetail>(editor, "quoteDetail1"), "barButtonItem31").PerformClick();   // 增加二级方位
-                TreeList library = Field<TreeList>(Find<PriceTreeList>(main, "priceTreeList1"), "treeList1");
-                library.SetFocusedNode(library.GetNodeList().Single(n => n["name"].ToString() == "墙面乳胶漆"));
-                Field<BarItem>(Find<PriceTreeList>(main, "priceTreeList1"), "barButtonItem1").PerformClick();   // 新增此项到报价表
-                Quantity(editor, "墙面乳胶漆", "5");
+                Quote(main, editor, "墙面乳胶漆", "5");
                 Quantity(editor, "客厅", "2");
                 Click(main.printPreviewer1.Menu2022_S1, "报价单");
             }, areas =>
@@ -197,7 +200,7 @@ namespace IxmeTra.Tests
                 Click(areas, "simpleButton1");
             }, f => text = Preview(f));
             // 客厅: (储物间 100 + 地面找平 1,200) x 2; 管理费 10%, 税费 5% of 3,740.
-            Assert.Contains("客厅 小计：2,600.00", text);
+            Assert.Contains("客厅 ×2 小计：2,600.00", text);
             Assert.Contains("卧室 小计：800.00", text);
             Assert.Contains("合计：3,400.00", text);
             Assert.Contains("工程直接费\n3,400\n管理费\n340\n其他费用\n0\n税费\n187\n总计\n3,927", text);

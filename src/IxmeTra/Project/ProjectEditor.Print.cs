@@ -34,7 +34,7 @@ namespace IxmeTra.Project
         private void PrintData(out DataTable Project, out DataTable Detail, out DataTable OtherFee, out DataTable Funds, out DataTable PaymentTerm)
         {
             PrintSource(out Project, out Detail, out Funds, out PaymentTerm);
-            // 每行所在的一级施工单元（二级施工单元的行也归它）及其金额（表格中已含二级施工单元并乘以施工单元的数量）：报表按它分组，小计即此金额
+            // 每行所在的一级施工单元（二级施工单元的行也归它，数量不为1时名称后注明）及其金额（表格中已含二级施工单元并乘以施工单元的数量）：报表按它分组，小计即此金额
             Detail.Columns.Add("areaname", typeof(string));
             Detail.Columns.Add("areatotal", typeof(decimal));
             var Rows = Detail.AsEnumerable().Where(a => Index(a["tableindex"]) > 0).ToDictionary(a => Index(a["tableindex"]));
@@ -45,7 +45,7 @@ namespace IxmeTra.Project
                 {
                     if (Up["nodekind"].ToString() == "施工单元") Area = Up;
                 }
-                Row["areaname"] = Area == null ? "" : Area["pricename"].ToString();
+                Row["areaname"] = Area == null ? "" : Area["pricename"].ToString() + (ExObject.ToDecimal(Area["shuliang"]) == 1 ? "" : " ×" + ExObject.ToDecimal(Area["shuliang"]).ToString("0.##"));
                 if (Area != null) Row["areatotal"] = ExObject.ToDecimal(Area["rowtotal"]);
             }
             // 总计是表格的根（第一行），报表中列在工程直接费和各项其他费用之后
