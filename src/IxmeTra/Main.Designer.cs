@@ -229,7 +229,7 @@ namespace IxmeTra
             // barSubItem3
             // 
             this.barSubItem3.Caption = "项目";
-            this.barSubItem3.Id = 3;
+            this.barSubItem3.Id = 8;
             this.barSubItem3.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem10),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem11),
