@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -19,7 +20,7 @@ namespace IxmeTra.Tests
     /// controls, and a runner that answers each window as it opens; message boxes are answered
     /// Yes/OK and their text kept in Messages.
     /// </summary>
-    public abstract class FormsTest
+    public abstract class FormsTest : IDisposable
     {
         protected static readonly Type ProgramType = typeof(Main).Assembly.GetType("IxmeTra.Program");
         protected readonly List<string> Messages = new List<string>();
@@ -28,6 +29,28 @@ namespace IxmeTra.Tests
         protected static void SetProgram(string name, object value) { ProgramType.GetField(name).SetValue(null, value); }
         protected static CloudConnection Cloud { get { return (CloudConnection)ProgramField("Cloud"); } }
         protected static LocalConnection Local { get { return (LocalConnection)ProgramField("Local"); } }
+        internal static string LocalCachePath { get { return Application.StartupPath + "/Data/localcache.adb"; } }
+        internal static string LocalAdminPath { get { return Application.StartupPath + "/Data/localadmin.psw"; } }
+
+        /// <summary>A fresh local store (no cache, no local admin password) and a new account of the server stand-in signed in; returns its user name.</summary>
+        protected static string SignInFresh(CloudServerFixture server)
+        {
+            File.Delete(LocalCachePath);
+            File.Delete(LocalConnection.DataBasePath);
+            File.Delete(LocalAdminPath);
+            string user;
+            SetProgram("Cloud", server.SignInNewAccount(out user));
+            SetProgram("Local", new LocalConnection());
+            SetProgram("ToExit", false);
+            SetProgram("Relogin", false);
+            return user;
+        }
+
+        public virtual void Dispose()
+        {
+            Cloud.Dispose();
+            Local.Dispose();
+        }
 
         protected static T Field<T>(object owner, string name)
         {
@@ -132,12 +155,15 @@ namespace IxmeTra.Tests
         protected static TreeListNode Row(ProjectEditor editor, string name) { return Grid(editor).GetNodeList().First(n => n["pricename"].ToString() == name); }
 
         /// <summary>Types a quantity into the row's cell through its editor.</summary>
-        protected static void Quantity(ProjectEditor editor, string name, string value)
+        protected static void Quantity(ProjectEditor editor, string name, string value) { Edit(Grid(editor), Row(editor, name), "shuliang", value); }
+
+        /// <summary>Types a value into a cell of a grid through its editor.</summary>
+        protected static void Edit(TreeList grid, TreeListNode node, string field, string value)
         {
-            TreeList grid = Grid(editor);
-            grid.SetFocusedNode(Row(editor, name));
-            grid.FocusedColumn = grid.Columns["shuliang"];
+            grid.SetFocusedNode(node);
+            grid.FocusedColumn = grid.Columns[field];
             grid.ShowEditor();
+            Assert.NotNull(grid.ActiveEditor);
             grid.ActiveEditor.Text = value;
             grid.CloseEditor();
         }

@@ -18,43 +18,18 @@ namespace IxmeTra.Tests
     /// <summary>
     /// The quote grid's dialogs, each opened from the grid's own bar item and answered through its own
     /// controls. The grid is hosted in a plain form (or as Main's project window) as QuoteDetailTests
-    /// hosts it (its helpers are private there), signed in to a new account with a fresh local store.
+    /// hosts it (QuoteGridTest), signed in to a new account with a fresh local store.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class QuoteDetailDialogTests : FormsTest, IDisposable
+    public class QuoteDetailDialogTests : QuoteGridTest
     {
-        public QuoteDetailDialogTests(CloudServerFixture server)
-        {
-            File.Delete(Application.StartupPath + "/Data/localcache.adb");
-            File.Delete(LocalConnection.DataBasePath);
-            string user;
-            SetProgram("Cloud", server.SignInNewAccount(out user));
-            SetProgram("Local", new LocalConnection());
-        }
-
-        public void Dispose()
-        {
-            Cloud.Dispose();
-            Local.Dispose();
-        }
+        public QuoteDetailDialogTests(CloudServerFixture server) : base(server) { }
 
         #region Host, library, grid
-        private static Form NewHost()
-        {
-            var host = new Form { Text = "工程", Size = new Size(1100, 700) };
-            var quote = new QuoteDetail { Name = "quoteDetail1", Dock = DockStyle.Fill };
-            quote.AreaSpinEdit = new SpinEdit { Dock = DockStyle.Top };
-            quote.AmountSpinEdit = new SpinEdit { Dock = DockStyle.Top };
-            host.Controls.AddRange(new System.Windows.Forms.Control[] { quote, quote.AreaSpinEdit, quote.AmountSpinEdit });
-            quote.Init();
-            quote.CreateNew(new[] { "客厅", "卧室" });
-            return host;
-        }
-
         /// <summary>A new quote with the areas 客厅 and 卧室 (as Main's project window when inMain) holding the item 墙面乳胶漆 (price 100) in 客厅, quantity 10.</summary>
         private void Host(Action<QuoteDetail> job, bool inMain, params Action<Form>[] dialogs)
         {
-            int id = NewPrice("墙面乳胶漆", 100);
+            int id = NewPrice(true, "墙面乳胶漆", 100);
             Action<Form> onHost = form =>
             {
                 Form host = form;
@@ -65,7 +40,7 @@ namespace IxmeTra.Tests
                     host.Show();
                 }
                 var quote = Find<QuoteDetail>(host, "quoteDetail1");
-                Insert(quote, "客厅", id);
+                Insert(quote, "客厅", NodeKind.CloudPrice, id);
                 Edit(quote, Row(quote, "墙面乳胶漆"), "shuliang", "10");
                 job(quote);
                 form.Close();
@@ -78,66 +53,8 @@ namespace IxmeTra.Tests
             }, new[] { onHost }.Concat(inMain ? new Action<Form>[] { host => { } } : new Action<Form>[0]).Concat(dialogs).ToArray());
         }
 
-        private static int NewPrice(string name, decimal price)
-        {
-            int category, id;
-            DataTable cats, items;
-            Cloud.PriceLibCategorysAndItemsGet(out cats, out items);
-            if (cats.Rows.Count > 0) category = Convert.ToInt32(cats.Rows[0]["ID"]);
-            else Cloud.PriceCategoryAddNew(0, "云类别", "", "", out category);
-            using (DataTable dt = DAL._price_PriceAddNew.DataTable())
-            {
-                var p = DAL._price_PriceAddNew.Default();
-                p.pricename = name; p.unit = "m2"; p.price = price;
-                p.ToDataRow(dt.Rows.Add());
-                Cloud.PriceAddNew(category, dt, out id);
-            }
-            return id;
-        }
-
-        private static TreeListNode Root(QuoteDetail quote) { return quote.treeList1.Nodes[0]; }
-        private static TreeListNode Area(QuoteDetail quote, string name) { return Root(quote).Nodes.First(a => a["pricename"].ToString() == name); }
-        private static TreeListNode[] Rows(QuoteDetail quote) { return Area(quote, "客厅").Nodes.Concat(Area(quote, "卧室").Nodes).ToArray(); }
-        private static TreeListNode Row(QuoteDetail quote, string name) { return Rows(quote).First(a => a["pricename"].ToString() == name); }
         /// <summary>The extra fee last added under that name (a new quote already holds a 其他费用 and a 优惠折扣 row).</summary>
         private static TreeListNode Fee(QuoteDetail quote, string name) { return Root(quote).Nodes.Last(a => a["pricename"].ToString() == name); }
-        private static decimal Total(TreeListNode node) { return Convert.ToDecimal(node["rowtotal"]); }
-
-        private static void Insert(QuoteDetail quote, string area, params int[] ids)
-        {
-            quote.treeList1.SetFocusedNode(Area(quote, area));
-            quote.PriceInsert(ids, NodeKind.CloudPrice);
-        }
-
-        /// <summary>Types a value into a cell of a grid through its editor.</summary>
-        private static void Edit(TreeList grid, TreeListNode node, string field, string value)
-        {
-            grid.SetFocusedNode(node);
-            grid.FocusedColumn = grid.Columns[field];
-            grid.ShowEditor();
-            Assert.NotNull(grid.ActiveEditor);
-            grid.ActiveEditor.Text = value;
-            grid.CloseEditor();
-        }
-
-        private static void Edit(QuoteDetail quote, TreeListNode node, string field, string value) { Edit(quote.treeList1, node, field, value); }
-
-        /// <summary>Selects the rows (focusing the first, on the given column) and clicks the bar item, which must be enabled.</summary>
-        private static void Click(QuoteDetail quote, string item, string field, params TreeListNode[] rows)
-        {
-            TreeList grid = quote.treeList1;
-            if (rows.Length > 0)
-            {
-                grid.SetFocusedNode(rows[0]);
-                grid.FocusedColumn = grid.Columns[field];
-                grid.Selection.Clear();
-                foreach (var r in rows) grid.Selection.Add(r);
-            }
-            quote.MenuStatus(false);
-            BarItem bi = Field<BarItem>(quote, item);
-            Assert.True(bi.Enabled, item + " is disabled");
-            bi.PerformClick();
-        }
 
         private static void Choose(Form form, string combo, string text) { Find<ComboBox>(form, combo).SelectedItem = text; }
         private static void Spin(Form form, string name, decimal value) { Find<SpinEdit>(form, name).Value = value; }
@@ -191,7 +108,7 @@ namespace IxmeTra.Tests
         {
             Host(quote =>
             {
-                Insert(quote, "卧室", NewPrice("顶面乳胶漆", 20));
+                Insert(quote, "卧室", NodeKind.CloudPrice, NewPrice(true, "顶面乳胶漆", 20));
                 Click(quote, "barButtonItem32", "pricename", Row(quote, "墙面乳胶漆"));
                 Assert.Equal(new[] { "墙面涂料", "顶面涂料" }, Rows(quote).Select(a => a["pricename"].ToString()));
             }, false,
@@ -210,7 +127,7 @@ namespace IxmeTra.Tests
         {
             Host(quote =>
             {
-                Insert(quote, "卧室", NewPrice("顶面乳胶漆", 20));
+                Insert(quote, "卧室", NodeKind.CloudPrice, NewPrice(true, "顶面乳胶漆", 20));
                 Click(quote, "barButtonItem33", "shuliang", Rows(quote));
                 Assert.Equal(new[] { 500m, 100m }, Rows(quote).Select(Total));
                 Assert.Equal(600m, quote.AmountSpinEdit.Value);
@@ -243,7 +160,7 @@ namespace IxmeTra.Tests
         {
             Host(quote =>
             {
-                Insert(quote, "卧室", Convert.ToInt32(Row(quote, "墙面乳胶漆")["priceid"]));
+                Insert(quote, "卧室", NodeKind.CloudPrice, Convert.ToInt32(Row(quote, "墙面乳胶漆")["priceid"]));
                 Click(quote, "barButtonItem11", "shuliang", Row(quote, "墙面乳胶漆"));
                 Assert.Equal(new[] { 300m, 300m }, Rows(quote).Select(Total));
                 Assert.Equal(600m, quote.AmountSpinEdit.Value);

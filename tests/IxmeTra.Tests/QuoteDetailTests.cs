@@ -22,41 +22,11 @@ namespace IxmeTra.Tests
     /// (only when enabled), dialogs answered through their own controls, message boxes answered Yes/OK.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class QuoteDetailTests : FormsTest, IDisposable
+    public class QuoteDetailTests : QuoteGridTest
     {
-        public QuoteDetailTests(CloudServerFixture server)
-        {
-            File.Delete(Application.StartupPath + "/Data/localcache.adb");
-            File.Delete(LocalConnection.DataBasePath);
-            string user;
-            SetProgram("Cloud", server.SignInNewAccount(out user));
-            SetProgram("Local", new LocalConnection());
-        }
-
-        public void Dispose()
-        {
-            Cloud.Dispose();
-            Local.Dispose();
-        }
+        public QuoteDetailTests(CloudServerFixture server) : base(server) { }
 
         #region Host, library, grid
-        /// <summary>A saved quote that Host loads instead of creating a new one.</summary>
-        private DataTable SavedDetail, SavedAlgebra;
-
-        /// <summary>The project window: a form with the area and amount boxes and the grid, Init, then CreateNew (or DataLoad of the saved quote).</summary>
-        private Form NewHost()
-        {
-            var host = new Form { Text = "工程", Size = new Size(1100, 700) };
-            var quote = new QuoteDetail { Name = "quoteDetail1", Dock = DockStyle.Fill };
-            quote.AreaSpinEdit = new SpinEdit { Dock = DockStyle.Top };
-            quote.AmountSpinEdit = new SpinEdit { Dock = DockStyle.Top };
-            host.Controls.AddRange(new System.Windows.Forms.Control[] { quote, quote.AreaSpinEdit, quote.AmountSpinEdit });
-            quote.Init();
-            if (SavedDetail != null) quote.DataLoad(SavedDetail, SavedAlgebra);
-            else quote.CreateNew(new[] { "客厅", "卧室" });
-            return host;
-        }
-
         /// <summary>Hosts a new quote with the areas 客厅 and 卧室 (or the saved one) and runs the job on it; dialogs get the answers.</summary>
         private void Host(Action<QuoteDetail> job, params Action<Form>[] dialogs)
         {
@@ -67,19 +37,13 @@ namespace IxmeTra.Tests
         /// <summary>Opens Main as Program does with the project window as its active MDI child, and runs the job.</summary>
         private void InMain(Action<PriceTreeList, QuoteDetail> job)
         {
-            Run(() =>
-            {
-                Main main = new Main();
-                SetProgram("MainForm", main);
-                Application.Run(main);
-            }, main =>
+            InMain(tree =>
             {
                 Form host = NewHost();
-                host.MdiParent = main;
+                host.MdiParent = tree.FindForm();
                 host.Show();
                 host.Activate();
-                job(Find<PriceTreeList>(main, "priceTreeList1"), Find<QuoteDetail>(host, "quoteDetail1"));
-                main.Close();
+                job(tree, Find<QuoteDetail>(host, "quoteDetail1"));
             });
         }
 
@@ -91,79 +55,6 @@ namespace IxmeTra.Tests
             Field<BarItem>(tree, "barButtonItem1").PerformClick();
         }
 
-        /// <summary>A priced item in the cloud (or local) library: price, 辅材 30, 人工 50, and a price formula.</summary>
-        private static int NewPrice(bool cloud, string name, decimal price, string pricefml = "")
-        {
-            int category, id;
-            if (cloud)
-            {
-                DataTable cats, items;
-                Cloud.PriceLibCategorysAndItemsGet(out cats, out items);
-                if (cats.Rows.Count > 0) category = Convert.ToInt32(cats.Rows[0]["ID"]);
-                else Cloud.PriceCategoryAddNew(0, "云类别", "", "", out category);
-                using (DataTable dt = DAL._price_PriceAddNew.DataTable())
-                {
-                    var p = DAL._price_PriceAddNew.Default();
-                    p.pricename = name; p.unit = "m2"; p.price = price; p.fucai = 30; p.rengong = 50; p.pricefml = pricefml;
-                    p.ToDataRow(dt.Rows.Add());
-                    Cloud.PriceAddNew(category, dt, out id);
-                }
-            }
-            else
-            {
-                Local.PriceCategoryAddNew(0, "类别", "", "", out category);
-                using (DataTable dt = DALLocal.ITEMS_PRICE__PriceAddNew.DataTable())
-                {
-                    var p = DALLocal.ITEMS_PRICE__PriceAddNew.Default();
-                    p.pricename = name; p.unit = "m2"; p.price = (double)price; p.fucai = 30; p.rengong = 50; p.pricefml = pricefml;
-                    p.ToDataRow(dt.Rows.Add());
-                    Local.PriceAddNew(category, dt, out id);
-                }
-            }
-            return id;
-        }
-
-        private static TreeList Grid(QuoteDetail quote) { return quote.treeList1; }
-        private static TreeListNode Root(QuoteDetail quote) { return Grid(quote).Nodes[0]; }
-        private static TreeListNode Area(QuoteDetail quote, string name) { return Root(quote).Nodes.First(a => a["pricename"].ToString() == name); }
-        private static TreeListNode Row(QuoteDetail quote, string name) { return Area(quote, "客厅").Nodes.Concat(Area(quote, "卧室").Nodes).First(a => a["pricename"].ToString() == name); }
-        private static decimal Total(TreeListNode node) { return Convert.ToDecimal(node["rowtotal"]); }
-
-        /// <summary>Inserts library items into an area as the price tree's 新增此项 does.</summary>
-        private static void Insert(QuoteDetail quote, string area, NodeKind kind, params int[] ids)
-        {
-            Grid(quote).SetFocusedNode(Area(quote, area));
-            quote.PriceInsert(ids, kind);
-        }
-
-        /// <summary>Types a value into a cell through its editor.</summary>
-        private static void Edit(QuoteDetail quote, TreeListNode node, string field, string value)
-        {
-            TreeList grid = Grid(quote);
-            grid.SetFocusedNode(node);
-            grid.FocusedColumn = grid.Columns[field];
-            grid.ShowEditor();
-            Assert.NotNull(grid.ActiveEditor);
-            grid.ActiveEditor.Text = value;
-            grid.CloseEditor();
-        }
-
-        /// <summary>Selects the rows (focusing the first, on the given column) and clicks the bar item, which must be enabled.</summary>
-        private static void Click(QuoteDetail quote, string item, string field, params TreeListNode[] rows)
-        {
-            TreeList grid = Grid(quote);
-            if (rows.Length > 0)
-            {
-                grid.SetFocusedNode(rows[0]);
-                grid.FocusedColumn = grid.Columns[field];
-                grid.Selection.Clear();
-                foreach (var r in rows) grid.Selection.Add(r);
-            }
-            quote.MenuStatus(false);
-            BarItem bi = Field<BarItem>(quote, item);
-            Assert.True(bi.Enabled, item + " is disabled");
-            bi.PerformClick();
-        }
         #endregion
 
         [Fact]

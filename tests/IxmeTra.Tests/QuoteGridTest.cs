@@ -1,0 +1,112 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using IxmeTra.Control;
+using Xunit;
+
+namespace IxmeTra.Tests
+{
+    using NodeKind = PriceTreeList.NodeKind;
+
+    /// <summary>
+    /// The quote grid hosted in a plain form as its project window hosts it (area and amount boxes,
+    /// Init, CreateNew with two areas), signed in to a new account of the cloud server stand-in with a
+    /// fresh local store: cells edited through their editors, bar items clicked as the user clicks them
+    /// (only when enabled), library items priced in the cloud or local store.
+    /// </summary>
+    public abstract class QuoteGridTest : FormsTest
+    {
+        protected QuoteGridTest(CloudServerFixture server) { SignInFresh(server); }
+
+        #region Host, library, grid
+        /// <summary>A saved quote that NewHost loads instead of creating a new one.</summary>
+        protected DataTable SavedDetail, SavedAlgebra;
+
+        /// <summary>The project window: a form with the area and amount boxes and the grid, Init, then CreateNew (or DataLoad of the saved quote).</summary>
+        protected Form NewHost()
+        {
+            var host = new Form { Text = "工程", Size = new Size(1100, 700) };
+            var quote = new QuoteDetail { Name = "quoteDetail1", Dock = DockStyle.Fill };
+            quote.AreaSpinEdit = new SpinEdit { Dock = DockStyle.Top };
+            quote.AmountSpinEdit = new SpinEdit { Dock = DockStyle.Top };
+            host.Controls.AddRange(new System.Windows.Forms.Control[] { quote, quote.AreaSpinEdit, quote.AmountSpinEdit });
+            quote.Init();
+            if (SavedDetail != null) quote.DataLoad(SavedDetail, SavedAlgebra);
+            else quote.CreateNew(new[] { "客厅", "卧室" });
+            return host;
+        }
+
+        /// <summary>A priced item in the cloud (or local) library: price, 辅材 30, 人工 50, and a price formula.</summary>
+        protected static int NewPrice(bool cloud, string name, decimal price, string pricefml = "")
+        {
+            int category, id;
+            if (cloud)
+            {
+                DataTable cats, items;
+                Cloud.PriceLibCategorysAndItemsGet(out cats, out items);
+                if (cats.Rows.Count > 0) category = Convert.ToInt32(cats.Rows[0]["ID"]);
+                else Cloud.PriceCategoryAddNew(0, "云类别", "", "", out category);
+                using (DataTable dt = DAL._price_PriceAddNew.DataTable())
+                {
+                    var p = DAL._price_PriceAddNew.Default();
+                    p.pricename = name; p.unit = "m2"; p.price = price; p.fucai = 30; p.rengong = 50; p.pricefml = pricefml;
+                    p.ToDataRow(dt.Rows.Add());
+                    Cloud.PriceAddNew(category, dt, out id);
+                }
+            }
+            else
+            {
+                Local.PriceCategoryAddNew(0, "类别", "", "", out category);
+                using (DataTable dt = DALLocal.ITEMS_PRICE__PriceAddNew.DataTable())
+                {
+                    var p = DALLocal.ITEMS_PRICE__PriceAddNew.Default();
+                    p.pricename = name; p.unit = "m2"; p.price = (double)price; p.fucai = 30; p.rengong = 50; p.pricefml = pricefml;
+                    p.ToDataRow(dt.Rows.Add());
+                    Local.PriceAddNew(category, dt, out id);
+                }
+            }
+            return id;
+        }
+
+        protected static TreeList Grid(QuoteDetail quote) { return quote.treeList1; }
+        protected static TreeListNode Root(QuoteDetail quote) { return Grid(quote).Nodes[0]; }
+        protected static TreeListNode Area(QuoteDetail quote, string name) { return Root(quote).Nodes.First(a => a["pricename"].ToString() == name); }
+        /// <summary>The items of 客厅, then those of 卧室.</summary>
+        protected static TreeListNode[] Rows(QuoteDetail quote) { return Area(quote, "客厅").Nodes.Concat(Area(quote, "卧室").Nodes).ToArray(); }
+        protected static TreeListNode Row(QuoteDetail quote, string name) { return Rows(quote).First(a => a["pricename"].ToString() == name); }
+        protected static decimal Total(TreeListNode node) { return Convert.ToDecimal(node["rowtotal"]); }
+
+        /// <summary>Inserts library items into an area as the price tree's 新增此项 does.</summary>
+        protected static void Insert(QuoteDetail quote, string area, NodeKind kind, params int[] ids)
+        {
+            Grid(quote).SetFocusedNode(Area(quote, area));
+            quote.PriceInsert(ids, kind);
+        }
+
+        protected static void Edit(QuoteDetail quote, TreeListNode node, string field, string value) { Edit(Grid(quote), node, field, value); }
+
+        /// <summary>Selects the rows (focusing the first, on the given column) and clicks the bar item, which must be enabled.</summary>
+        protected static void Click(QuoteDetail quote, string item, string field, params TreeListNode[] rows)
+        {
+            TreeList grid = Grid(quote);
+            if (rows.Length > 0)
+            {
+                grid.SetFocusedNode(rows[0]);
+                grid.FocusedColumn = grid.Columns[field];
+                grid.Selection.Clear();
+                foreach (var r in rows) grid.Selection.Add(r);
+            }
+            quote.MenuStatus(false);
+            BarItem bi = Field<BarItem>(quote, item);
+            Assert.True(bi.Enabled, item + " is disabled");
+            bi.PerformClick();
+        }
+        #endregion
+    }
+}
