@@ -19,7 +19,7 @@ namespace IxmeTra.Tests
     /// answered Yes/OK and their text kept in Messages.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class AccountTests : FormsTest, IDisposable
+    public class AccountTests : FormsTest
     {
         private const string ChildPassword = "child1";
         private static string DataFolder { get { return Path.GetDirectoryName(LocalConnection.DataBasePath); } }
@@ -28,19 +28,13 @@ namespace IxmeTra.Tests
 
         public AccountTests(CloudServerFixture server)
         {
-            File.Delete(LocalConnection.DataBasePath);
-            File.Delete(Application.StartupPath + "/Data/localadmin.psw");
-            SetProgram("Cloud", server.SignInNewAccount(out MasterName));
-            SetProgram("Local", new LocalConnection());
-            SetProgram("ToExit", false);
-            SetProgram("Relogin", false);
+            MasterName = SignInFresh(server);
             SetProgram("ToRestoreLocalDB", false);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            Cloud.Dispose();
-            Local.Dispose();
+            base.Dispose();
             SetProgram("ToRestoreLocalDB", false);
         }
 
@@ -48,17 +42,7 @@ namespace IxmeTra.Tests
         /// <summary>Opens Main as Program does, clicks the menu item and closes Main; the windows it opens get the answers.</summary>
         private void FromMain(string item, params Action<Form>[] windows)
         {
-            Action<Form> onMain = main =>
-            {
-                Field<BarItem>(main, item).PerformClick();
-                main.Close();
-            };
-            Run(() =>
-            {
-                Main main = new Main();
-                SetProgram("MainForm", main);
-                Application.Run(main);
-            }, new[] { onMain }.Concat(windows).ToArray());
+            InMain((Main main) => Field<BarItem>(main, item).PerformClick(), windows);
         }
 
         /// <summary>Opens 帐号管理 from Main, runs the job on it and closes it; the dialogs the job opens get the answers.</summary>

@@ -129,23 +129,27 @@ namespace IxmeTra.Tests
             Assert.Equal(answers.Length, next);
         }
 
-        /// <summary>
-        /// Opens Main as Program does, runs the job on its price library tree (loaded as Main loads it)
-        /// and closes it; the dialogs the job opens get the answers, in the order they open.
-        /// </summary>
-        protected void InMain(Action<PriceTreeList> job, params Action<Form>[] dialogs)
+        /// <summary>Runs Main as Program does; the windows that open get the answers, Main first.</summary>
+        protected void RunMain(params Action<Form>[] answers)
         {
-            Action<Form> onMain = main =>
-            {
-                job(Find<PriceTreeList>(main, "priceTreeList1"));
-                main.Close();
-            };
             Run(() =>
             {
                 Main main = new Main();
                 SetProgram("MainForm", main);
                 Application.Run(main);
-            }, new[] { onMain }.Concat(dialogs).ToArray());
+            }, answers);
+        }
+
+        /// <summary>Opens Main as Program does, runs the job on it and closes it; the dialogs the job opens get the answers, in the order they open.</summary>
+        protected void InMain(Action<Main> job, params Action<Form>[] dialogs)
+        {
+            RunMain(new Action<Form>[] { main => { job((Main)main); main.Close(); } }.Concat(dialogs).ToArray());
+        }
+
+        /// <summary>InMain with the job run on Main's price library tree (loaded as Main loads it).</summary>
+        protected void InMain(Action<PriceTreeList> job, params Action<Form>[] dialogs)
+        {
+            InMain((Main main) => job(Find<PriceTreeList>(main, "priceTreeList1")), dialogs);
         }
 
         #region Projects (the project window's grid, the areas of a new project, priced items)

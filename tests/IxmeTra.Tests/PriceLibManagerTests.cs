@@ -22,27 +22,14 @@ namespace IxmeTra.Tests
     /// read back from the store.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class PriceLibManagerTests : FormsTest, IDisposable
+    public class PriceLibManagerTests : FormsTest
     {
         private readonly CloudServerFixture Server;
 
         public PriceLibManagerTests(CloudServerFixture server)
         {
             Server = server;
-            File.Delete(T.LocalCachePath);
-            File.Delete(LocalConnection.DataBasePath);
-            File.Delete(T.LocalAdminPath);
-            string user;
-            SetProgram("Cloud", server.SignInNewAccount(out user));
-            SetProgram("Local", new LocalConnection());
-            SetProgram("ToExit", false);
-            SetProgram("Relogin", false);
-        }
-
-        public void Dispose()
-        {
-            Cloud.Dispose();
-            Local.Dispose();
+            SignInFresh(server);
         }
 
         #region The manager
@@ -388,7 +375,7 @@ namespace IxmeTra.Tests
             SetProgram("Cloud", new CloudConnection());
             Cloud.Login(name, CloudServerFixture.Password, "", 0, 0);
 
-            InMain(tree => Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick());
+            InMain((PriceTreeList tree) => Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick());
 
             Assert.Equal(new[] { "本子帐号无管理云盘报价库权限。\r\n如需使用该功能，请由主帐号为该子帐号启用【允许管理报价库】权限。" }, Messages);
         }
@@ -400,7 +387,7 @@ namespace IxmeTra.Tests
             SetProgram("Cloud", new CloudConnection());
             T.NewCategory(false, 0, "甲");
             string[] shown = null;
-            InMain(tree => Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick(),
+            InMain((PriceTreeList tree) => Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick(),
             login =>
             {
                 Type(login, "textBox1", "admin1");
@@ -415,7 +402,7 @@ namespace IxmeTra.Tests
                 Press(manager, "barButtonItem20");                             // 保存
                 manager.Close();
             });
-            InMain(tree => Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick(), manager => manager.Close());
+            InMain((PriceTreeList tree) => Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick(), manager => manager.Close());
 
             Assert.True(Local.IsAdmin);
             Assert.Equal(new[] { "新建项目" }, shown);

@@ -27,30 +27,14 @@ namespace IxmeTra.Tests
     /// boxes answered Yes/OK and their text kept in Messages.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class PriceTreeListTests : FormsTest, IDisposable
+    public class PriceTreeListTests : FormsTest
     {
-        internal static string LocalCachePath { get { return Application.StartupPath + "/Data/localcache.adb"; } }
-        internal static string LocalAdminPath { get { return Application.StartupPath + "/Data/localadmin.psw"; } }
-
         private readonly CloudServerFixture Server;
 
         public PriceTreeListTests(CloudServerFixture server)
         {
             Server = server;
-            File.Delete(LocalCachePath);
-            File.Delete(LocalConnection.DataBasePath);
-            File.Delete(LocalAdminPath);
-            string user;
-            SetProgram("Cloud", server.SignInNewAccount(out user));
-            SetProgram("Local", new LocalConnection());
-            SetProgram("ToExit", false);
-            SetProgram("Relogin", false);
-        }
-
-        public void Dispose()
-        {
-            Cloud.Dispose();
-            Local.Dispose();
+            SignInFresh(server);
         }
 
         #region Forms

@@ -20,7 +20,7 @@ namespace IxmeTra.Tests
     /// refusals of PrintPreviewer and RTFEditor2019.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class PrintTests : FormsTest, IDisposable
+    public class PrintTests : FormsTest
     {
         private readonly CloudServerFixture Server;
         private readonly int ProjectID;
@@ -29,23 +29,12 @@ namespace IxmeTra.Tests
         public PrintTests(CloudServerFixture server)
         {
             Server = server;
-            File.Delete(Application.StartupPath + "/Data/localcache.adb");
-            File.Delete(LocalConnection.DataBasePath);
-            SetProgram("Cloud", server.SignInNewAccount(out UserName));
-            SetProgram("Local", new LocalConnection());
-            SetProgram("ToExit", false);
-            SetProgram("Relogin", false);
+            UserName = SignInFresh(server);
             DAL._masteruser_CompanyInfoEdit company = DAL._masteruser_CompanyInfoEdit.Default();
             company.company = "安居装饰";
             company.address = "文三路1号";
             Cloud.CompanyInfoEdit(company.ToDataTable());
             ProjectID = ProjectAdd();
-        }
-
-        public void Dispose()
-        {
-            Cloud.Dispose();
-            Local.Dispose();
         }
 
         #region 工程与窗口
@@ -99,19 +88,11 @@ namespace IxmeTra.Tests
         /// <summary>Opens Main as Program does (with the project open unless open is false), runs the job and closes it.</summary>
         private void InMain(bool open, Action<Main> job, params Action<Form>[] dialogs)
         {
-            Action<Form> onMain = form =>
+            InMain((Main main) =>
             {
-                Main main = (Main)form;
                 if (open) main.ProjectOpen(true, ProjectID);
                 job(main);
-                main.Close();
-            };
-            Run(() =>
-            {
-                Main main = new Main();
-                SetProgram("MainForm", main);
-                Application.Run(main);
-            }, new[] { onMain }.Concat(open ? new Action<Form>[] { editor => Assert.IsType<ProjectEditor>(editor) } : new Action<Form>[0]).Concat(dialogs).ToArray());
+            }, (open ? new Action<Form>[] { editor => Assert.IsType<ProjectEditor>(editor) } : new Action<Form>[0]).Concat(dialogs).ToArray());
         }
 
         /// <summary>Clicks the item of that caption in one of the 打印报表 menus.</summary>
@@ -282,12 +263,7 @@ namespace IxmeTra.Tests
             Cloud.Dispose();
             SetProgram("Cloud", new CloudConnection());
             string prompt = null;
-            Run(() =>
-            {
-                Main main = new Main();
-                SetProgram("MainForm", main);
-                Application.Run(main);
-            }, main =>
+            RunMain(main =>
             {
                 Field<BarItem>(main, "barButtonItem11").PerformClick();   // 新建本机工程
                 Click(((Main)main).printPreviewer1.Menu2019_S1, "报价单");

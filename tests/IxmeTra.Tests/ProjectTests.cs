@@ -19,41 +19,15 @@ namespace IxmeTra.Tests
     /// server stand-in and a fresh local store: ProjectEditor, copies, the recycle bin and .ljt files.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class ProjectTests : FormsTest, IDisposable
+    public class ProjectTests : FormsTest
     {
         public ProjectTests(CloudServerFixture server)
         {
-            File.Delete(Application.StartupPath + "/Data/localcache.adb");
-            File.Delete(LocalConnection.DataBasePath);
-            string user;
-            SetProgram("Cloud", server.SignInNewAccount(out user));
-            SetProgram("Local", new LocalConnection());
+            SignInFresh(server);
             SetProgram("ProjectFilePath", "");
         }
 
-        public void Dispose()
-        {
-            Cloud.Dispose();
-            Local.Dispose();
-        }
-
         #region Main
-        /// <summary>Opens Main as Program does, runs the job on it once it shows, then closes it.</summary>
-        private void InMain(Action<Main> job, params Action<Form>[] dialogs)
-        {
-            Action<Form> onMain = form =>
-            {
-                job((Main)form);
-                form.Close();
-            };
-            Run(() =>
-            {
-                Main main = new Main();
-                SetProgram("MainForm", main);
-                Application.Run(main);
-            }, new[] { onMain }.Concat(dialogs).ToArray());
-        }
-
         private static void ClickItem(object owner, string item) { Field<BarItem>(owner, item).PerformClick(); }
 
         private static TreeList Library(Main main) { return Field<TreeList>(main, "treeList2"); }
@@ -269,11 +243,7 @@ namespace IxmeTra.Tests
             try
             {
                 // Main shows, then the project's window opens in it.
-                Run(() =>
-                {
-                    SetProgram("MainForm", new Main());
-                    Application.Run((Main)ProgramField("MainForm"));
-                }, main => { }, editor =>
+                RunMain(main => { }, editor =>
                 {
                     Assert.Equal("吴宅", Find<Control>(editor, "projectname").Text);
                     Assert.NotNull(Listed((Main)editor.MdiParent, false, "吴宅"));

@@ -19,11 +19,9 @@ namespace IxmeTra.Tests
     /// message boxes are answered and their text kept in Messages.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class StartTests : FormsTest, IDisposable
+    public class StartTests : FormsTest
     {
         private const string Password = CloudServerFixture.Password;
-        private static string LocalCachePath { get { return Application.StartupPath + "/Data/localcache.adb"; } }
-
         private readonly CloudServerFixture Server;
 
         public StartTests(CloudServerFixture server)
@@ -35,12 +33,6 @@ namespace IxmeTra.Tests
             SetProgram("Local", new LocalConnection());
             SetProgram("ToExit", false);
             SetProgram("Relogin", false);
-        }
-
-        public void Dispose()
-        {
-            Cloud.Dispose();
-            Local.Dispose();
         }
 
         #region Forms
