@@ -42,7 +42,7 @@ namespace IxmeTra.Tests
         /// <summary>Opens Main as Program does, clicks the menu item and closes Main; the windows it opens get the answers.</summary>
         private void FromMain(string item, params Action<Form>[] windows)
         {
-            InMain((Main main) => Field<BarItem>(main, item).PerformClick(), windows);
+            InMain((Main main) => Press(main, item), windows);
         }
 
         /// <summary>Opens 帐号管理 from Main, runs the job on it and closes it; the dialogs the job opens get the answers.</summary>
@@ -107,7 +107,7 @@ namespace IxmeTra.Tests
             InManager(manager =>
             {
                 Assert.True(Field<Bar>(manager, "bar1").Visible);
-                Field<BarItem>(manager, "barButtonItem1").PerformClick();       // 新增子帐号
+                Press(manager, "barButtonItem1");       // 新增子帐号
                 listed = Accounts(manager);
             },
             add =>
@@ -188,7 +188,7 @@ namespace IxmeTra.Tests
             InManager(manager =>
             {
                 Account(manager, name);
-                Field<BarItem>(manager, "barButtonItem2").PerformClick();       // 删除子帐号
+                Press(manager, "barButtonItem2");       // 删除子帐号
                 listed = Accounts(manager);
             });
             Assert.Equal(new[] { "确定要删除子帐号“" + name + "”" }, Messages);

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using IxmeTra.Control;
@@ -70,6 +71,14 @@ namespace IxmeTra.Tests
             Control control = Find<Control>(form, name);
             if (control is Button) ((Button)control).PerformClick();
             else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Clicks a bar item of a window or control, which must be enabled and shown there.</summary>
+        protected static void Press(object owner, string item)
+        {
+            BarItem bar = Field<BarItem>(owner, item);
+            Assert.True(bar.Enabled && bar.Visibility != BarItemVisibility.Never, bar.Caption + " is not offered");
+            bar.PerformClick();
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace IxmeTra.Tests
         {
             InMain(tree =>
             {
-                Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick();
+                Press(tree.FindForm(), "barButtonItem30");
                 after(tree);
             }, new Action<Form>[] { manager => { job(manager); manager.Close(); } }.Concat(dialogs).ToArray());
         }
@@ -71,13 +71,6 @@ namespace IxmeTra.Tests
         {
             foreach (TreeListNode n in Grid(manager).Nodes) n["checkstate"] = names.Contains(n["pricename"].ToString());
             Grid(manager).SetFocusedNode(Row(manager, names.Last()));
-        }
-
-        private static void Press(Form manager, string item)
-        {
-            BarItem bar = Field<BarItem>(manager, item);
-            Assert.True(bar.Enabled, bar.Caption + " is not enabled");
-            bar.PerformClick();
         }
 
         /// <summary>Types a value into a cell of the grid, as the user does.</summary>
@@ -375,7 +368,7 @@ namespace IxmeTra.Tests
             SetProgram("Cloud", new CloudConnection());
             Cloud.Login(name, CloudServerFixture.Password, "", 0, 0);
 
-            InMain((PriceTreeList tree) => Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick());
+            InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"));
 
             Assert.Equal(new[] { "本子帐号无管理云盘报价库权限。\r\n如需使用该功能，请由主帐号为该子帐号启用【允许管理报价库】权限。" }, Messages);
         }
@@ -387,7 +380,7 @@ namespace IxmeTra.Tests
             SetProgram("Cloud", new CloudConnection());
             T.NewCategory(false, 0, "甲");
             string[] shown = null;
-            InMain((PriceTreeList tree) => Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick(),
+            InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"),
             login =>
             {
                 Type(login, "textBox1", "admin1");
@@ -402,7 +395,7 @@ namespace IxmeTra.Tests
                 Press(manager, "barButtonItem20");                             // 保存
                 manager.Close();
             });
-            InMain((PriceTreeList tree) => Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick(), manager => manager.Close());
+            InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"), manager => manager.Close());
 
             Assert.True(Local.IsAdmin);
             Assert.Equal(new[] { "新建项目" }, shown);

@@ -71,14 +71,6 @@ namespace IxmeTra.Tests
             Assert.Same(node, Nodes(tree).FocusedNode);
         }
 
-        /// <summary>Clicks a bar item of the tree (its menu), which must be offered for the focused node.</summary>
-        private static void Click(PriceTreeList tree, string item)
-        {
-            BarItem bar = Field<BarItem>(tree, item);
-            Assert.True(bar.Enabled && bar.Visibility != BarItemVisibility.Never, bar.Caption + " is not offered");
-            bar.PerformClick();
-        }
-
         internal static string[] Children(TreeListNode node)
         {
             return node.Nodes.Cast<TreeListNode>().Select(n => n["name"].ToString()).ToArray();
@@ -200,13 +192,13 @@ namespace IxmeTra.Tests
             InMain(tree =>
             {
                 Select(tree, Root(tree, cloud));
-                Click(tree, "barButtonItem4");                                  // 新建项目分类
+                Press(tree, "barButtonItem4");                                  // 新建项目分类
                 Select(tree, Node(tree, Category(cloud), "油漆工程"));
-                Click(tree, "barButtonItem5");                                  // 修改...
+                Press(tree, "barButtonItem5");                                  // 修改...
                 Select(tree, Node(tree, Category(cloud), "墙面油漆工程"));
-                Click(tree, "barButtonItem3");                                  // 新建施工项目
+                Press(tree, "barButtonItem3");                                  // 新建施工项目
                 Assert.Equal(Price(cloud), tree.FocusedKind);
-                Click(tree, "barButtonItem5");                                  // 修改...
+                Press(tree, "barButtonItem5");                                  // 修改...
             },
             editor =>
             {
@@ -280,7 +272,7 @@ namespace IxmeTra.Tests
                 TreeListNode results = Nodes(tree).Nodes.Cast<TreeListNode>().Single(n => (NodeKind)n["kind"] == NodeKind.SearchRoot);
                 found = Children(results);
                 Select(tree, results.Nodes.Cast<TreeListNode>().Single(n => n["name"].ToString() == "弱电布线"));
-                Click(tree, "barButtonItem15");                                 // 转到该项在分类中的位置
+                Press(tree, "barButtonItem15");                                 // 转到该项在分类中的位置
                 located = tree.FocusedKind;
                 locatedIn = Nodes(tree).FocusedNode.ParentNode["name"].ToString();
 
@@ -308,9 +300,9 @@ namespace IxmeTra.Tests
                 Action<NodeKind, string, NodeKind, string> copy = (kind, name, toKind, to) =>
                 {
                     Select(tree, Node(tree, kind, name));
-                    Click(tree, "barButtonItem8");                              // 复制
+                    Press(tree, "barButtonItem8");                              // 复制
                     Select(tree, Node(tree, toKind, to));
-                    Click(tree, "barButtonItem10");                             // 粘贴
+                    Press(tree, "barButtonItem10");                             // 粘贴
                 };
                 copy(NodeKind.CloudPrice, "云项", NodeKind.CloudCategory, "云B");
                 copy(NodeKind.LocalPrice, "本项", NodeKind.CloudCategory, "云B");
@@ -344,9 +336,9 @@ namespace IxmeTra.Tests
                 Action<NodeKind, string, NodeKind, string> cut = (kind, name, toKind, to) =>
                 {
                     Select(tree, Node(tree, kind, name));
-                    Click(tree, "barButtonItem9");                              // 剪切
+                    Press(tree, "barButtonItem9");                              // 剪切
                     Select(tree, Node(tree, toKind, to));
-                    Click(tree, "barButtonItem10");                             // 粘贴
+                    Press(tree, "barButtonItem10");                             // 粘贴
                 };
                 cut(NodeKind.CloudPrice, "云项1", NodeKind.CloudCategory, "云B");
                 cut(NodeKind.LocalPrice, "本项1", NodeKind.LocalCategory, "本B");
@@ -376,12 +368,12 @@ namespace IxmeTra.Tests
             InMain(tree =>
             {
                 Select(tree, Node(tree, Category(cloud), "甲"));
-                Click(tree, "barButtonItem14");                                 // 下移
-                Click(tree, "barButtonItem14");
+                Press(tree, "barButtonItem14");                                 // 下移
+                Press(tree, "barButtonItem14");
                 Select(tree, Node(tree, Category(cloud), "丙"));
-                Click(tree, "barButtonItem13");                                 // 上移
+                Press(tree, "barButtonItem13");                                 // 上移
                 Select(tree, Node(tree, Price(cloud), "二"));
-                Click(tree, "barButtonItem13");
+                Press(tree, "barButtonItem13");
                 shown = Children(Root(tree, cloud));
             });
 
@@ -404,9 +396,9 @@ namespace IxmeTra.Tests
             InMain(tree =>
             {
                 Select(tree, Node(tree, Price(cloud), "删除项"));
-                Click(tree, "barButtonItem11");                                 // 删除
+                Press(tree, "barButtonItem11");                                 // 删除
                 Select(tree, Node(tree, Category(cloud), "删除"));
-                Click(tree, "barButtonItem11");
+                Press(tree, "barButtonItem11");
                 shown = Children(Root(tree, cloud)).Concat(Children(Node(tree, Category(cloud), "保留"))).ToArray();
             });
 
@@ -426,10 +418,10 @@ namespace IxmeTra.Tests
             InMain(tree =>
             {
                 Select(tree, Node(tree, NodeKind.CloudPrice, "吊顶"));
-                Click(tree, "barButtonItem11");                                 // 删除
+                Press(tree, "barButtonItem11");                                 // 删除
                 Select(tree, Node(tree, NodeKind.CloudPrice, "柜子"));
-                Click(tree, "barButtonItem11");
-                Click(tree, "barButtonItem12");                                 // 云盘报价库回收站
+                Press(tree, "barButtonItem11");
+                Press(tree, "barButtonItem12");                                 // 云盘报价库回收站
                 restored = Children(Node(tree, NodeKind.CloudCategory, "还原到这里"));
             },
             recycle =>
@@ -437,9 +429,9 @@ namespace IxmeTra.Tests
                 TreeList bin = Field<TreeList>(recycle, "treeList1");
                 Assert.Equal(2, bin.Nodes.Count);
                 bin.Nodes.Cast<TreeListNode>().Single(n => n["pricename"].ToString() == "吊顶")["checkstate"] = true;
-                Field<BarItem>(recycle, "barButtonItem4").PerformClick();       // 还原
+                Press(recycle, "barButtonItem4");       // 还原
                 Assert.Equal(new[] { "柜子" }, bin.Nodes.Cast<TreeListNode>().Select(n => n["pricename"].ToString()));
-                Field<BarItem>(recycle, "barButtonItem7").PerformClick();       // 关闭
+                Press(recycle, "barButtonItem7");       // 关闭
             },
             selector =>
             {
@@ -473,7 +465,7 @@ namespace IxmeTra.Tests
                 InMain(tree =>
                 {
                     Select(tree, Node(tree, Category(cloud), "先选的分类"));
-                    Click(tree, "barButtonItem6");                              // 导入外部数据...
+                    Press(tree, "barButtonItem6");                              // 导入外部数据...
                     shown = Children(Node(tree, Category(cloud), "导入到这里"));
                 },
                 import =>
@@ -519,9 +511,9 @@ namespace IxmeTra.Tests
             InMain(tree =>
             {
                 Select(tree, Root(tree, false));
-                Click(tree, "barButtonItem4");                                  // 新建项目分类
+                Press(tree, "barButtonItem4");                                  // 新建项目分类
                 Select(tree, Root(tree, false));
-                Click(tree, "barButtonItem4");
+                Press(tree, "barButtonItem4");
             },
             login =>
             {

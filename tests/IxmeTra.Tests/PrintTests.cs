@@ -58,7 +58,7 @@ namespace IxmeTra.Tests
             int id = 0;
             InMain(false, main =>
             {
-                Field<BarItem>(main, "barButtonItem10").PerformClick();   // 新建云盘工程
+                Press(main, "barButtonItem10");   // 新建云盘工程
                 ProjectEditor editor = (ProjectEditor)main.ActiveMdiChild;
                 Type(editor, "projectname", "幸福家园");
                 Type(editor, "kehumingcheng", "张先生");
@@ -81,7 +81,7 @@ namespace IxmeTra.Tests
             PriceTreeList prices = Find<PriceTreeList>(main, "priceTreeList1");
             TreeList library = Field<TreeList>(prices, "treeList1");
             library.SetFocusedNode(library.GetNodeList().Single(n => n["name"].ToString() == name));
-            Field<BarItem>(prices, "barButtonItem1").PerformClick();
+            Press(prices, "barButtonItem1");
             Quantity(editor, name, quantity);
         }
 
@@ -114,14 +114,6 @@ namespace IxmeTra.Tests
         private static string Text(System.Windows.Forms.Control control)
         {
             return control is RichTextBox ? control.Text : string.Join("\n", control.Controls.Cast<System.Windows.Forms.Control>().Select(Text));
-        }
-
-        /// <summary>Clicks a bar item of a window, which must be shown there.</summary>
-        private static void Press(Form form, string item)
-        {
-            BarItem bar = Field<BarItem>(form, item);
-            Assert.True(bar.Visibility != BarItemVisibility.Never, bar.Caption + " is hidden");
-            bar.PerformClick();
         }
 
         /// <summary>Answers Mono's save dialog with that file name.</summary>
@@ -170,7 +162,7 @@ namespace IxmeTra.Tests
             {
                 ProjectEditor editor = (ProjectEditor)main.ActiveMdiChild;
                 Grid(editor).SetFocusedNode(Row(editor, "客厅"));
-                Field<BarItem>(Find<QuoteDetail>(editor, "quoteDetail1"), "barButtonItem31").PerformClick();   // 增加二级方位
+                Press(Find<QuoteDetail>(editor, "quoteDetail1"), "barButtonItem31");   // 增加二级方位
                 Quote(main, editor, "墙面乳胶漆", "5");
                 Quantity(editor, "客厅", "2");
                 Click(main.printPreviewer1.Menu2022_S1, "报价单");
@@ -229,12 +221,11 @@ namespace IxmeTra.Tests
             string[] menu = null;
             InMain(false, main =>
             {
-                Field<BarItem>(main, "barButtonItem40").PerformClick();
+                Press(main, "barButtonItem40");
                 menu = main.printPreviewer1.MenuUserRTF.LinksPersistInfo.Select(l => l.Item.Caption).ToArray();
             }, editor =>
             {
-                BarSubItem fields = Field<BarSubItem>(editor, "barSubItem1");
-                fields.LinksPersistInfo.Select(l => l.Item).Single(i => i.Caption == "插入工程名称").PerformClick();
+                Click(Field<BarSubItem>(editor, "barSubItem1"), "插入工程名称");
                 Press(editor, "barButtonItem9");   // 另存为
                 Press(editor, "barButtonItem7");   // 打开云盘模板
                 opened = editor.Text + "|" + Text(editor);
@@ -265,7 +256,7 @@ namespace IxmeTra.Tests
             string prompt = null;
             RunMain(main =>
             {
-                Field<BarItem>(main, "barButtonItem11").PerformClick();   // 新建本机工程
+                Press(main, "barButtonItem11");   // 新建本机工程
                 Click(((Main)main).printPreviewer1.Menu2019_S1, "报价单");
             }, TwoAreas, editor => { }, login =>
             {
@@ -335,7 +326,7 @@ namespace IxmeTra.Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), "ixmetra-print-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            InMain(false, main => Field<BarItem>(main, "barButtonItem40").PerformClick(), editor =>
+            InMain(false, main => Press(main, "barButtonItem40"), editor =>
             {
                 Press(editor, "barButtonItem3");    // 合同样本
                 Press(editor, "barButtonItem10");   // 导出RTF

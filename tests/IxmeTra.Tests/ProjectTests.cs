@@ -28,8 +28,6 @@ namespace IxmeTra.Tests
         }
 
         #region Main
-        private static void ClickItem(object owner, string item) { Field<BarItem>(owner, item).PerformClick(); }
-
         private static TreeList Library(Main main) { return Field<TreeList>(main, "treeList2"); }
 
         /// <summary>The library's project of that name, in the cloud or local list.</summary>
@@ -49,7 +47,7 @@ namespace IxmeTra.Tests
             TreeListNode node = Listed(main, cloud, name);
             Assert.NotNull(node);
             Library(main).SetFocusedNode(node);
-            ClickItem(main, item);
+            Press(main, item);
         }
         #endregion
 
@@ -98,7 +96,7 @@ namespace IxmeTra.Tests
             string[] totals = null;
             InMain(main =>
             {
-                ClickItem(main, cloud ? "barButtonItem10" : "barButtonItem11");
+                Press(main, cloud ? "barButtonItem10" : "barButtonItem11");
                 ProjectEditor editor = Editor(main);
                 Type(editor, "projectname", "王先生新房");
                 Type(editor, "shejishi", "张工");
@@ -106,7 +104,7 @@ namespace IxmeTra.Tests
                 Grid(editor).SetFocusedNode(Row(editor, "客厅"));
                 TreeList library = Field<TreeList>(Find<PriceTreeList>(main, "priceTreeList1"), "treeList1");
                 library.SetFocusedNode(library.GetNodeList().First(n => n["name"].ToString() == "类别" && (PriceTreeList.NodeKind)n["kind"] == (cloud ? PriceTreeList.NodeKind.CloudCategory : PriceTreeList.NodeKind.LocalCategory)));
-                ClickItem(Find<PriceTreeList>(main, "priceTreeList1"), "barButtonItem1");
+                Field<BarItem>(Find<PriceTreeList>(main, "priceTreeList1"), "barButtonItem1").PerformClick();
                 Quantity(editor, "墙面乳胶漆", "12.5");
                 Quantity(editor, "地面找平", "3");
                 totals = Totals(editor);
@@ -116,9 +114,9 @@ namespace IxmeTra.Tests
                 // A payment term, on its tab.
                 var tabs = Field<DevExpress.XtraTab.XtraTabControl>(editor, "xtraTabControl1");
                 tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(editor, "xtraTabPage4");
-                ClickItem(editor, "barButtonItem2");
+                Press(editor, "barButtonItem2");
                 Field<TreeList>(editor, "treeList2").FocusedNode["stage"] = "水电验收";
-                ClickItem(editor, "barButtonItem1");
+                Press(editor, "barButtonItem1");
                 Assert.False(editor.Modified);
                 Assert.EndsWith("王先生新房", editor.Text);
                 editor.Close();
@@ -193,16 +191,16 @@ namespace IxmeTra.Tests
         public void DeletedToTheRecycleBinRestoredThenPurged()
         {
             NewCloudProject("孙宅");
-            Action<Form> restore = recycle => { ClickItem(recycle, "barButtonItem1"); ClickItem(recycle, "barButtonItem4"); recycle.Close(); };
-            Action<Form> purge = recycle => { ClickItem(recycle, "barButtonItem1"); ClickItem(recycle, "barButtonItem6"); recycle.Close(); };
+            Action<Form> restore = recycle => { Press(recycle, "barButtonItem1"); Press(recycle, "barButtonItem4"); recycle.Close(); };
+            Action<Form> purge = recycle => { Press(recycle, "barButtonItem1"); Press(recycle, "barButtonItem6"); recycle.Close(); };
             InMain(main =>
             {
                 ClickOn(main, true, "孙宅", "barButtonItem14");
                 Assert.Null(Listed(main, true, "孙宅"));
-                ClickItem(main, "barButtonItem19");
+                Press(main, "barButtonItem19");
                 Assert.NotNull(Listed(main, true, "孙宅"));
                 ClickOn(main, true, "孙宅", "barButtonItem14");
-                ClickItem(main, "barButtonItem19");
+                Press(main, "barButtonItem19");
             }, restore, purge);
             DataTable all;
             Cloud.ProjectLibGet(out all);

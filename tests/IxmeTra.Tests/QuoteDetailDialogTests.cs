@@ -149,8 +149,8 @@ namespace IxmeTra.Tests
             f =>
             {
                 Assert.Single(Field<TreeList>(f, "treeList1").Nodes);
-                Field<BarItem>(f, "barButtonItem1").PerformClick();      // 全选
-                Field<BarItem>(f, "barButtonItem4").PerformClick();      // 更新（报价库→预算明细）
+                Press(f, "barButtonItem1");      // 全选
+                Press(f, "barButtonItem4");      // 更新（报价库→预算明细）
             },
             f => Click(f, "simpleButton1"));
         }
@@ -169,7 +169,7 @@ namespace IxmeTra.Tests
             {
                 TreeList grid = Field<TreeList>(f, "treeList1");
                 Assert.Equal(2, grid.Nodes.Count);
-                Field<BarItem>(f, "barButtonItem1").PerformClick();      // 全选
+                Press(f, "barButtonItem1");      // 全选
                 Edit(grid, grid.Nodes[0], "shuliang", "3");
                 Click(f, "simpleButton2");
             });

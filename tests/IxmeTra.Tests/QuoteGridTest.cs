@@ -3,12 +3,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using IxmeTra.Control;
-using Xunit;
 
 namespace IxmeTra.Tests
 {
@@ -103,9 +101,7 @@ namespace IxmeTra.Tests
                 foreach (var r in rows) grid.Selection.Add(r);
             }
             quote.MenuStatus(false);
-            BarItem bi = Field<BarItem>(quote, item);
-            Assert.True(bi.Enabled, item + " is disabled");
-            bi.PerformClick();
+            Press(quote, item);
         }
         #endregion
     }

@@ -189,7 +189,7 @@ namespace IxmeTra.Tests
                 {
                     mainSignedIn = Cloud.Logined;
                     // 系统 > 重新登录
-                    ((DevExpress.XtraBars.BarItem)main.GetType().GetField("barButtonItem1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+                    Press(main, "barButtonItem1");
                 },
                 welcome =>
                 {
