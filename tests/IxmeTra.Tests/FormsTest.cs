@@ -15,6 +15,7 @@ using Xunit;
 namespace IxmeTra.Tests
 {
     using Control = System.Windows.Forms.Control;
+    using NodeKind = PriceTreeList.NodeKind;
 
     /// <summary>
     /// Tests that drive the program's forms as a user does: IxmeTra.Program's fields, the forms' own
@@ -179,6 +180,14 @@ namespace IxmeTra.Tests
             Assert.NotNull(grid.ActiveEditor);
             grid.ActiveEditor.Text = value;
             grid.CloseEditor();
+        }
+
+        /// <summary>新增此项（此分类）到报价表 on the tree's node of that kind and name.</summary>
+        protected static void UsePrice(PriceTreeList tree, NodeKind kind, string name)
+        {
+            TreeList nodes = Field<TreeList>(tree, "treeList1");
+            nodes.SetFocusedNode(nodes.GetNodeList().First(n => (NodeKind)n["kind"] == kind && n["name"].ToString() == name));
+            Field<BarItem>(tree, "barButtonItem1").PerformClick();
         }
 
         /// <summary>The areas 客厅 and 卧室 added and checked in the area selector a new project opens.</summary>

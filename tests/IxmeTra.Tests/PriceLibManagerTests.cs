@@ -73,17 +73,6 @@ namespace IxmeTra.Tests
             Grid(manager).SetFocusedNode(Row(manager, names.Last()));
         }
 
-        /// <summary>Types a value into a cell of the grid, as the user does.</summary>
-        private static void TypeCell(Form manager, string name, string field, string value)
-        {
-            TreeList grid = Grid(manager);
-            grid.SetFocusedNode(Row(manager, name));
-            grid.FocusedColumn = grid.Columns[field];
-            grid.ShowEditor();
-            grid.ActiveEditor.Text = value;
-            grid.CloseEditor();
-        }
-
         /// <summary>Chooses a category in the category selector and confirms.</summary>
         private static Action<Form> Choose(NodeKind kind, string category)
         {
@@ -124,10 +113,10 @@ namespace IxmeTra.Tests
                 shownA = Shown(manager);
                 Open(manager, T.Category(cloud), "乙");
                 Press(manager, "barButtonItem8");                              // 新增施工项目
-                TypeCell(manager, "新建项目", "pricename", "四");
+                Edit(Grid(manager), Row(manager, "新建项目"), "pricename", "四");
                 Press(manager, "barCheckItem1");                               // 全面: the cost columns too
-                TypeCell(manager, "四", "zhucaichengben", "100");
-                TypeCell(manager, "四", "lirun", "0.2");
+                Edit(Grid(manager), Row(manager, "四"), "zhucaichengben", "100");
+                Edit(Grid(manager), Row(manager, "四"), "lirun", "0.2");
                 shownB = Shown(manager);
                 Press(manager, "barButtonItem20");                             // 保存
             },
@@ -154,7 +143,7 @@ namespace IxmeTra.Tests
             {
                 Open(manager, NodeKind.CloudCategory, "甲");
                 Press(manager, "barButtonItem8");                              // 新增施工项目
-                TypeCell(manager, "新建项目", "zhucai", "50");                 // 主材费用 has a formula: cleared (Yes)
+                Edit(Grid(manager), Row(manager, "新建项目"), "zhucai", "50");                 // 主材费用 has a formula: cleared (Yes)
                 TreeListNode item = Row(manager, "新建项目");
                 typed = new[] { item["zhucai"].ToDecimal(), item["price"].ToDecimal() };
                 Grid(manager).FocusedColumn = Grid(manager).Columns["rengong"];

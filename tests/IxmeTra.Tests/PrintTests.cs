@@ -78,10 +78,7 @@ namespace IxmeTra.Tests
         /// <summary>The library's priced item into the grid's focused area through 新增此项到报价表, and its quantity typed.</summary>
         private static void Quote(Main main, ProjectEditor editor, string name, string quantity)
         {
-            PriceTreeList prices = Find<PriceTreeList>(main, "priceTreeList1");
-            TreeList library = Field<TreeList>(prices, "treeList1");
-            library.SetFocusedNode(library.GetNodeList().Single(n => n["name"].ToString() == name));
-            Press(prices, "barButtonItem1");
+            UsePrice(Find<PriceTreeList>(main, "priceTreeList1"), PriceTreeList.NodeKind.CloudPrice, name);
             Quantity(editor, name, quantity);
         }
 

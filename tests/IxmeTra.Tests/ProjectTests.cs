@@ -102,9 +102,7 @@ namespace IxmeTra.Tests
                 Type(editor, "shejishi", "张工");
                 // The category's two items into 客厅 through the price library's 新增此分类到报价表, as Main forwards it.
                 Grid(editor).SetFocusedNode(Row(editor, "客厅"));
-                TreeList library = Field<TreeList>(Find<PriceTreeList>(main, "priceTreeList1"), "treeList1");
-                library.SetFocusedNode(library.GetNodeList().First(n => n["name"].ToString() == "类别" && (PriceTreeList.NodeKind)n["kind"] == (cloud ? PriceTreeList.NodeKind.CloudCategory : PriceTreeList.NodeKind.LocalCategory)));
-                Field<BarItem>(Find<PriceTreeList>(main, "priceTreeList1"), "barButtonItem1").PerformClick();
+                UsePrice(Find<PriceTreeList>(main, "priceTreeList1"), cloud ? PriceTreeList.NodeKind.CloudCategory : PriceTreeList.NodeKind.LocalCategory, "类别");
                 Quantity(editor, "墙面乳胶漆", "12.5");
                 Quantity(editor, "地面找平", "3");
                 totals = Totals(editor);

@@ -47,14 +47,6 @@ namespace IxmeTra.Tests
             });
         }
 
-        /// <summary>新增此项（此分类）到报价表 on the tree's node of that kind and name.</summary>
-        private static void UsePrice(PriceTreeList tree, NodeKind kind, string name)
-        {
-            TreeList nodes = Field<TreeList>(tree, "treeList1");
-            nodes.SetFocusedNode(nodes.GetNodeList().First(n => (NodeKind)n["kind"] == kind && n["name"].ToString() == name));
-            Field<BarItem>(tree, "barButtonItem1").PerformClick();
-        }
-
         #endregion
 
         [Fact]
