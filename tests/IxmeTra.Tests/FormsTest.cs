@@ -48,6 +48,22 @@ namespace IxmeTra.Tests
             return user;
         }
 
+        /// <summary>Signs in, instead of the account, as a new sub-account of it that lacks the permission.</summary>
+        protected static void SignInChildWithout(CloudServerFixture server, string permission)
+        {
+            string name = "child" + server.NewMobile();
+            Cloud.ChildUserAddnew(name, CloudServerFixture.Password);
+            DataTable masterUser, childUser;
+            Cloud.UserGet(out masterUser, out childUser);
+            DataRow row = childUser.AsEnumerable().Single(r => r["username"].ToString() == name);
+            DataTable permissions = CloudConnectionTests.RowFrom(DAL._childrenuser_ChildUserPermissionsEdit.DataTable(), row);
+            permissions.Rows[0][permission] = false;
+            Cloud.ChildUserPermissionsEdit(row["ID"].ToInt32(), permissions);
+            Cloud.Dispose();
+            SetProgram("Cloud", new CloudConnection());
+            Cloud.Login(name, CloudServerFixture.Password, "", 0, 0);
+        }
+
         public virtual void Dispose()
         {
             Cloud.Dispose();

@@ -345,17 +345,7 @@ namespace IxmeTra.Tests
         [Fact]
         public void ASubAccountWithoutThePermissionIsRefused()
         {
-            string name = "child" + Server.NewMobile();
-            Cloud.ChildUserAddnew(name, CloudServerFixture.Password);
-            DataTable masterUser, childUser;
-            Cloud.UserGet(out masterUser, out childUser);
-            DataRow row = childUser.AsEnumerable().Single(r => r["username"].ToString() == name);
-            DataTable permissions = CloudConnectionTests.RowFrom(DAL._childrenuser_ChildUserPermissionsEdit.DataTable(), row);
-            permissions.Rows[0]["allowmanageprice"] = false;
-            Cloud.ChildUserPermissionsEdit(row["ID"].ToInt32(), permissions);
-            Cloud.Dispose();
-            SetProgram("Cloud", new CloudConnection());
-            Cloud.Login(name, CloudServerFixture.Password, "", 0, 0);
+            SignInChildWithout(Server, "allowmanageprice");
 
             InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"));
 

@@ -164,13 +164,7 @@ namespace IxmeTra.Tests
         /// <summary>Types a value into the fee cell of the named fee, as the user does.</summary>
         private static void TypeFee(TreeList fees, string name, string value)
         {
-            TreeListNode node = fees.Nodes.Cast<TreeListNode>().Single(n => n["name"].ToString() == name);
-            fees.SetFocusedNode(node);
-            fees.FocusedColumn = fees.Columns["fee"];
-            fees.ShowEditor();
-            Assert.NotNull(fees.ActiveEditor);
-            fees.ActiveEditor.Text = value;
-            fees.CloseEditor();
+            Edit(fees, fees.Nodes.Cast<TreeListNode>().Single(n => n["name"].ToString() == name), "fee", value);
         }
 
         /// <summary>Presses the 公式 button of the named fee's formula cell.</summary>

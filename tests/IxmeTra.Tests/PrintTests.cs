@@ -267,23 +267,7 @@ namespace IxmeTra.Tests
         [Fact]
         public void SubAccountWithoutTheCostPermissionIsRefusedCostReportsOnly()
         {
-            string name = "child" + Server.NewMobile();
-            Cloud.ChildUserAddnew(name, CloudServerFixture.Password);
-            DataTable masterUser, childUser;
-            Cloud.UserGet(out masterUser, out childUser);
-            DataRow child = childUser.AsEnumerable().Single(a => a["username"].ToString() == name);
-            DataTable permissions = DAL._childrenuser_ChildUserPermissionsEdit.DataTable();
-            DataRow row = permissions.Rows.Add();
-            foreach (DataColumn column in permissions.Columns.Cast<DataColumn>().Where(a => a.ColumnName.StartsWith("allow")))
-                row[column] = child[column.ColumnName];
-            row["ID"] = 0;
-            row["enable"] = true;
-            row["allowprintreport6"] = false;
-            Cloud.ChildUserPermissionsEdit(child["ID"].ToInt32(), permissions);
-            Cloud.Dispose();
-            CloudConnection childCloud = new CloudConnection();
-            childCloud.Login(name, CloudServerFixture.Password, "", 0, 0);
-            SetProgram("Cloud", childCloud);
+            SignInChildWithout(Server, "allowprintreport6");
 
             string text = null;
             InMain(true, main =>
