@@ -220,15 +220,43 @@ namespace IxmeTra.Tests
         /// <summary>A priced item (price 100, or 20 for the second) in a new category of the cloud or local library.</summary>
         protected static void NewPrices(bool cloud, params string[] names)
         {
-            int category, id;
-            if (cloud) Cloud.PriceCategoryAddNew(0, "类别", "", "", out category);
-            else Local.PriceCategoryAddNew(0, "类别", "", "", out category);
-            for (int i = 0; i < names.Length; i++)
+            int category = NewCategory(cloud, 0, "类别");
+            for (int i = 0; i < names.Length; i++) NewPrice(cloud, category, names[i], i == 0 ? 100 : 20, "m2");
+        }
+
+        protected static int NewCategory(bool cloud, int parentID, string name)
+        {
+            int id;
+            if (cloud) Cloud.PriceCategoryAddNew(parentID, name, "", "", out id);
+            else Local.PriceCategoryAddNew(parentID, name, "", "", out id);
+            return id;
+        }
+
+        /// <summary>An item of the category in the cloud or local library: its price, unit, 辅材, 人工 and price formula.</summary>
+        protected static int NewPrice(bool cloud, int categoryID, string name, decimal price = 0, string unit = "", decimal fucai = 0, decimal rengong = 0, string pricefml = "")
+        {
+            int id;
+            if (cloud)
             {
-                DataTable dt = cloud ? DAL._price_PriceAddNew.DataTable() : DALLocal.ITEMS_PRICE__PriceAddNew.DataTable();
-                if (cloud) { var p = DAL._price_PriceAddNew.Default(); p.pricename = names[i]; p.unit = "m2"; p.price = i == 0 ? 100 : 20; p.ToDataRow(dt.Rows.Add()); Cloud.PriceAddNew(category, dt, out id); }
-                else { var p = DALLocal.ITEMS_PRICE__PriceAddNew.Default(); p.pricename = names[i]; p.unit = "m2"; p.price = i == 0 ? 100 : 20; p.ToDataRow(dt.Rows.Add()); Local.PriceAddNew(category, dt, out id); }
+                using (DataTable dt = DAL._price_PriceAddNew.DataTable())
+                {
+                    var p = DAL._price_PriceAddNew.Default();
+                    p.pricename = name; p.unit = unit; p.price = price; p.fucai = fucai; p.rengong = rengong; p.pricefml = pricefml;
+                    p.ToDataRow(dt.Rows.Add());
+                    Cloud.PriceAddNew(categoryID, dt, out id);
+                }
             }
+            else
+            {
+                using (DataTable dt = DALLocal.ITEMS_PRICE__PriceAddNew.DataTable())
+                {
+                    var p = DALLocal.ITEMS_PRICE__PriceAddNew.Default();
+                    p.pricename = name; p.unit = unit; p.price = (double)price; p.fucai = (double)fucai; p.rengong = (double)rengong; p.pricefml = pricefml;
+                    p.ToDataRow(dt.Rows.Add());
+                    Local.PriceAddNew(categoryID, dt, out id);
+                }
+            }
+            return id;
         }
         #endregion
 

@@ -81,40 +81,6 @@ namespace IxmeTra.Tests
         #endregion
 
         #region Libraries as stored
-        internal static int NewCategory(bool cloud, int parentID, string name)
-        {
-            int id;
-            if (cloud) Cloud.PriceCategoryAddNew(parentID, name, "", "", out id);
-            else Local.PriceCategoryAddNew(parentID, name, "", "", out id);
-            return id;
-        }
-
-        internal static int NewPrice(bool cloud, int categoryID, string name)
-        {
-            int id;
-            if (cloud)
-            {
-                using (DataTable dt = DAL._price_PriceAddNew.DataTable())
-                {
-                    var p = DAL._price_PriceAddNew.Default();
-                    p.pricename = name;
-                    p.ToDataRow(dt.Rows.Add());
-                    Cloud.PriceAddNew(categoryID, dt, out id);
-                }
-            }
-            else
-            {
-                using (DataTable dt = DALLocal.ITEMS_PRICE__PriceAddNew.DataTable())
-                {
-                    var p = DALLocal.ITEMS_PRICE__PriceAddNew.Default();
-                    p.pricename = name;
-                    p.ToDataRow(dt.Rows.Add());
-                    Local.PriceAddNew(categoryID, dt, out id);
-                }
-            }
-            return id;
-        }
-
         /// <summary>The stored library: categories and (not deleted) items, each row with its parent's name.</summary>
         private static void Library(bool cloud, out DataRow[] categories, out DataRow[] items)
         {

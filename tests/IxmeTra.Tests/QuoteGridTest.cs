@@ -40,36 +40,18 @@ namespace IxmeTra.Tests
             return host;
         }
 
-        /// <summary>A priced item in the cloud (or local) library: price, 辅材 30, 人工 50, and a price formula.</summary>
+        /// <summary>A priced item in the cloud library's first category (or a new local category): price, 辅材 30, 人工 50, and a price formula.</summary>
         protected static int NewPrice(bool cloud, string name, decimal price, string pricefml = "")
         {
-            int category, id;
+            int category;
             if (cloud)
             {
                 DataTable cats, items;
                 Cloud.PriceLibCategorysAndItemsGet(out cats, out items);
-                if (cats.Rows.Count > 0) category = Convert.ToInt32(cats.Rows[0]["ID"]);
-                else Cloud.PriceCategoryAddNew(0, "云类别", "", "", out category);
-                using (DataTable dt = DAL._price_PriceAddNew.DataTable())
-                {
-                    var p = DAL._price_PriceAddNew.Default();
-                    p.pricename = name; p.unit = "m2"; p.price = price; p.fucai = 30; p.rengong = 50; p.pricefml = pricefml;
-                    p.ToDataRow(dt.Rows.Add());
-                    Cloud.PriceAddNew(category, dt, out id);
-                }
+                category = cats.Rows.Count > 0 ? Convert.ToInt32(cats.Rows[0]["ID"]) : NewCategory(true, 0, "云类别");
             }
-            else
-            {
-                Local.PriceCategoryAddNew(0, "类别", "", "", out category);
-                using (DataTable dt = DALLocal.ITEMS_PRICE__PriceAddNew.DataTable())
-                {
-                    var p = DALLocal.ITEMS_PRICE__PriceAddNew.Default();
-                    p.pricename = name; p.unit = "m2"; p.price = (double)price; p.fucai = 30; p.rengong = 50; p.pricefml = pricefml;
-                    p.ToDataRow(dt.Rows.Add());
-                    Local.PriceAddNew(category, dt, out id);
-                }
-            }
-            return id;
+            else category = NewCategory(false, 0, "类别");
+            return NewPrice(cloud, category, name, price, "m2", 30, 50, pricefml);
         }
 
         protected static TreeList Grid(QuoteDetail quote) { return quote.treeList1; }
