@@ -30,27 +30,14 @@ namespace IxmeTra.Tests
         private void Host(Action<QuoteDetail> job, bool inMain, params Action<Form>[] dialogs)
         {
             int id = NewPrice(true, "墙面乳胶漆", 100);
-            Action<Form> onHost = form =>
+            Action<QuoteDetail> quoted = quote =>
             {
-                Form host = form;
-                if (inMain)
-                {
-                    host = NewHost();
-                    host.MdiParent = form;
-                    host.Show();
-                }
-                var quote = Find<QuoteDetail>(host, "quoteDetail1");
                 Insert(quote, "客厅", NodeKind.CloudPrice, id);
                 Edit(quote, Row(quote, "墙面乳胶漆"), "shuliang", "10");
                 job(quote);
-                form.Close();
             };
-            Run(() =>
-            {
-                Form form = inMain ? new Main() : NewHost();
-                if (inMain) SetProgram("MainForm", form);
-                using (form) Application.Run(form);
-            }, new[] { onHost }.Concat(inMain ? new Action<Form>[] { host => { } } : new Action<Form>[0]).Concat(dialogs).ToArray());
+            if (inMain) InMain((tree, quote) => quoted(quote), new Action<Form>[] { host => { } }.Concat(dialogs).ToArray());
+            else Host(quoted, dialogs);
         }
 
         /// <summary>The extra fee last added under that name (a new quote already holds a 其他费用 and a 优惠折扣 row).</summary>

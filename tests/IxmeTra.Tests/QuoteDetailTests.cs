@@ -26,29 +26,6 @@ namespace IxmeTra.Tests
     {
         public QuoteDetailTests(CloudServerFixture server) : base(server) { }
 
-        #region Host, library, grid
-        /// <summary>Hosts a new quote with the areas 客厅 and 卧室 (or the saved one) and runs the job on it; dialogs get the answers.</summary>
-        private void Host(Action<QuoteDetail> job, params Action<Form>[] dialogs)
-        {
-            Action<Form> onHost = host => { job(Find<QuoteDetail>(host, "quoteDetail1")); host.Close(); };
-            Run(() => { using (Form host = NewHost()) Application.Run(host); }, new[] { onHost }.Concat(dialogs).ToArray());
-        }
-
-        /// <summary>Opens Main as Program does with the project window as its active MDI child, and runs the job.</summary>
-        private void InMain(Action<PriceTreeList, QuoteDetail> job)
-        {
-            InMain(tree =>
-            {
-                Form host = NewHost();
-                host.MdiParent = tree.FindForm();
-                host.Show();
-                host.Activate();
-                job(tree, Find<QuoteDetail>(host, "quoteDetail1"));
-            });
-        }
-
-        #endregion
-
         [Fact]
         public void PricesFromBothLibrariesAndTheTotalsFollowAQuantity()
         {

@@ -40,6 +40,26 @@ namespace IxmeTra.Tests
             return host;
         }
 
+        /// <summary>Hosts a new quote with the areas 客厅 and 卧室 (or the saved one) and runs the job on it; dialogs get the answers.</summary>
+        protected void Host(Action<QuoteDetail> job, params Action<Form>[] dialogs)
+        {
+            Action<Form> onHost = host => { job(Find<QuoteDetail>(host, "quoteDetail1")); host.Close(); };
+            Run(() => { using (Form host = NewHost()) Application.Run(host); }, new[] { onHost }.Concat(dialogs).ToArray());
+        }
+
+        /// <summary>Opens Main as Program does with the project window as its active MDI child, and runs the job; the windows that open after get the answers.</summary>
+        protected void InMain(Action<PriceTreeList, QuoteDetail> job, params Action<Form>[] windows)
+        {
+            InMain(tree =>
+            {
+                Form host = NewHost();
+                host.MdiParent = tree.FindForm();
+                host.Show();
+                host.Activate();
+                job(tree, Find<QuoteDetail>(host, "quoteDetail1"));
+            }, windows);
+        }
+
         /// <summary>A priced item in the cloud library's first category (or a new local category): price, 辅材 30, 人工 50, and a price formula.</summary>
         protected static int NewPrice(bool cloud, string name, decimal price, string pricefml = "")
         {
