@@ -8,7 +8,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
 using IxmeTra.Control;
-using IxmeTra.Print;
 using IxmeTra.Project;
 using Xunit;
 

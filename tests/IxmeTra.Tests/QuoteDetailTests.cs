@@ -1,13 +1,9 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
 using IxmeTra.Control;
 using Xunit;
 
