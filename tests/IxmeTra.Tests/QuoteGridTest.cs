@@ -13,10 +13,8 @@ namespace IxmeTra.Tests
     using NodeKind = PriceTreeList.NodeKind;
 
     /// <summary>
-    /// The quote grid hosted in a plain form as its project window hosts it (area and amount boxes,
-    /// Init, CreateNew with two areas), signed in to a new account of the cloud server stand-in with a
-    /// fresh local store: cells edited through their editors, bar items clicked as the user clicks them
-    /// (only when enabled), library items priced in the cloud or local store.
+    /// What QuoteDetailTests and QuoteDetailDialogTests share: the quote grid hosted as its project
+    /// window hosts it, priced library items, and the grid's rows, cells and bar items.
     /// </summary>
     public abstract class QuoteGridTest : FormsTest
     {
