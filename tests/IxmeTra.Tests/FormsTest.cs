@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using IxmeTra.Control;
@@ -13,13 +15,14 @@ using Xunit;
 namespace IxmeTra.Tests
 {
     using Control = System.Windows.Forms.Control;
+    using NodeKind = PriceTreeList.NodeKind;
 
     /// <summary>
     /// Tests that drive the program's forms as a user does: IxmeTra.Program's fields, the forms' own
     /// controls, and a runner that answers each window as it opens; message boxes are answered
     /// Yes/OK and their text kept in Messages.
     /// </summary>
-    public abstract class FormsTest
+    public abstract class FormsTest : IDisposable
     {
         protected static readonly Type ProgramType = typeof(Main).Assembly.GetType("IxmeTra.Program");
         protected readonly List<string> Messages = new List<string>();
@@ -28,6 +31,44 @@ namespace IxmeTra.Tests
         protected static void SetProgram(string name, object value) { ProgramType.GetField(name).SetValue(null, value); }
         protected static CloudConnection Cloud { get { return (CloudConnection)ProgramField("Cloud"); } }
         protected static LocalConnection Local { get { return (LocalConnection)ProgramField("Local"); } }
+        internal static string LocalCachePath { get { return Application.StartupPath + "/Data/localcache.adb"; } }
+        internal static string LocalAdminPath { get { return Application.StartupPath + "/Data/localadmin.psw"; } }
+
+        /// <summary>A fresh local store (no cache, no local admin password) and a new account of the server stand-in signed in; returns its user name.</summary>
+        protected static string SignInFresh(CloudServerFixture server)
+        {
+            File.Delete(LocalCachePath);
+            File.Delete(LocalConnection.DataBasePath);
+            File.Delete(LocalAdminPath);
+            string user;
+            SetProgram("Cloud", server.SignInNewAccount(out user));
+            SetProgram("Local", new LocalConnection());
+            SetProgram("ToExit", false);
+            SetProgram("Relogin", false);
+            return user;
+        }
+
+        /// <summary>Signs in, instead of the account, as a new sub-account of it that lacks the permission.</summary>
+        protected static void SignInChildWithout(CloudServerFixture server, string permission)
+        {
+            string name = "child" + server.NewMobile();
+            Cloud.ChildUserAddnew(name, CloudServerFixture.Password);
+            DataTable masterUser, childUser;
+            Cloud.UserGet(out masterUser, out childUser);
+            DataRow row = childUser.AsEnumerable().Single(r => r["username"].ToString() == name);
+            DataTable permissions = CloudConnectionTests.RowFrom(DAL._childrenuser_ChildUserPermissionsEdit.DataTable(), row);
+            permissions.Rows[0][permission] = false;
+            Cloud.ChildUserPermissionsEdit(row["ID"].ToInt32(), permissions);
+            Cloud.Dispose();
+            SetProgram("Cloud", new CloudConnection());
+            Cloud.Login(name, CloudServerFixture.Password, "", 0, 0);
+        }
+
+        public virtual void Dispose()
+        {
+            Cloud.Dispose();
+            Local.Dispose();
+        }
 
         protected static T Field<T>(object owner, string name)
         {
@@ -47,6 +88,14 @@ namespace IxmeTra.Tests
             Control control = Find<Control>(form, name);
             if (control is Button) ((Button)control).PerformClick();
             else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Clicks a bar item of a window or control, which must be enabled and shown there.</summary>
+        protected static void Press(object owner, string item)
+        {
+            BarItem bar = Field<BarItem>(owner, item);
+            Assert.True(bar.Enabled && bar.Visibility != BarItemVisibility.Never, bar.Caption + " is not offered");
+            bar.PerformClick();
         }
 
         /// <summary>
@@ -106,23 +155,27 @@ namespace IxmeTra.Tests
             Assert.Equal(answers.Length, next);
         }
 
-        /// <summary>
-        /// Opens Main as Program does, runs the job on its price library tree (loaded as Main loads it)
-        /// and closes it; the dialogs the job opens get the answers, in the order they open.
-        /// </summary>
-        protected void InMain(Action<PriceTreeList> job, params Action<Form>[] dialogs)
+        /// <summary>Runs Main as Program does; the windows that open get the answers, Main first.</summary>
+        protected void RunMain(params Action<Form>[] answers)
         {
-            Action<Form> onMain = main =>
-            {
-                job(Find<PriceTreeList>(main, "priceTreeList1"));
-                main.Close();
-            };
             Run(() =>
             {
                 Main main = new Main();
                 SetProgram("MainForm", main);
                 Application.Run(main);
-            }, new[] { onMain }.Concat(dialogs).ToArray());
+            }, answers);
+        }
+
+        /// <summary>Opens Main as Program does, runs the job on it and closes it; the dialogs the job opens get the answers, in the order they open.</summary>
+        protected void InMain(Action<Main> job, params Action<Form>[] dialogs)
+        {
+            RunMain(new Action<Form>[] { main => { job((Main)main); main.Close(); } }.Concat(dialogs).ToArray());
+        }
+
+        /// <summary>InMain with the job run on Main's price library tree (loaded as Main loads it).</summary>
+        protected void InMain(Action<PriceTreeList> job, params Action<Form>[] dialogs)
+        {
+            InMain((Main main) => job(Find<PriceTreeList>(main, "priceTreeList1")), dialogs);
         }
 
         #region Projects (the project window's grid, the areas of a new project, priced items)
@@ -132,14 +185,25 @@ namespace IxmeTra.Tests
         protected static TreeListNode Row(ProjectEditor editor, string name) { return Grid(editor).GetNodeList().First(n => n["pricename"].ToString() == name); }
 
         /// <summary>Types a quantity into the row's cell through its editor.</summary>
-        protected static void Quantity(ProjectEditor editor, string name, string value)
+        protected static void Quantity(ProjectEditor editor, string name, string value) { Edit(Grid(editor), Row(editor, name), "shuliang", value); }
+
+        /// <summary>Types a value into a cell of a grid through its editor.</summary>
+        protected static void Edit(TreeList grid, TreeListNode node, string field, string value)
         {
-            TreeList grid = Grid(editor);
-            grid.SetFocusedNode(Row(editor, name));
-            grid.FocusedColumn = grid.Columns["shuliang"];
+            grid.SetFocusedNode(node);
+            grid.FocusedColumn = grid.Columns[field];
             grid.ShowEditor();
+            Assert.NotNull(grid.ActiveEditor);
             grid.ActiveEditor.Text = value;
             grid.CloseEditor();
+        }
+
+        /// <summary>新增此项（此分类）到报价表 on the tree's node of that kind and name.</summary>
+        protected static void UsePrice(PriceTreeList tree, NodeKind kind, string name)
+        {
+            TreeList nodes = Field<TreeList>(tree, "treeList1");
+            nodes.SetFocusedNode(nodes.GetNodeList().First(n => (NodeKind)n["kind"] == kind && n["name"].ToString() == name));
+            Field<BarItem>(tree, "barButtonItem1").PerformClick();
         }
 
         /// <summary>The areas 客厅 and 卧室 added and checked in the area selector a new project opens.</summary>
@@ -156,15 +220,43 @@ namespace IxmeTra.Tests
         /// <summary>A priced item (price 100, or 20 for the second) in a new category of the cloud or local library.</summary>
         protected static void NewPrices(bool cloud, params string[] names)
         {
-            int category, id;
-            if (cloud) Cloud.PriceCategoryAddNew(0, "类别", "", "", out category);
-            else Local.PriceCategoryAddNew(0, "类别", "", "", out category);
-            for (int i = 0; i < names.Length; i++)
+            int category = NewCategory(cloud, 0, "类别");
+            for (int i = 0; i < names.Length; i++) NewPrice(cloud, category, names[i], i == 0 ? 100 : 20, "m2");
+        }
+
+        protected static int NewCategory(bool cloud, int parentID, string name)
+        {
+            int id;
+            if (cloud) Cloud.PriceCategoryAddNew(parentID, name, "", "", out id);
+            else Local.PriceCategoryAddNew(parentID, name, "", "", out id);
+            return id;
+        }
+
+        /// <summary>An item of the category in the cloud or local library: its price, unit, 辅材, 人工 and price formula.</summary>
+        protected static int NewPrice(bool cloud, int categoryID, string name, decimal price = 0, string unit = "", decimal fucai = 0, decimal rengong = 0, string pricefml = "")
+        {
+            int id;
+            if (cloud)
             {
-                DataTable dt = cloud ? DAL._price_PriceAddNew.DataTable() : DALLocal.ITEMS_PRICE__PriceAddNew.DataTable();
-                if (cloud) { var p = DAL._price_PriceAddNew.Default(); p.pricename = names[i]; p.unit = "m2"; p.price = i == 0 ? 100 : 20; p.ToDataRow(dt.Rows.Add()); Cloud.PriceAddNew(category, dt, out id); }
-                else { var p = DALLocal.ITEMS_PRICE__PriceAddNew.Default(); p.pricename = names[i]; p.unit = "m2"; p.price = i == 0 ? 100 : 20; p.ToDataRow(dt.Rows.Add()); Local.PriceAddNew(category, dt, out id); }
+                using (DataTable dt = DAL._price_PriceAddNew.DataTable())
+                {
+                    var p = DAL._price_PriceAddNew.Default();
+                    p.pricename = name; p.unit = unit; p.price = price; p.fucai = fucai; p.rengong = rengong; p.pricefml = pricefml;
+                    p.ToDataRow(dt.Rows.Add());
+                    Cloud.PriceAddNew(categoryID, dt, out id);
+                }
             }
+            else
+            {
+                using (DataTable dt = DALLocal.ITEMS_PRICE__PriceAddNew.DataTable())
+                {
+                    var p = DALLocal.ITEMS_PRICE__PriceAddNew.Default();
+                    p.pricename = name; p.unit = unit; p.price = (double)price; p.fucai = (double)fucai; p.rengong = (double)rengong; p.pricefml = pricefml;
+                    p.ToDataRow(dt.Rows.Add());
+                    Local.PriceAddNew(categoryID, dt, out id);
+                }
+            }
+            return id;
         }
         #endregion
 

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using IxmeTra.Control;
@@ -22,27 +20,14 @@ namespace IxmeTra.Tests
     /// read back from the store.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class PriceLibManagerTests : FormsTest, IDisposable
+    public class PriceLibManagerTests : FormsTest
     {
         private readonly CloudServerFixture Server;
 
         public PriceLibManagerTests(CloudServerFixture server)
         {
             Server = server;
-            File.Delete(T.LocalCachePath);
-            File.Delete(LocalConnection.DataBasePath);
-            File.Delete(T.LocalAdminPath);
-            string user;
-            SetProgram("Cloud", server.SignInNewAccount(out user));
-            SetProgram("Local", new LocalConnection());
-            SetProgram("ToExit", false);
-            SetProgram("Relogin", false);
-        }
-
-        public void Dispose()
-        {
-            Cloud.Dispose();
-            Local.Dispose();
+            SignInFresh(server);
         }
 
         #region The manager
@@ -54,7 +39,7 @@ namespace IxmeTra.Tests
         {
             InMain(tree =>
             {
-                Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick();
+                Press(tree.FindForm(), "barButtonItem30");
                 after(tree);
             }, new Action<Form>[] { manager => { job(manager); manager.Close(); } }.Concat(dialogs).ToArray());
         }
@@ -84,24 +69,6 @@ namespace IxmeTra.Tests
         {
             foreach (TreeListNode n in Grid(manager).Nodes) n["checkstate"] = names.Contains(n["pricename"].ToString());
             Grid(manager).SetFocusedNode(Row(manager, names.Last()));
-        }
-
-        private static void Press(Form manager, string item)
-        {
-            BarItem bar = Field<BarItem>(manager, item);
-            Assert.True(bar.Enabled, bar.Caption + " is not enabled");
-            bar.PerformClick();
-        }
-
-        /// <summary>Types a value into a cell of the grid, as the user does.</summary>
-        private static void TypeCell(Form manager, string name, string field, string value)
-        {
-            TreeList grid = Grid(manager);
-            grid.SetFocusedNode(Row(manager, name));
-            grid.FocusedColumn = grid.Columns[field];
-            grid.ShowEditor();
-            grid.ActiveEditor.Text = value;
-            grid.CloseEditor();
         }
 
         /// <summary>Chooses a category in the category selector and confirms.</summary>
@@ -144,10 +111,10 @@ namespace IxmeTra.Tests
                 shownA = Shown(manager);
                 Open(manager, T.Category(cloud), "乙");
                 Press(manager, "barButtonItem8");                              // 新增施工项目
-                TypeCell(manager, "新建项目", "pricename", "四");
+                Edit(Grid(manager), Row(manager, "新建项目"), "pricename", "四");
                 Press(manager, "barCheckItem1");                               // 全面: the cost columns too
-                TypeCell(manager, "四", "zhucaichengben", "100");
-                TypeCell(manager, "四", "lirun", "0.2");
+                Edit(Grid(manager), Row(manager, "四"), "zhucaichengben", "100");
+                Edit(Grid(manager), Row(manager, "四"), "lirun", "0.2");
                 shownB = Shown(manager);
                 Press(manager, "barButtonItem20");                             // 保存
             },
@@ -174,7 +141,7 @@ namespace IxmeTra.Tests
             {
                 Open(manager, NodeKind.CloudCategory, "甲");
                 Press(manager, "barButtonItem8");                              // 新增施工项目
-                TypeCell(manager, "新建项目", "zhucai", "50");                 // 主材费用 has a formula: cleared (Yes)
+                Edit(Grid(manager), Row(manager, "新建项目"), "zhucai", "50");                 // 主材费用 has a formula: cleared (Yes)
                 TreeListNode item = Row(manager, "新建项目");
                 typed = new[] { item["zhucai"].ToDecimal(), item["price"].ToDecimal() };
                 Grid(manager).FocusedColumn = Grid(manager).Columns["rengong"];
@@ -376,19 +343,9 @@ namespace IxmeTra.Tests
         [Fact]
         public void ASubAccountWithoutThePermissionIsRefused()
         {
-            string name = "child" + Server.NewMobile();
-            Cloud.ChildUserAddnew(name, CloudServerFixture.Password);
-            DataTable masterUser, childUser;
-            Cloud.UserGet(out masterUser, out childUser);
-            DataRow row = childUser.AsEnumerable().Single(r => r["username"].ToString() == name);
-            DataTable permissions = CloudConnectionTests.RowFrom(DAL._childrenuser_ChildUserPermissionsEdit.DataTable(), row);
-            permissions.Rows[0]["allowmanageprice"] = false;
-            Cloud.ChildUserPermissionsEdit(row["ID"].ToInt32(), permissions);
-            Cloud.Dispose();
-            SetProgram("Cloud", new CloudConnection());
-            Cloud.Login(name, CloudServerFixture.Password, "", 0, 0);
+            SignInChildWithout(Server, "allowmanageprice");
 
-            InMain(tree => Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick());
+            InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"));
 
             Assert.Equal(new[] { "本子帐号无管理云盘报价库权限。\r\n如需使用该功能，请由主帐号为该子帐号启用【允许管理报价库】权限。" }, Messages);
         }
@@ -400,7 +357,7 @@ namespace IxmeTra.Tests
             SetProgram("Cloud", new CloudConnection());
             T.NewCategory(false, 0, "甲");
             string[] shown = null;
-            InMain(tree => Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick(),
+            InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"),
             login =>
             {
                 Type(login, "textBox1", "admin1");
@@ -415,7 +372,7 @@ namespace IxmeTra.Tests
                 Press(manager, "barButtonItem20");                             // 保存
                 manager.Close();
             });
-            InMain(tree => Field<BarItem>(tree.FindForm(), "barButtonItem30").PerformClick(), manager => manager.Close());
+            InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"), manager => manager.Close());
 
             Assert.True(Local.IsAdmin);
             Assert.Equal(new[] { "新建项目" }, shown);

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -27,30 +25,14 @@ namespace IxmeTra.Tests
     /// boxes answered Yes/OK and their text kept in Messages.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class PriceTreeListTests : FormsTest, IDisposable
+    public class PriceTreeListTests : FormsTest
     {
-        internal static string LocalCachePath { get { return Application.StartupPath + "/Data/localcache.adb"; } }
-        internal static string LocalAdminPath { get { return Application.StartupPath + "/Data/localadmin.psw"; } }
-
         private readonly CloudServerFixture Server;
 
         public PriceTreeListTests(CloudServerFixture server)
         {
             Server = server;
-            File.Delete(LocalCachePath);
-            File.Delete(LocalConnection.DataBasePath);
-            File.Delete(LocalAdminPath);
-            string user;
-            SetProgram("Cloud", server.SignInNewAccount(out user));
-            SetProgram("Local", new LocalConnection());
-            SetProgram("ToExit", false);
-            SetProgram("Relogin", false);
-        }
-
-        public void Dispose()
-        {
-            Cloud.Dispose();
-            Local.Dispose();
+            SignInFresh(server);
         }
 
         #region Forms
@@ -87,14 +69,6 @@ namespace IxmeTra.Tests
             Assert.Same(node, Nodes(tree).FocusedNode);
         }
 
-        /// <summary>Clicks a bar item of the tree (its menu), which must be offered for the focused node.</summary>
-        private static void Click(PriceTreeList tree, string item)
-        {
-            BarItem bar = Field<BarItem>(tree, item);
-            Assert.True(bar.Enabled && bar.Visibility != BarItemVisibility.Never, bar.Caption + " is not offered");
-            bar.PerformClick();
-        }
-
         internal static string[] Children(TreeListNode node)
         {
             return node.Nodes.Cast<TreeListNode>().Select(n => n["name"].ToString()).ToArray();
@@ -105,40 +79,6 @@ namespace IxmeTra.Tests
         #endregion
 
         #region Libraries as stored
-        internal static int NewCategory(bool cloud, int parentID, string name)
-        {
-            int id;
-            if (cloud) Cloud.PriceCategoryAddNew(parentID, name, "", "", out id);
-            else Local.PriceCategoryAddNew(parentID, name, "", "", out id);
-            return id;
-        }
-
-        internal static int NewPrice(bool cloud, int categoryID, string name)
-        {
-            int id;
-            if (cloud)
-            {
-                using (DataTable dt = DAL._price_PriceAddNew.DataTable())
-                {
-                    var p = DAL._price_PriceAddNew.Default();
-                    p.pricename = name;
-                    p.ToDataRow(dt.Rows.Add());
-                    Cloud.PriceAddNew(categoryID, dt, out id);
-                }
-            }
-            else
-            {
-                using (DataTable dt = DALLocal.ITEMS_PRICE__PriceAddNew.DataTable())
-                {
-                    var p = DALLocal.ITEMS_PRICE__PriceAddNew.Default();
-                    p.pricename = name;
-                    p.ToDataRow(dt.Rows.Add());
-                    Local.PriceAddNew(categoryID, dt, out id);
-                }
-            }
-            return id;
-        }
-
         /// <summary>The stored library: categories and (not deleted) items, each row with its parent's name.</summary>
         private static void Library(bool cloud, out DataRow[] categories, out DataRow[] items)
         {
@@ -188,13 +128,7 @@ namespace IxmeTra.Tests
         /// <summary>Types a value into the fee cell of the named fee, as the user does.</summary>
         private static void TypeFee(TreeList fees, string name, string value)
         {
-            TreeListNode node = fees.Nodes.Cast<TreeListNode>().Single(n => n["name"].ToString() == name);
-            fees.SetFocusedNode(node);
-            fees.FocusedColumn = fees.Columns["fee"];
-            fees.ShowEditor();
-            Assert.NotNull(fees.ActiveEditor);
-            fees.ActiveEditor.Text = value;
-            fees.CloseEditor();
+            Edit(fees, fees.Nodes.Cast<TreeListNode>().Single(n => n["name"].ToString() == name), "fee", value);
         }
 
         /// <summary>Presses the 公式 button of the named fee's formula cell.</summary>
@@ -216,13 +150,13 @@ namespace IxmeTra.Tests
             InMain(tree =>
             {
                 Select(tree, Root(tree, cloud));
-                Click(tree, "barButtonItem4");                                  // 新建项目分类
+                Press(tree, "barButtonItem4");                                  // 新建项目分类
                 Select(tree, Node(tree, Category(cloud), "油漆工程"));
-                Click(tree, "barButtonItem5");                                  // 修改...
+                Press(tree, "barButtonItem5");                                  // 修改...
                 Select(tree, Node(tree, Category(cloud), "墙面油漆工程"));
-                Click(tree, "barButtonItem3");                                  // 新建施工项目
+                Press(tree, "barButtonItem3");                                  // 新建施工项目
                 Assert.Equal(Price(cloud), tree.FocusedKind);
-                Click(tree, "barButtonItem5");                                  // 修改...
+                Press(tree, "barButtonItem5");                                  // 修改...
             },
             editor =>
             {
@@ -296,7 +230,7 @@ namespace IxmeTra.Tests
                 TreeListNode results = Nodes(tree).Nodes.Cast<TreeListNode>().Single(n => (NodeKind)n["kind"] == NodeKind.SearchRoot);
                 found = Children(results);
                 Select(tree, results.Nodes.Cast<TreeListNode>().Single(n => n["name"].ToString() == "弱电布线"));
-                Click(tree, "barButtonItem15");                                 // 转到该项在分类中的位置
+                Press(tree, "barButtonItem15");                                 // 转到该项在分类中的位置
                 located = tree.FocusedKind;
                 locatedIn = Nodes(tree).FocusedNode.ParentNode["name"].ToString();
 
@@ -324,9 +258,9 @@ namespace IxmeTra.Tests
                 Action<NodeKind, string, NodeKind, string> copy = (kind, name, toKind, to) =>
                 {
                     Select(tree, Node(tree, kind, name));
-                    Click(tree, "barButtonItem8");                              // 复制
+                    Press(tree, "barButtonItem8");                              // 复制
                     Select(tree, Node(tree, toKind, to));
-                    Click(tree, "barButtonItem10");                             // 粘贴
+                    Press(tree, "barButtonItem10");                             // 粘贴
                 };
                 copy(NodeKind.CloudPrice, "云项", NodeKind.CloudCategory, "云B");
                 copy(NodeKind.LocalPrice, "本项", NodeKind.CloudCategory, "云B");
@@ -360,9 +294,9 @@ namespace IxmeTra.Tests
                 Action<NodeKind, string, NodeKind, string> cut = (kind, name, toKind, to) =>
                 {
                     Select(tree, Node(tree, kind, name));
-                    Click(tree, "barButtonItem9");                              // 剪切
+                    Press(tree, "barButtonItem9");                              // 剪切
                     Select(tree, Node(tree, toKind, to));
-                    Click(tree, "barButtonItem10");                             // 粘贴
+                    Press(tree, "barButtonItem10");                             // 粘贴
                 };
                 cut(NodeKind.CloudPrice, "云项1", NodeKind.CloudCategory, "云B");
                 cut(NodeKind.LocalPrice, "本项1", NodeKind.LocalCategory, "本B");
@@ -392,12 +326,12 @@ namespace IxmeTra.Tests
             InMain(tree =>
             {
                 Select(tree, Node(tree, Category(cloud), "甲"));
-                Click(tree, "barButtonItem14");                                 // 下移
-                Click(tree, "barButtonItem14");
+                Press(tree, "barButtonItem14");                                 // 下移
+                Press(tree, "barButtonItem14");
                 Select(tree, Node(tree, Category(cloud), "丙"));
-                Click(tree, "barButtonItem13");                                 // 上移
+                Press(tree, "barButtonItem13");                                 // 上移
                 Select(tree, Node(tree, Price(cloud), "二"));
-                Click(tree, "barButtonItem13");
+                Press(tree, "barButtonItem13");
                 shown = Children(Root(tree, cloud));
             });
 
@@ -420,9 +354,9 @@ namespace IxmeTra.Tests
             InMain(tree =>
             {
                 Select(tree, Node(tree, Price(cloud), "删除项"));
-                Click(tree, "barButtonItem11");                                 // 删除
+                Press(tree, "barButtonItem11");                                 // 删除
                 Select(tree, Node(tree, Category(cloud), "删除"));
-                Click(tree, "barButtonItem11");
+                Press(tree, "barButtonItem11");
                 shown = Children(Root(tree, cloud)).Concat(Children(Node(tree, Category(cloud), "保留"))).ToArray();
             });
 
@@ -442,10 +376,10 @@ namespace IxmeTra.Tests
             InMain(tree =>
             {
                 Select(tree, Node(tree, NodeKind.CloudPrice, "吊顶"));
-                Click(tree, "barButtonItem11");                                 // 删除
+                Press(tree, "barButtonItem11");                                 // 删除
                 Select(tree, Node(tree, NodeKind.CloudPrice, "柜子"));
-                Click(tree, "barButtonItem11");
-                Click(tree, "barButtonItem12");                                 // 云盘报价库回收站
+                Press(tree, "barButtonItem11");
+                Press(tree, "barButtonItem12");                                 // 云盘报价库回收站
                 restored = Children(Node(tree, NodeKind.CloudCategory, "还原到这里"));
             },
             recycle =>
@@ -453,9 +387,9 @@ namespace IxmeTra.Tests
                 TreeList bin = Field<TreeList>(recycle, "treeList1");
                 Assert.Equal(2, bin.Nodes.Count);
                 bin.Nodes.Cast<TreeListNode>().Single(n => n["pricename"].ToString() == "吊顶")["checkstate"] = true;
-                Field<BarItem>(recycle, "barButtonItem4").PerformClick();       // 还原
+                Press(recycle, "barButtonItem4");       // 还原
                 Assert.Equal(new[] { "柜子" }, bin.Nodes.Cast<TreeListNode>().Select(n => n["pricename"].ToString()));
-                Field<BarItem>(recycle, "barButtonItem7").PerformClick();       // 关闭
+                Press(recycle, "barButtonItem7");       // 关闭
             },
             selector =>
             {
@@ -489,7 +423,7 @@ namespace IxmeTra.Tests
                 InMain(tree =>
                 {
                     Select(tree, Node(tree, Category(cloud), "先选的分类"));
-                    Click(tree, "barButtonItem6");                              // 导入外部数据...
+                    Press(tree, "barButtonItem6");                              // 导入外部数据...
                     shown = Children(Node(tree, Category(cloud), "导入到这里"));
                 },
                 import =>
@@ -535,9 +469,9 @@ namespace IxmeTra.Tests
             InMain(tree =>
             {
                 Select(tree, Root(tree, false));
-                Click(tree, "barButtonItem4");                                  // 新建项目分类
+                Press(tree, "barButtonItem4");                                  // 新建项目分类
                 Select(tree, Root(tree, false));
-                Click(tree, "barButtonItem4");
+                Press(tree, "barButtonItem4");
             },
             login =>
             {

@@ -8,7 +8,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
 using IxmeTra.Control;
-using IxmeTra.Print;
 using IxmeTra.Project;
 using Xunit;
 
@@ -20,7 +19,7 @@ namespace IxmeTra.Tests
     /// refusals of PrintPreviewer and RTFEditor2019.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class PrintTests : FormsTest, IDisposable
+    public class PrintTests : FormsTest
     {
         private readonly CloudServerFixture Server;
         private readonly int ProjectID;
@@ -29,23 +28,12 @@ namespace IxmeTra.Tests
         public PrintTests(CloudServerFixture server)
         {
             Server = server;
-            File.Delete(Application.StartupPath + "/Data/localcache.adb");
-            File.Delete(LocalConnection.DataBasePath);
-            SetProgram("Cloud", server.SignInNewAccount(out UserName));
-            SetProgram("Local", new LocalConnection());
-            SetProgram("ToExit", false);
-            SetProgram("Relogin", false);
+            UserName = SignInFresh(server);
             DAL._masteruser_CompanyInfoEdit company = DAL._masteruser_CompanyInfoEdit.Default();
             company.company = "安居装饰";
             company.address = "文三路1号";
             Cloud.CompanyInfoEdit(company.ToDataTable());
             ProjectID = ProjectAdd();
-        }
-
-        public void Dispose()
-        {
-            Cloud.Dispose();
-            Local.Dispose();
         }
 
         #region 工程与窗口
@@ -69,7 +57,7 @@ namespace IxmeTra.Tests
             int id = 0;
             InMain(false, main =>
             {
-                Field<BarItem>(main, "barButtonItem10").PerformClick();   // 新建云盘工程
+                Press(main, "barButtonItem10");   // 新建云盘工程
                 ProjectEditor editor = (ProjectEditor)main.ActiveMdiChild;
                 Type(editor, "projectname", "幸福家园");
                 Type(editor, "kehumingcheng", "张先生");
@@ -89,29 +77,18 @@ namespace IxmeTra.Tests
         /// <summary>The library's priced item into the grid's focused area through 新增此项到报价表, and its quantity typed.</summary>
         private static void Quote(Main main, ProjectEditor editor, string name, string quantity)
         {
-            PriceTreeList prices = Find<PriceTreeList>(main, "priceTreeList1");
-            TreeList library = Field<TreeList>(prices, "treeList1");
-            library.SetFocusedNode(library.GetNodeList().Single(n => n["name"].ToString() == name));
-            Field<BarItem>(prices, "barButtonItem1").PerformClick();
+            UsePrice(Find<PriceTreeList>(main, "priceTreeList1"), PriceTreeList.NodeKind.CloudPrice, name);
             Quantity(editor, name, quantity);
         }
 
         /// <summary>Opens Main as Program does (with the project open unless open is false), runs the job and closes it.</summary>
         private void InMain(bool open, Action<Main> job, params Action<Form>[] dialogs)
         {
-            Action<Form> onMain = form =>
+            InMain((Main main) =>
             {
-                Main main = (Main)form;
                 if (open) main.ProjectOpen(true, ProjectID);
                 job(main);
-                main.Close();
-            };
-            Run(() =>
-            {
-                Main main = new Main();
-                SetProgram("MainForm", main);
-                Application.Run(main);
-            }, new[] { onMain }.Concat(open ? new Action<Form>[] { editor => Assert.IsType<ProjectEditor>(editor) } : new Action<Form>[0]).Concat(dialogs).ToArray());
+            }, (open ? new Action<Form>[] { editor => Assert.IsType<ProjectEditor>(editor) } : new Action<Form>[0]).Concat(dialogs).ToArray());
         }
 
         /// <summary>Clicks the item of that caption in one of the 打印报表 menus.</summary>
@@ -133,14 +110,6 @@ namespace IxmeTra.Tests
         private static string Text(System.Windows.Forms.Control control)
         {
             return control is RichTextBox ? control.Text : string.Join("\n", control.Controls.Cast<System.Windows.Forms.Control>().Select(Text));
-        }
-
-        /// <summary>Clicks a bar item of a window, which must be shown there.</summary>
-        private static void Press(Form form, string item)
-        {
-            BarItem bar = Field<BarItem>(form, item);
-            Assert.True(bar.Visibility != BarItemVisibility.Never, bar.Caption + " is hidden");
-            bar.PerformClick();
         }
 
         /// <summary>Answers Mono's save dialog with that file name.</summary>
@@ -189,7 +158,7 @@ namespace IxmeTra.Tests
             {
                 ProjectEditor editor = (ProjectEditor)main.ActiveMdiChild;
                 Grid(editor).SetFocusedNode(Row(editor, "客厅"));
-                Field<BarItem>(Find<QuoteDetail>(editor, "quoteDetail1"), "barButtonItem31").PerformClick();   // 增加二级方位
+                Press(Find<QuoteDetail>(editor, "quoteDetail1"), "barButtonItem31");   // 增加二级方位
                 Quote(main, editor, "墙面乳胶漆", "5");
                 Quantity(editor, "客厅", "2");
                 Click(main.printPreviewer1.Menu2022_S1, "报价单");
@@ -248,12 +217,11 @@ namespace IxmeTra.Tests
             string[] menu = null;
             InMain(false, main =>
             {
-                Field<BarItem>(main, "barButtonItem40").PerformClick();
+                Press(main, "barButtonItem40");
                 menu = main.printPreviewer1.MenuUserRTF.LinksPersistInfo.Select(l => l.Item.Caption).ToArray();
             }, editor =>
             {
-                BarSubItem fields = Field<BarSubItem>(editor, "barSubItem1");
-                fields.LinksPersistInfo.Select(l => l.Item).Single(i => i.Caption == "插入工程名称").PerformClick();
+                Click(Field<BarSubItem>(editor, "barSubItem1"), "插入工程名称");
                 Press(editor, "barButtonItem9");   // 另存为
                 Press(editor, "barButtonItem7");   // 打开云盘模板
                 opened = editor.Text + "|" + Text(editor);
@@ -282,14 +250,9 @@ namespace IxmeTra.Tests
             Cloud.Dispose();
             SetProgram("Cloud", new CloudConnection());
             string prompt = null;
-            Run(() =>
+            RunMain(main =>
             {
-                Main main = new Main();
-                SetProgram("MainForm", main);
-                Application.Run(main);
-            }, main =>
-            {
-                Field<BarItem>(main, "barButtonItem11").PerformClick();   // 新建本机工程
+                Press(main, "barButtonItem11");   // 新建本机工程
                 Click(((Main)main).printPreviewer1.Menu2019_S1, "报价单");
             }, TwoAreas, editor => { }, login =>
             {
@@ -303,23 +266,7 @@ namespace IxmeTra.Tests
         [Fact]
         public void SubAccountWithoutTheCostPermissionIsRefusedCostReportsOnly()
         {
-            string name = "child" + Server.NewMobile();
-            Cloud.ChildUserAddnew(name, CloudServerFixture.Password);
-            DataTable masterUser, childUser;
-            Cloud.UserGet(out masterUser, out childUser);
-            DataRow child = childUser.AsEnumerable().Single(a => a["username"].ToString() == name);
-            DataTable permissions = DAL._childrenuser_ChildUserPermissionsEdit.DataTable();
-            DataRow row = permissions.Rows.Add();
-            foreach (DataColumn column in permissions.Columns.Cast<DataColumn>().Where(a => a.ColumnName.StartsWith("allow")))
-                row[column] = child[column.ColumnName];
-            row["ID"] = 0;
-            row["enable"] = true;
-            row["allowprintreport6"] = false;
-            Cloud.ChildUserPermissionsEdit(child["ID"].ToInt32(), permissions);
-            Cloud.Dispose();
-            CloudConnection childCloud = new CloudConnection();
-            childCloud.Login(name, CloudServerFixture.Password, "", 0, 0);
-            SetProgram("Cloud", childCloud);
+            SignInChildWithout(Server, "allowprintreport6");
 
             string text = null;
             InMain(true, main =>
@@ -359,7 +306,7 @@ namespace IxmeTra.Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), "ixmetra-print-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            InMain(false, main => Field<BarItem>(main, "barButtonItem40").PerformClick(), editor =>
+            InMain(false, main => Press(main, "barButtonItem40"), editor =>
             {
                 Press(editor, "barButtonItem3");    // 合同样本
                 Press(editor, "barButtonItem10");   // 导出RTF

@@ -3,7 +3,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using IxmeTra.Control;
@@ -19,43 +18,15 @@ namespace IxmeTra.Tests
     /// server stand-in and a fresh local store: ProjectEditor, copies, the recycle bin and .ljt files.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class ProjectTests : FormsTest, IDisposable
+    public class ProjectTests : FormsTest
     {
         public ProjectTests(CloudServerFixture server)
         {
-            File.Delete(Application.StartupPath + "/Data/localcache.adb");
-            File.Delete(LocalConnection.DataBasePath);
-            string user;
-            SetProgram("Cloud", server.SignInNewAccount(out user));
-            SetProgram("Local", new LocalConnection());
+            SignInFresh(server);
             SetProgram("ProjectFilePath", "");
         }
 
-        public void Dispose()
-        {
-            Cloud.Dispose();
-            Local.Dispose();
-        }
-
         #region Main
-        /// <summary>Opens Main as Program does, runs the job on it once it shows, then closes it.</summary>
-        private void InMain(Action<Main> job, params Action<Form>[] dialogs)
-        {
-            Action<Form> onMain = form =>
-            {
-                job((Main)form);
-                form.Close();
-            };
-            Run(() =>
-            {
-                Main main = new Main();
-                SetProgram("MainForm", main);
-                Application.Run(main);
-            }, new[] { onMain }.Concat(dialogs).ToArray());
-        }
-
-        private static void ClickItem(object owner, string item) { Field<BarItem>(owner, item).PerformClick(); }
-
         private static TreeList Library(Main main) { return Field<TreeList>(main, "treeList2"); }
 
         /// <summary>The library's project of that name, in the cloud or local list.</summary>
@@ -75,7 +46,7 @@ namespace IxmeTra.Tests
             TreeListNode node = Listed(main, cloud, name);
             Assert.NotNull(node);
             Library(main).SetFocusedNode(node);
-            ClickItem(main, item);
+            Press(main, item);
         }
         #endregion
 
@@ -124,15 +95,13 @@ namespace IxmeTra.Tests
             string[] totals = null;
             InMain(main =>
             {
-                ClickItem(main, cloud ? "barButtonItem10" : "barButtonItem11");
+                Press(main, cloud ? "barButtonItem10" : "barButtonItem11");
                 ProjectEditor editor = Editor(main);
                 Type(editor, "projectname", "王先生新房");
                 Type(editor, "shejishi", "张工");
                 // The category's two items into 客厅 through the price library's 新增此分类到报价表, as Main forwards it.
                 Grid(editor).SetFocusedNode(Row(editor, "客厅"));
-                TreeList library = Field<TreeList>(Find<PriceTreeList>(main, "priceTreeList1"), "treeList1");
-                library.SetFocusedNode(library.GetNodeList().First(n => n["name"].ToString() == "类别" && (PriceTreeList.NodeKind)n["kind"] == (cloud ? PriceTreeList.NodeKind.CloudCategory : PriceTreeList.NodeKind.LocalCategory)));
-                ClickItem(Find<PriceTreeList>(main, "priceTreeList1"), "barButtonItem1");
+                UsePrice(Find<PriceTreeList>(main, "priceTreeList1"), cloud ? PriceTreeList.NodeKind.CloudCategory : PriceTreeList.NodeKind.LocalCategory, "类别");
                 Quantity(editor, "墙面乳胶漆", "12.5");
                 Quantity(editor, "地面找平", "3");
                 totals = Totals(editor);
@@ -142,9 +111,9 @@ namespace IxmeTra.Tests
                 // A payment term, on its tab.
                 var tabs = Field<DevExpress.XtraTab.XtraTabControl>(editor, "xtraTabControl1");
                 tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(editor, "xtraTabPage4");
-                ClickItem(editor, "barButtonItem2");
+                Press(editor, "barButtonItem2");
                 Field<TreeList>(editor, "treeList2").FocusedNode["stage"] = "水电验收";
-                ClickItem(editor, "barButtonItem1");
+                Press(editor, "barButtonItem1");
                 Assert.False(editor.Modified);
                 Assert.EndsWith("王先生新房", editor.Text);
                 editor.Close();
@@ -219,16 +188,16 @@ namespace IxmeTra.Tests
         public void DeletedToTheRecycleBinRestoredThenPurged()
         {
             NewCloudProject("孙宅");
-            Action<Form> restore = recycle => { ClickItem(recycle, "barButtonItem1"); ClickItem(recycle, "barButtonItem4"); recycle.Close(); };
-            Action<Form> purge = recycle => { ClickItem(recycle, "barButtonItem1"); ClickItem(recycle, "barButtonItem6"); recycle.Close(); };
+            Action<Form> restore = recycle => { Press(recycle, "barButtonItem1"); Press(recycle, "barButtonItem4"); recycle.Close(); };
+            Action<Form> purge = recycle => { Press(recycle, "barButtonItem1"); Press(recycle, "barButtonItem6"); recycle.Close(); };
             InMain(main =>
             {
                 ClickOn(main, true, "孙宅", "barButtonItem14");
                 Assert.Null(Listed(main, true, "孙宅"));
-                ClickItem(main, "barButtonItem19");
+                Press(main, "barButtonItem19");
                 Assert.NotNull(Listed(main, true, "孙宅"));
                 ClickOn(main, true, "孙宅", "barButtonItem14");
-                ClickItem(main, "barButtonItem19");
+                Press(main, "barButtonItem19");
             }, restore, purge);
             DataTable all;
             Cloud.ProjectLibGet(out all);
@@ -269,11 +238,7 @@ namespace IxmeTra.Tests
             try
             {
                 // Main shows, then the project's window opens in it.
-                Run(() =>
-                {
-                    SetProgram("MainForm", new Main());
-                    Application.Run((Main)ProgramField("MainForm"));
-                }, main => { }, editor =>
+                RunMain(main => { }, editor =>
                 {
                     Assert.Equal("吴宅", Find<Control>(editor, "projectname").Text);
                     Assert.NotNull(Listed((Main)editor.MdiParent, false, "吴宅"));

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -19,11 +18,9 @@ namespace IxmeTra.Tests
     /// message boxes are answered and their text kept in Messages.
     /// </summary>
     [Collection(CloudServerFixture.Collection)]
-    public class StartTests : FormsTest, IDisposable
+    public class StartTests : FormsTest
     {
         private const string Password = CloudServerFixture.Password;
-        private static string LocalCachePath { get { return Application.StartupPath + "/Data/localcache.adb"; } }
-
         private readonly CloudServerFixture Server;
 
         public StartTests(CloudServerFixture server)
@@ -35,12 +32,6 @@ namespace IxmeTra.Tests
             SetProgram("Local", new LocalConnection());
             SetProgram("ToExit", false);
             SetProgram("Relogin", false);
-        }
-
-        public void Dispose()
-        {
-            Cloud.Dispose();
-            Local.Dispose();
         }
 
         #region Forms
@@ -197,7 +188,7 @@ namespace IxmeTra.Tests
                 {
                     mainSignedIn = Cloud.Logined;
                     // 系统 > 重新登录
-                    ((DevExpress.XtraBars.BarItem)main.GetType().GetField("barButtonItem1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+                    Press(main, "barButtonItem1");
                 },
                 welcome =>
                 {
