@@ -87,15 +87,17 @@ namespace IxmeTra.Control
                 // 没有名称的行不是可用的参数（旧版本升级的项目文件带有一个这样的空行）
                 foreach (DataRow Row in Table.AsEnumerable().Where(a => a["itemname"].ToString().Trim() != ""))
                 {
-                    var Node = treeList1.Nodes.Add();
-                    Node["itemname"] = Row["itemname"].ToString();
-                    Node["itemvalue"] = ExObject.ToDecimal(Row["itemvalue"]);
-                    Node["formula"] = Row["formula"].ToString();
-                    Node["remark"] = Row["remark"].ToString();
-                    Node["allowdelete"] = Row["allowdelete"] == DBNull.Value || Convert.ToBoolean(Row["allowdelete"]);
-                    Node["allowedit"] = Row["allowedit"] == DBNull.Value || Convert.ToBoolean(Row["allowedit"]);
-                    Node["itemnamebak"] = Row["itemname"].ToString();
-                    Node["data"] = Row["data"] == DBNull.Value ? null : (byte[])Row["data"];
+                    new DAL._projectformulatabletemplate_ProjectGetByID
+                    {
+                        itemname = Row["itemname"].ToString(),
+                        itemvalue = ExObject.ToDecimal(Row["itemvalue"]),
+                        formula = Row["formula"].ToString(),
+                        remark = Row["remark"].ToString(),
+                        allowdelete = Row["allowdelete"] == DBNull.Value || Convert.ToBoolean(Row["allowdelete"]),
+                        allowedit = Row["allowedit"] == DBNull.Value || Convert.ToBoolean(Row["allowedit"]),
+                        itemnamebak = Row["itemname"].ToString(),
+                        data = Row["data"] == DBNull.Value ? null : (byte[])Row["data"]
+                    }.ToTreeListNode(treeList1.Nodes.Add());
                 }
             }
             treeList1.EndUpdate();
@@ -164,16 +166,18 @@ namespace IxmeTra.Control
             int i = 1;
             while (FindParam(Prefix + i) != null) i++;
             string Name = Prefix + i;
-            var Node = treeList1.Nodes.Add();
-            Node["itemname"] = Name;
-            Node["itemvalue"] = Value;
-            Node["formula"] = Formula ?? "";
-            Node["remark"] = Note ?? "";
-            Node["allowdelete"] = AllowDelete;
-            Node["allowedit"] = AllowEdit;
-            Node["itemnamebak"] = Name;
-            Node["data"] = Data;
-            if (Node["formula"].ToString() != "") Recalc();
+            new DAL._projectformulatabletemplate_ProjectGetByID
+            {
+                itemname = Name,
+                itemvalue = Value,
+                formula = Formula ?? "",
+                remark = Note ?? "",
+                allowdelete = AllowDelete,
+                allowedit = AllowEdit,
+                itemnamebak = Name,
+                data = Data
+            }.ToTreeListNode(treeList1.Nodes.Add());
+            if (!string.IsNullOrEmpty(Formula)) Recalc();
             return Name;
         }
 
