@@ -250,7 +250,23 @@ namespace IxmeTra.Control
         /// </summary>
         static string FormulaRename(string Formula, string OldName, string NewName)
         {
-            return Regex.Replace(Formula ?? "", @"(?<=^|[\s+\-*/()（）])" + Regex.Escape(OldName) + @"(?=$|[\s+\-*/()（）])", NewName.Replace("$", "$$"));
+            return Regex.Replace(Formula ?? "", NamePattern(OldName), NewName.Replace("$", "$$"));
+        }
+
+        /// <summary>
+        /// 公式是否引用了该参数
+        /// </summary>
+        static bool FormulaRefers(string Formula, string Name)
+        {
+            return Regex.IsMatch(Formula ?? "", NamePattern(Name));
+        }
+
+        /// <summary>
+        /// 公式中的参数名：前后为公式的开头结尾、空白、运算符或括号
+        /// </summary>
+        static string NamePattern(string Name)
+        {
+            return @"(?<=^|[\s+\-*/()（）])" + Regex.Escape(Name) + @"(?=$|[\s+\-*/()（）])";
         }
         #endregion
 
@@ -390,7 +406,7 @@ namespace IxmeTra.Control
             string Message = null;
             if (!(bool)Node["allowdelete"]) Message = "该参数不允许删除。";
             else if (Referenteds(Name).Length > 0) Message = "参数“" + Name + "”已被施工项目的数量引用，不能删除。";
-            else if (treeList1.Nodes.Any(a => a != Node && FormulaRename(a["formula"].ToString(), Name, "\u0001").Contains("\u0001")))
+            else if (treeList1.Nodes.Any(a => a != Node && FormulaRefers(a["formula"].ToString(), Name)))
                 Message = "参数“" + Name + "”已被其他参数的公式引用，不能删除。";
             if (Message != null)
             {
