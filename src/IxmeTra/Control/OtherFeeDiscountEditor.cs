@@ -38,16 +38,26 @@ namespace IxmeTra.Control
             Tax = ReduceTotal;
             DiscountWithTax = DirectTotal + AddTotal + ReduceTotal;
             Subtotal = 0;
-            string Mode = Setting.Mode ?? "";
-            int b = Array.FindIndex(Bases, a => Mode.StartsWith("折扣" + a));
-            int r = b < 0 ? -1 : Array.IndexOf(Roundings, Mode.Substring(("折扣" + Bases[b]).Length));
-            if (r < 0) return 0;
+            int b, r;
+            ModeParse(Setting.Mode, out b, out r);
+            if (b < 0 || r < 0) return 0;
             Subtotal = b == 0 ? DirectTotal + AddTotal : b == 1 ? DirectTotal + AddTotal + ReduceTotal : DirectTotal;
             decimal Discounted = Subtotal * Setting.Rate / 10;
             if (RoundingUnits[r] != 0) Discounted = Math.Floor(Discounted / RoundingUnits[r]) * RoundingUnits[r];
             decimal Discount = Discounted - Subtotal;
             DiscountWithTax += Discount;
             return Discount;
+        }
+
+        /// <summary>
+        /// 计算方式中的折扣基数及取整方式（在Bases、Roundings中的位置，不能识别时为-1）
+        /// </summary>
+        static void ModeParse(string Mode, out int BaseIndex, out int RoundingIndex)
+        {
+            Mode = Mode ?? "";
+            BaseIndex = Array.FindIndex(Bases, a => Mode.StartsWith("折扣" + a));
+            // 折扣基数都是三个字，取整方式从“折扣”后第四个字起
+            RoundingIndex = Array.IndexOf(Roundings, Mode.Substring(Math.Min(Mode.Length, 5)));
         }
         #endregion
 
@@ -83,9 +93,10 @@ namespace IxmeTra.Control
                 f.AddTotal = Fees;
                 f.ReduceTotal = Tax;
                 f.labelControl5.Text = "工程直接费用总额：" + DirectTotal.ToString("#,##0.00") + " 元，附加费用：" + Fees.ToString("#,##0.00") + " 元，税费：" + Tax.ToString("#,##0.00") + " 元";
-                string Mode = Current.Mode ?? "";
-                f.comboBox1.SelectedIndex = Math.Max(0, Array.FindIndex(Bases, a => Mode.StartsWith("折扣" + a)));
-                f.comboBox2.SelectedIndex = Math.Max(0, Array.IndexOf(Roundings, Mode.Substring(Math.Min(Mode.Length, 5))));
+                int b, r;
+                ModeParse(Current.Mode, out b, out r);
+                f.comboBox1.SelectedIndex = Math.Max(0, b);
+                f.comboBox2.SelectedIndex = Math.Max(0, r);
                 f.spinEdit1.Value = Current.Rate;
                 f.ShowResult();
                 if (f.ShowDialog() == DialogResult.OK)
