@@ -49,7 +49,7 @@ namespace IxmeTra.Control
                 }
                 if (f.ShowDialog() == DialogResult.OK)
                 {
-                    AreaNames = f.checkedListBox1.CheckedItems.Cast<string>().ToArray();
+                    AreaNames = f.CheckedNames;
                     return true;
                 }
             }
