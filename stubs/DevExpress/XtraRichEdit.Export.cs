@@ -65,7 +65,7 @@ namespace DevExpress.XtraRichEdit
             using (PdfDocument pdf = new PdfDocument())
             {
                 double margin = 72, lineHeight = 16;
-                List<string> lines = null;
+                List<string> lines = null, head = null, foot = null;
                 int next = 0;
                 do
                 {
@@ -74,11 +74,14 @@ namespace DevExpress.XtraRichEdit
                     using (XGraphics g = XGraphics.FromPdfPage(page))
                     {
                         double width = page.Width.Point - 2 * margin;
-                        if (lines == null) lines = Wrap(g, font, body, width);
-                        List<string> head = Wrap(g, font, header, width);
+                        if (lines == null)
+                        {
+                            lines = Wrap(g, font, body, width);
+                            head = Wrap(g, font, header, width);
+                            foot = Wrap(g, font, footer, width);
+                        }
                         for (int i = 0; i < head.Count; i++)
                             g.DrawString(head[i], font, XBrushes.Black, new XPoint(margin, margin / 2 + lineHeight * i));
-                        List<string> foot = Wrap(g, font, footer, width);
                         for (int i = 0; i < foot.Count; i++)
                             g.DrawString(foot[i], font, XBrushes.Black, new XPoint(margin, page.Height.Point - margin / 2 - lineHeight * (foot.Count - 1 - i)));
                         for (double y = margin + lineHeight; next < lines.Count && y < page.Height.Point - margin; y += lineHeight)
