@@ -106,8 +106,7 @@ namespace DevExpress.XtraRichEdit
         {
             if (loading > 0) return;
             Modified = true;
-            EventHandler handler = ContentChanged;
-            if (handler != null) handler(this, EventArgs.Empty);
+            Raise(ContentChanged);
         }
 
         public void BeginUpdate() { SuspendLayout(); }
