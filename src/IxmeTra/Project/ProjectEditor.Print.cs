@@ -11,29 +11,11 @@ namespace IxmeTra.Project
         /// </summary>
         public void PrintData2022(out DataTable Project, out DataTable Detail, out DataTable OtherFee, out DataTable Funds, out DataTable PaymentTerm)
         {
-            PrintData(out Project, out Detail, out OtherFee, out Funds, out PaymentTerm);
-        }
-
-        /// <summary>
-        /// 2019版报表的数据：与2022版相同
-        /// </summary>
-        public void PrintData2019(out DataTable Project, out DataTable Detail, out DataTable OtherFee, out DataTable Funds, out DataTable PaymentTerm)
-        {
-            PrintData(out Project, out Detail, out OtherFee, out Funds, out PaymentTerm);
-        }
-
-        /// <summary>
-        /// 2017版报表的数据：报价明细和工程资料
-        /// </summary>
-        public void PrintData2017(out DataTable Detail, out DataTable Project)
-        {
-            DataTable OtherFee, Funds, PaymentTerm;
-            PrintData(out Project, out Detail, out OtherFee, out Funds, out PaymentTerm);
-        }
-
-        private void PrintData(out DataTable Project, out DataTable Detail, out DataTable OtherFee, out DataTable Funds, out DataTable PaymentTerm)
-        {
-            PrintSource(out Project, out Detail, out Funds, out PaymentTerm);
+            // 打印用的数据（副本）：工程信息、报价明细、收支明细和付款方式
+            Project = ProjectDataGet().Copy();
+            Detail = quoteDetail1.ExportToDataTable();
+            Funds = FundsInOutTable.Copy();
+            PaymentTerm = PaymentTermTable.Copy();
             // 每行所在的一级施工单元（二级施工单元的行也归它，数量不为1时名称后注明）及其金额（表格中已含二级施工单元并乘以施工单元的数量）：报表按它分组，小计即此金额
             Detail.Columns.Add("areaname", typeof(string));
             Detail.Columns.Add("areatotal", typeof(decimal));
@@ -64,22 +46,28 @@ namespace IxmeTra.Project
         }
 
         /// <summary>
+        /// 2019版报表的数据：与2022版相同
+        /// </summary>
+        public void PrintData2019(out DataTable Project, out DataTable Detail, out DataTable OtherFee, out DataTable Funds, out DataTable PaymentTerm)
+        {
+            PrintData2022(out Project, out Detail, out OtherFee, out Funds, out PaymentTerm);
+        }
+
+        /// <summary>
+        /// 2017版报表的数据：报价明细和工程资料
+        /// </summary>
+        public void PrintData2017(out DataTable Detail, out DataTable Project)
+        {
+            DataTable OtherFee, Funds, PaymentTerm;
+            PrintData2022(out Project, out Detail, out OtherFee, out Funds, out PaymentTerm);
+        }
+
+        /// <summary>
         /// 行号（tableindex、parentid），总计、工程直接费等没有行号的为0
         /// </summary>
         private static int Index(object Value)
         {
             return Value == null || Value == System.DBNull.Value ? 0 : ExObject.ToInt32(Value);
-        }
-
-        /// <summary>
-        /// 打印用的数据（副本）：工程信息、报价明细、收支明细和付款方式
-        /// </summary>
-        private void PrintSource(out DataTable Project, out DataTable Detail, out DataTable Funds, out DataTable PaymentTerm)
-        {
-            Project = ProjectDataGet().Copy();
-            Detail = quoteDetail1.ExportToDataTable();
-            Funds = FundsInOutTable.Copy();
-            PaymentTerm = PaymentTermTable.Copy();
         }
         #endregion
     }
