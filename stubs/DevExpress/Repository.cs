@@ -41,10 +41,7 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>The text a cell shows for the value (DisplayFormat when set).</summary>
         public virtual string GetDisplayText(object value)
         {
-            if (value == null || value is DBNull) return "";
-            if (DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(DisplayFormat.FormatString))
-                return DisplayFormat.GetDisplayText(value);
-            return value.ToString();
+            return DisplayFormat.GetDisplayText(value);
         }
 
         /// <summary>The control that edits a cell, loaded with the cell's value.</summary>
@@ -280,17 +277,9 @@ namespace DevExpress.XtraEditors.Repository
             if (text != null && text.MaxLength > 0) box.MaxLength = text.MaxLength;
             if (memo) { box.ScrollBars = ScrollBars.Vertical; box.AcceptsReturn = true; }
             ApplyAppearance(box);
-            box.Text = EditText(item, value);
+            box.Text = item.EditFormat.GetDisplayText(value);
             box.TextChanged += (s, e) => OnValueChanged();
             Control = box;
-        }
-
-        internal static string EditText(RepositoryItem item, object value)
-        {
-            if (value == null || value is DBNull) return "";
-            if (item.EditFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(item.EditFormat.FormatString))
-                return item.EditFormat.GetDisplayText(value);
-            return value.ToString();
         }
 
         public override bool UsesUpDown { get { return memo; } }
@@ -309,7 +298,7 @@ namespace DevExpress.XtraEditors.Repository
             this.increment = increment; this.allowNull = allowNull;
             box = new TextBox { BorderStyle = BorderStyle.None, AutoSize = false, TextAlign = HorizontalAlignment.Right };
             ApplyAppearance(box);
-            box.Text = TextInplaceEditor.EditText(item, value);
+            box.Text = item.EditFormat.GetDisplayText(value);
             box.TextChanged += (s, e) => OnValueChanged();
             box.KeyDown += Box_KeyDown;
             Control = box;
@@ -327,7 +316,7 @@ namespace DevExpress.XtraEditors.Repository
             if (increment == 0m || box.ReadOnly || (e.KeyCode != Keys.Up && e.KeyCode != Keys.Down)) return;
             decimal v = Number ?? 0m;
             v += e.KeyCode == Keys.Up ? increment : -increment;
-            box.Text = TextInplaceEditor.EditText(Item, v);
+            box.Text = Item.EditFormat.GetDisplayText(v);
             box.SelectionStart = box.Text.Length;
             e.Handled = true;
         }
@@ -367,7 +356,7 @@ namespace DevExpress.XtraEditors.Repository
             box.DropDownStyle = item.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             foreach (object o in item.Items) box.Items.Add(o);
             ApplyAppearance(box);
-            string text = TextInplaceEditor.EditText(item, value);
+            string text = item.EditFormat.GetDisplayText(value);
             if (box.DropDownStyle == ComboBoxStyle.DropDownList) box.SelectedIndex = box.FindStringExact(text);
             else box.Text = text;
             box.TextChanged += (s, e) => OnValueChanged();
@@ -392,7 +381,7 @@ namespace DevExpress.XtraEditors.Repository
             box.ReadOnly = item.TextEditStyle == TextEditStyles.DisableTextEditor;
             box.Visible = item.TextEditStyle != TextEditStyles.HideTextEditor;
             ApplyAppearance(box);
-            box.Text = TextInplaceEditor.EditText(item, value);
+            box.Text = item.EditFormat.GetDisplayText(value);
             box.TextChanged += (s, e) => OnValueChanged();
             panel.BackColor = box.BackColor;
             foreach (EditorButton b in item.Buttons.Where(a => a.Visible).Reverse())

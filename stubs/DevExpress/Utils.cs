@@ -144,10 +144,14 @@ namespace DevExpress.Utils
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
 
+        /// <summary>Whether a format is given (a FormatType and a format string).</summary>
+        internal bool IsSet { get { return FormatType != FormatType.None && !string.IsNullOrEmpty(FormatString); } }
+
+        /// <summary>The value's text in the format where one is given, else its plain text ("" for null).</summary>
         public string GetDisplayText(object value)
         {
             if (value == null || value is DBNull) return "";
-            if (string.IsNullOrEmpty(FormatString) || FormatType == FormatType.None) return value.ToString();
+            if (!IsSet) return value.ToString();
             try
             {
                 IFormattable f = value as IFormattable;

@@ -591,11 +591,9 @@ namespace DevExpress.XtraTreeList
         {
             object value = node[column.FieldName];
             RepositoryItem item = column.ColumnEdit;
-            if (item != null && item.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(item.DisplayFormat.FormatString))
-                return item.GetDisplayText(value);
-            if (column.Format.FormatType != FormatType.None && !string.IsNullOrEmpty(column.Format.FormatString))
-                return column.Format.GetDisplayText(value);
-            return item != null ? item.GetDisplayText(value) : value == null || value is DBNull ? "" : value.ToString();
+            if (item != null && item.DisplayFormat.IsSet) return item.GetDisplayText(value);
+            if (column.Format.IsSet || item == null) return column.Format.GetDisplayText(value);
+            return item.GetDisplayText(value);
         }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Invalidate(); }
