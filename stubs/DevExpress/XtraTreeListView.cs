@@ -369,7 +369,6 @@ namespace DevExpress.XtraTreeList
                 else if (!p.Check.IsEmpty && p.Check.Contains(local)) hi.HitInfoType = HitInfoType.NodeCheckBox;
                 else if (!p.StateImage.IsEmpty && local.X >= p.StateImage.X && local.X < p.StateImage.Right) hi.HitInfoType = HitInfoType.StateImage;
                 else if (!p.SelectImage.IsEmpty && local.X >= p.SelectImage.X && local.X < p.SelectImage.Right) hi.HitInfoType = HitInfoType.SelectImage;
-                else if (pt.X < Math.Min(l.X + l.Width, p.TextX) && p.Check.IsEmpty && p.StateImage.IsEmpty && p.SelectImage.IsEmpty) hi.HitInfoType = HitInfoType.RowIndent;
                 else if (pt.X < p.TextX) hi.HitInfoType = HitInfoType.RowIndent;
             }
             return hi;
