@@ -495,7 +495,6 @@ namespace DevExpress.XtraBars
         internal void Rebuild()
         {
             if (initCount > 0) return;
-            foreach (Bar bar in Bars) bar.RemoveStrip();
             foreach (Bar bar in Bars.OrderBy(b => b.DockRow).ThenBy(b => b.DockCol)) bar.Build();
             foreach (BarDockControl dock in DockControls) dock.UpdateSize();
         }
