@@ -169,7 +169,6 @@ namespace DevExpress.Utils
 
     public class KeyShortcut
     {
-        public KeyShortcut() : this(Keys.None) { }
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; private set; }
     }
@@ -190,13 +189,12 @@ namespace DevExpress.Utils
 
     public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
     {
-        public ToolTipControllerGetActiveObjectInfoEventArgs(Control control, object selectedObject, ToolTipControlInfo info, Point controlMousePosition)
+        public ToolTipControllerGetActiveObjectInfoEventArgs(Control control, ToolTipControlInfo info, Point controlMousePosition)
         {
-            SelectedControl = control; SelectedObject = selectedObject; Info = info; ControlMousePosition = controlMousePosition;
+            SelectedControl = control; Info = info; ControlMousePosition = controlMousePosition;
         }
 
         public Control SelectedControl { get; private set; }
-        public object SelectedObject { get; set; }
         public ToolTipControlInfo Info { get; set; }
         public Point ControlMousePosition { get; private set; }
     }
@@ -276,7 +274,7 @@ namespace DevExpress.Utils
             timer.Stop();
             Control control = hoverControl;
             if (control == null || control.IsDisposed) return;
-            ToolTipControllerGetActiveObjectInfoEventArgs args = new ToolTipControllerGetActiveObjectInfoEventArgs(control, null, null, hoverPoint);
+            ToolTipControllerGetActiveObjectInfoEventArgs args = new ToolTipControllerGetActiveObjectInfoEventArgs(control, null, hoverPoint);
             ToolTipControllerGetActiveObjectInfoEventHandler handler = GetActiveObjectInfo;
             if (handler != null) handler(this, args);
             ToolTipControlInfo info = args.Info;
@@ -323,7 +321,6 @@ namespace DevExpress.LookAndFeel
 
         public string SkinName { get; set; } = "DevExpress Style";
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
 
         public void SetSkinStyle(string skinName) { SkinName = skinName; }
     }

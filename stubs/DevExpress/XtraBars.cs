@@ -303,7 +303,6 @@ namespace DevExpress.XtraBars
         public bool MultiLine { get; set; }
         public bool UseWholeRow { get; set; }
         public bool RotateWhenVertical { get; set; } = true;
-        public bool DrawSizeGrip { get; set; }
     }
 
     public class BarAppearances
@@ -362,11 +361,9 @@ namespace DevExpress.XtraBars
             BarDockControl host = dockStyle == BarDockStyle.Standalone ? standalone : Manager.FindDockControl(dockStyle);
             if (host == null) return;
             bool statusBar = Manager.StatusBar == this;
-            ToolStrip strip = statusBar ? new StatusStrip() : Manager.MainMenu == this ? new MenuStrip() : new ToolStrip();
+            ToolStrip strip = statusBar ? new StatusStrip { SizingGrip = false } : Manager.MainMenu == this ? new MenuStrip() : new ToolStrip();
             strip.GripStyle = ToolStripGripStyle.Hidden;
             strip.CanOverflow = !OptionsBar.MultiLine;
-            StatusStrip status = strip as StatusStrip;
-            if (status != null) status.SizingGrip = OptionsBar.DrawSizeGrip;
             if (host.Vertical)
             {
                 strip.Dock = System.Windows.Forms.DockStyle.Left;
