@@ -52,10 +52,8 @@ namespace DevExpress.XtraEditors.Controls
 
     public class BaseContainerValidateEditorEventArgs : EventArgs
     {
-        public BaseContainerValidateEditorEventArgs(object value) { Value = value; Valid = true; }
+        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
         public object Value { get; set; }
-        public bool Valid { get; set; }
-        public string ErrorText { get; set; }
     }
 
     public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);

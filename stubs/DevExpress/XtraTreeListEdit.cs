@@ -104,19 +104,7 @@ namespace DevExpress.XtraTreeList
                 TreeListNode node = editingNode;
                 TreeListColumn column = editingColumn;
                 bool modified = editorModified;
-                object value = modified ? editor.Value : null;
-                if (modified)
-                {
-                    BaseContainerValidateEditorEventArgs validating = new BaseContainerValidateEditorEventArgs(value);
-                    BaseContainerValidateEditorEventHandler handler = ValidatingEditor;
-                    if (handler != null) handler(this, validating);
-                    if (!validating.Valid)
-                    {
-                        if (!string.IsNullOrEmpty(validating.ErrorText)) MessageBox.Show(validating.ErrorText);
-                        return;
-                    }
-                    value = validating.Value;
-                }
+                object value = modified ? ValidateValue(editor.Value) : null;
                 RemoveEditor();
                 if (modified && node.TreeList == this) CommitCellValue(node, column, value);
             }
@@ -164,11 +152,18 @@ namespace DevExpress.XtraTreeList
             object value = item.Toggle(node[column.FieldName]);
             CellValueChangedEventHandler changing = CellValueChanging;
             if (changing != null) changing(this, new CellValueChangedEventArgs(node, column, value));
+            value = ValidateValue(value);
+            if (node.TreeList != this) return;
+            CommitCellValue(node, column, value);
+        }
+
+        /// <summary>Raises ValidatingEditor; a handler may rewrite the value.</summary>
+        private object ValidateValue(object value)
+        {
             BaseContainerValidateEditorEventArgs validating = new BaseContainerValidateEditorEventArgs(value);
             BaseContainerValidateEditorEventHandler handler = ValidatingEditor;
             if (handler != null) handler(this, validating);
-            if (!validating.Valid || node.TreeList != this) return;
-            CommitCellValue(node, column, validating.Value);
+            return validating.Value;
         }
 
         private void Editor_ValueChanged(object sender, EventArgs e)
