@@ -43,11 +43,10 @@ namespace IxmeTra.Tests
         /// </summary>
         private int ProjectAdd()
         {
-            DataTable setting, fees = DAL._masteruser_DefaultSettingEdit.DataTable();
+            DataTable setting;
             Cloud.DefaultSettingGet(out setting);
-            DataRow row = fees.Rows.Add();
-            foreach (DataColumn column in fees.Columns)
-                row[column] = setting.Columns.Contains(column.ColumnName) ? setting.Rows[0][column.ColumnName] : 0;
+            DataTable fees = CloudConnectionTests.RowFrom(DAL._masteruser_DefaultSettingEdit.DataTable(), setting.Rows[0]);
+            DataRow row = fees.Rows[0];
             row["feemanagebase"] = "工程直接费用总额";
             row["feemanagerate"] = 10m;
             row["feetaxbase"] = "工程不含税总额";
