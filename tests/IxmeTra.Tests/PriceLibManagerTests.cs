@@ -71,17 +71,6 @@ namespace IxmeTra.Tests
             Grid(manager).SetFocusedNode(Row(manager, names.Last()));
         }
 
-        /// <summary>Chooses a category in the category selector and confirms.</summary>
-        private static Action<Form> Choose(NodeKind kind, string category)
-        {
-            return selector =>
-            {
-                PriceTreeList choices = Find<PriceTreeList>(selector, "priceTreeList1");
-                T.Select(choices, T.Node(choices, kind, category));
-                Click(selector, "simpleButton1");
-            };
-        }
-
         /// <summary>The default formulas of the account: 主材费用 and 单价 derived from the costs.</summary>
         private static void DefaultFormulas()
         {
@@ -211,7 +200,7 @@ namespace IxmeTra.Tests
                 shownC = Shown(manager);
             },
             tree => inMain = T.Children(T.Node(tree, NodeKind.CloudCategory, "乙")),
-            Choose(NodeKind.CloudCategory, "乙"), Choose(NodeKind.LocalCategory, "丙"), Choose(NodeKind.LocalCategory, "丙"), Choose(NodeKind.CloudCategory, "乙"));
+            T.Choose(NodeKind.CloudCategory, "乙"), T.Choose(NodeKind.LocalCategory, "丙"), T.Choose(NodeKind.LocalCategory, "丙"), T.Choose(NodeKind.CloudCategory, "乙"));
 
             Assert.Equal(new[] { "一", "三" }, shownA);
             Assert.Equal(new[] { "二" }, shownC);

@@ -74,6 +74,17 @@ namespace IxmeTra.Tests
             return node.Nodes.Cast<TreeListNode>().Select(n => n["name"].ToString()).ToArray();
         }
 
+        /// <summary>Chooses a category in the category selector and confirms.</summary>
+        internal static Action<Form> Choose(NodeKind kind, string category)
+        {
+            return selector =>
+            {
+                PriceTreeList choices = Find<PriceTreeList>(selector, "priceTreeList1");
+                Select(choices, Node(choices, kind, category));
+                Click(selector, "simpleButton1");
+            };
+        }
+
         internal static NodeKind Category(bool cloud) { return cloud ? NodeKind.CloudCategory : NodeKind.LocalCategory; }
         private static NodeKind Price(bool cloud) { return cloud ? NodeKind.CloudPrice : NodeKind.LocalPrice; }
         #endregion
@@ -436,12 +447,7 @@ namespace IxmeTra.Tests
                     Assert.EndsWith("\\导入到这里", category.Text);
                     Click(import, "simpleButton1");                             // 导入
                 },
-                selector =>
-                {
-                    PriceTreeList choices = Find<PriceTreeList>(selector, "priceTreeList1");
-                    Select(choices, Node(choices, Category(cloud), "导入到这里"));
-                    Click(selector, "simpleButton1");
-                });
+                Choose(Category(cloud), "导入到这里"));
             }
             finally
             {
