@@ -88,11 +88,11 @@ namespace IxmeTra.Tests
         public void LoadAddAndSave(bool cloud)
         {
             DefaultFormulas();
-            int a = T.NewCategory(cloud, 0, "甲");
-            int b = T.NewCategory(cloud, 0, "乙");
-            T.NewPrice(cloud, a, "一");
-            T.NewPrice(cloud, a, "二");
-            T.NewPrice(cloud, b, "三");
+            int a = NewCategory(cloud, 0, "甲");
+            int b = NewCategory(cloud, 0, "乙");
+            NewPrice(cloud, a, "一");
+            NewPrice(cloud, a, "二");
+            NewPrice(cloud, b, "三");
             string[] shownA = null, shownB = null, inMain = null;
             InManager(manager =>
             {
@@ -124,7 +124,7 @@ namespace IxmeTra.Tests
         public void TypingOverAFormulaClearsItAndTheFormulaEditorSetsOne()
         {
             DefaultFormulas();
-            T.NewCategory(true, 0, "甲");
+            NewCategory(true, 0, "甲");
             decimal[] typed = null;
             InManager(manager =>
             {
@@ -157,9 +157,9 @@ namespace IxmeTra.Tests
         public void ApplyDefaultFormulasToTheTickedItems()
         {
             DefaultFormulas();
-            int a = T.NewCategory(true, 0, "甲");
-            T.NewPrice(true, a, "一");
-            T.NewPrice(true, a, "二");
+            int a = NewCategory(true, 0, "甲");
+            NewPrice(true, a, "一");
+            NewPrice(true, a, "二");
             InManager(manager =>
             {
                 Open(manager, NodeKind.CloudCategory, "甲");
@@ -177,12 +177,12 @@ namespace IxmeTra.Tests
         [Fact]
         public void CopyAndMoveTickedItemsWithinAndAcrossLibraries()
         {
-            int a = T.NewCategory(true, 0, "甲");
-            T.NewCategory(true, 0, "乙");
-            T.NewCategory(false, 0, "丙");
-            T.NewPrice(true, a, "一");
-            T.NewPrice(true, a, "二");
-            T.NewPrice(true, a, "三");
+            int a = NewCategory(true, 0, "甲");
+            NewCategory(true, 0, "乙");
+            NewCategory(false, 0, "丙");
+            NewPrice(true, a, "一");
+            NewPrice(true, a, "二");
+            NewPrice(true, a, "三");
             string[] shownA = null, shownC = null, inMain = null;
             InManager(manager =>
             {
@@ -215,8 +215,8 @@ namespace IxmeTra.Tests
         [InlineData(false)]
         public void MoveToTopBottomUpAndDown(bool cloud)
         {
-            int a = T.NewCategory(cloud, 0, "甲");
-            foreach (string name in new[] { "一", "二", "三", "四", "五" }) T.NewPrice(cloud, a, name);
+            int a = NewCategory(cloud, 0, "甲");
+            foreach (string name in new[] { "一", "二", "三", "四", "五" }) NewPrice(cloud, a, name);
             string[] shown = null;
             InManager(manager =>
             {
@@ -241,8 +241,8 @@ namespace IxmeTra.Tests
         [Fact]
         public void DeleteTickedWithUndoAndRedo()
         {
-            int a = T.NewCategory(false, 0, "甲");
-            foreach (string name in new[] { "一", "二", "三" }) T.NewPrice(false, a, name);
+            int a = NewCategory(false, 0, "甲");
+            foreach (string name in new[] { "一", "二", "三" }) NewPrice(false, a, name);
             var shown = new List<string[]>();
             InManager(manager =>
             {
@@ -265,8 +265,8 @@ namespace IxmeTra.Tests
         [Fact]
         public void BatchEdit()
         {
-            int a = T.NewCategory(true, 0, "甲");
-            foreach (string name in new[] { "一", "二", "三" }) T.NewPrice(true, a, name);
+            int a = NewCategory(true, 0, "甲");
+            foreach (string name in new[] { "一", "二", "三" }) NewPrice(true, a, name);
             InManager(manager =>
             {
                 Open(manager, NodeKind.CloudCategory, "甲");
@@ -300,8 +300,8 @@ namespace IxmeTra.Tests
         [Fact]
         public void TextReplace()
         {
-            int a = T.NewCategory(true, 0, "甲");
-            foreach (string name in new[] { "墙面乳胶漆", "顶面乳胶漆", "地砖" }) T.NewPrice(true, a, name);
+            int a = NewCategory(true, 0, "甲");
+            foreach (string name in new[] { "墙面乳胶漆", "顶面乳胶漆", "地砖" }) NewPrice(true, a, name);
             string field = null;
             InManager(manager =>
             {
@@ -344,7 +344,7 @@ namespace IxmeTra.Tests
         {
             Cloud.Dispose();
             SetProgram("Cloud", new CloudConnection());
-            T.NewCategory(false, 0, "甲");
+            NewCategory(false, 0, "甲");
             string[] shown = null;
             InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"),
             login =>
