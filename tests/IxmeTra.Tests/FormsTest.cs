@@ -34,17 +34,23 @@ namespace IxmeTra.Tests
         internal static string LocalCachePath { get { return Application.StartupPath + "/Data/localcache.adb"; } }
         internal static string LocalAdminPath { get { return Application.StartupPath + "/Data/localadmin.psw"; } }
 
-        /// <summary>A fresh local store (no cache, no local admin password) and a new account of the server stand-in signed in; returns its user name.</summary>
-        protected static string SignInFresh(CloudServerFixture server)
+        /// <summary>A fresh local store (no cache, no local admin password), then the program's connections: the cloud one that connect makes and a new local one.</summary>
+        protected static void Fresh(Func<CloudConnection> connect)
         {
             File.Delete(LocalCachePath);
             File.Delete(LocalConnection.DataBasePath);
             File.Delete(LocalAdminPath);
-            string user;
-            SetProgram("Cloud", server.SignInNewAccount(out user));
+            SetProgram("Cloud", connect());
             SetProgram("Local", new LocalConnection());
             SetProgram("ToExit", false);
             SetProgram("Relogin", false);
+        }
+
+        /// <summary>Fresh, with a new account of the server stand-in signed in; returns its user name.</summary>
+        protected static string SignInFresh(CloudServerFixture server)
+        {
+            string user = null;
+            Fresh(() => server.SignInNewAccount(out user));
             return user;
         }
 

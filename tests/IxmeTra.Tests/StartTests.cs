@@ -26,12 +26,7 @@ namespace IxmeTra.Tests
         public StartTests(CloudServerFixture server)
         {
             Server = server;
-            File.Delete(LocalCachePath);
-            File.Delete(LocalConnection.DataBasePath);
-            SetProgram("Cloud", new CloudConnection());
-            SetProgram("Local", new LocalConnection());
-            SetProgram("ToExit", false);
-            SetProgram("Relogin", false);
+            Fresh(() => new CloudConnection());
         }
 
         #region Forms
