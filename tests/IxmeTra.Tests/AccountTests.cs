@@ -266,8 +266,7 @@ namespace IxmeTra.Tests
         [Fact]
         public void RestoreOfABackupBringsBackACategoryDeletedSince()
         {
-            int id;
-            Local.PriceCategoryAddNew(0, "备份前的分类", "", "", out id);
+            int id = NewCategory(false, 0, "备份前的分类");
             string[] before = Directory.GetFiles(DataFolder, "*.bak");
             FromMain("barButtonItem52");                                        // 备份本机数据库
             string backup = Directory.GetFiles(DataFolder, "*.bak").Except(before).Single();

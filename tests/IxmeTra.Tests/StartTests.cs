@@ -55,15 +55,13 @@ namespace IxmeTra.Tests
         public void SignInReachesMainWithBothLibraries()
         {
             string user = Register();
-            int localID;
-            ((LocalConnection)ProgramField("Local")).PriceCategoryAddNew(0, "本机分类", "L1", "", out localID);
+            int localID = NewCategory(false, 0, "本机分类");
 
             RunWelcome(true, welcome => SignIn(welcome, user, Password));
             Assert.True(Cloud.Logined);
             Assert.False((bool)ProgramField("ToExit"));
 
-            int cloudID;
-            Cloud.PriceCategoryAddNew(0, "云盘分类", "C1", "", out cloudID);
+            int cloudID = NewCategory(true, 0, "云盘分类");
             bool cloudShown = false, localShown = false;
             Run(() => Application.Run(new Main()), main =>
             {
