@@ -1,7 +1,6 @@
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using IxmeTra;
 using Xunit;
 
@@ -12,11 +11,9 @@ namespace IxmeTra.Tests
     /// <summary>The local cache and OleDbQuery on the program's own template file.</summary>
     public class DataLayerTests
     {
-        private static string CachePath { get { return Application.StartupPath + @"\Data\localcache.adb"; } }
-
         private static LocalCache FreshCache()
         {
-            if (File.Exists(CachePath)) File.Delete(CachePath);
+            if (File.Exists(FormsTest.LocalCachePath)) File.Delete(FormsTest.LocalCachePath);
             return new LocalCache();
         }
 
@@ -24,7 +21,7 @@ namespace IxmeTra.Tests
         public void OleDbQueryInsertsFetchesUpdatesAndDeletes()
         {
             FreshCache();
-            using (OleDbQuery q = new OleDbQuery(CachePath, "LOCAL_CACHE_DB_PASSWORD"))
+            using (OleDbQuery q = new OleDbQuery(FormsTest.LocalCachePath, "LOCAL_CACHE_DB_PASSWORD"))
             {
                 DataTable dt = q.FetchEmpty("accounts");
                 dt.Rows.Add(dt.NewRow().ItemArray);
