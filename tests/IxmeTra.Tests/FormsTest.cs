@@ -54,6 +54,13 @@ namespace IxmeTra.Tests
             return user;
         }
 
+        /// <summary>The program's cloud connection closed and replaced by a new one, not signed in.</summary>
+        protected static void SignOut()
+        {
+            Cloud.Dispose();
+            SetProgram("Cloud", new CloudConnection());
+        }
+
         /// <summary>Signs in, instead of the account, as a new sub-account of it that lacks the permission.</summary>
         protected static void SignInChildWithout(CloudServerFixture server, string permission)
         {
@@ -65,8 +72,7 @@ namespace IxmeTra.Tests
             DataTable permissions = CloudConnectionTests.RowFrom(DAL._childrenuser_ChildUserPermissionsEdit.DataTable(), row);
             permissions.Rows[0][permission] = false;
             Cloud.ChildUserPermissionsEdit(row["ID"].ToInt32(), permissions);
-            Cloud.Dispose();
-            SetProgram("Cloud", new CloudConnection());
+            SignOut();
             Cloud.Login(name, CloudServerFixture.Password, "", 0, 0);
         }
 

@@ -342,8 +342,7 @@ namespace IxmeTra.Tests
         [Fact]
         public void SignedOutTheLocalAdminLogsInFirst()
         {
-            Cloud.Dispose();
-            SetProgram("Cloud", new CloudConnection());
+            SignOut();
             NewCategory(false, 0, "甲");
             string[] shown = null;
             InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"),

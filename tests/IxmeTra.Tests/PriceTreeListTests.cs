@@ -470,8 +470,7 @@ namespace IxmeTra.Tests
         [Fact]
         public void OfflineTheLocalLibraryAsksForTheLocalAdmin()
         {
-            Cloud.Dispose();
-            SetProgram("Cloud", new CloudConnection());
+            SignOut();
             InMain(tree =>
             {
                 Select(tree, Root(tree, false));

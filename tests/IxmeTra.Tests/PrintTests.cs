@@ -246,8 +246,7 @@ namespace IxmeTra.Tests
             Assert.Equal(new[] { "请先打开要打印报表的工程。" }, Messages);
 
             // Offline, with a new local project open: the login prompt, then the relogin that closes Main.
-            Cloud.Dispose();
-            SetProgram("Cloud", new CloudConnection());
+            SignOut();
             string prompt = null;
             RunMain(main =>
             {

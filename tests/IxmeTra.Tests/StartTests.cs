@@ -157,8 +157,7 @@ namespace IxmeTra.Tests
             Assert.True(Cloud.Logined);
 
             // The next start: a new connection, and Welcome signs in with the remembered account.
-            Cloud.Dispose();
-            SetProgram("Cloud", new CloudConnection());
+            SignOut();
             Run(() => Application.Run(new Welcome(true)));
             Assert.True(Cloud.Logined);
             Assert.Equal(user, Cloud.UserName);
