@@ -273,11 +273,7 @@ namespace IxmeTra.Tests
             try
             {
                 Local.PriceCategoryRemove(id);
-                FromMain("barButtonItem53", open =>                           // 恢复本机数据库: the file dialog
-                {
-                    open.Controls.Cast<Control>().OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = backup;
-                    ((Button)open.AcceptButton).PerformClick();
-                });
+                FromMain("barButtonItem53", FileDialog(backup));               // 恢复本机数据库: the file dialog
                 Assert.True((bool)ProgramField("ToRestoreLocalDB"));
                 // As Program does once Main has closed: the local store closed, then RestoreLocalDB.
                 Local.Dispose();

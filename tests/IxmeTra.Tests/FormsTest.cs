@@ -102,6 +102,16 @@ namespace IxmeTra.Tests
             else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Answers Mono's open or save dialog with that file name.</summary>
+        protected static Action<Form> FileDialog(string fileName)
+        {
+            return dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = fileName;
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
+        }
+
         /// <summary>Clicks a bar item of a window or control, which must be enabled and shown there.</summary>
         protected static void Press(object owner, string item)
         {

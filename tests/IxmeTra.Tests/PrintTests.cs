@@ -110,18 +110,6 @@ namespace IxmeTra.Tests
         {
             return control is RichTextBox ? control.Text : string.Join("\n", control.Controls.Cast<System.Windows.Forms.Control>().Select(Text));
         }
-
-        /// <summary>Answers Mono's save dialog with that file name.</summary>
-        private static Action<Form> SaveAs(string fileName)
-        {
-            return dialog =>
-            {
-                Func<System.Windows.Forms.Control, System.Collections.Generic.IEnumerable<System.Windows.Forms.Control>> all = null;
-                all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
-                all(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
-                all(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-            };
-        }
         #endregion
 
         [Fact]
@@ -309,7 +297,7 @@ namespace IxmeTra.Tests
                 Press(editor, "barButtonItem3");    // 合同样本
                 Press(editor, "barButtonItem10");   // 导出RTF
                 Press(editor, "barButtonItem15");
-            }, SaveAs(folder + "/合同.rtf"));
+            }, FileDialog(folder + "/合同.rtf"));
             // Each from a preview of its own (Mono's save dialog is one window per editor).
             foreach (string export in new[] { "barButtonItem13:合同.docx", "barButtonItem14:合同.pdf" })
             {
@@ -317,7 +305,7 @@ namespace IxmeTra.Tests
                 {
                     Press(preview, export.Split(':')[0]);
                     Press(preview, "barButtonItem15");
-                }, SaveAs(folder + "/" + export.Split(':')[1]));
+                }, FileDialog(folder + "/" + export.Split(':')[1]));
             }
             Assert.Contains("{\\field{\\*\\fldinst HYPERLINK \"\\u25554?\\u20837?", File.ReadAllText(folder + "/合同.rtf"));   // 插入...
             using (var docx = new ICSharpCode.SharpZipLib.Zip.ZipFile(folder + "/合同.docx"))
