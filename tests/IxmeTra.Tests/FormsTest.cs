@@ -209,6 +209,14 @@ namespace IxmeTra.Tests
         /// <summary>Types a quantity into the row's cell through its editor.</summary>
         protected static void Quantity(ProjectEditor editor, string name, string value) { Edit(Grid(editor), Row(editor, name), "shuliang", value); }
 
+        /// <summary>A payment term of that stage added on the project window's 付款方式 tab through 新增收支/付款行.</summary>
+        protected static void PaymentTerm(ProjectEditor editor, string stage)
+        {
+            Field<DevExpress.XtraTab.XtraTabControl>(editor, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(editor, "xtraTabPage4");
+            Press(editor, "barButtonItem2");
+            Field<TreeList>(editor, "treeList2").FocusedNode["stage"] = stage;
+        }
+
         /// <summary>Types a value into a cell of a grid through its editor.</summary>
         protected static void Edit(TreeList grid, TreeListNode node, string field, string value)
         {

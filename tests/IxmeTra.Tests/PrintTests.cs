@@ -64,9 +64,7 @@ namespace IxmeTra.Tests
                 Quote(main, editor, "地面找平", "12");
                 Grid(editor).SetFocusedNode(Row(editor, "卧室"));
                 Quote(main, editor, "墙面乳胶漆", "40");
-                Field<DevExpress.XtraTab.XtraTabControl>(editor, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(editor, "xtraTabPage4");
-                Press(editor, "barButtonItem2");
-                Field<TreeList>(editor, "treeList2").FocusedNode["stage"] = "开工前";
+                PaymentTerm(editor, "开工前");
                 Press(editor, "barButtonItem1");   // 保存
                 id = editor.ProjectID;
             }, TwoAreas);

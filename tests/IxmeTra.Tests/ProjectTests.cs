@@ -108,11 +108,7 @@ namespace IxmeTra.Tests
                 Assert.Contains("客厅:1310", totals);
                 Assert.Equal(1310m, Find<DevExpress.XtraEditors.SpinEdit>(editor, "hetongjine").Value);
                 Assert.EndsWith("王先生新房 *", editor.Text);
-                // A payment term, on its tab.
-                var tabs = Field<DevExpress.XtraTab.XtraTabControl>(editor, "xtraTabControl1");
-                tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(editor, "xtraTabPage4");
-                Press(editor, "barButtonItem2");
-                Field<TreeList>(editor, "treeList2").FocusedNode["stage"] = "水电验收";
+                PaymentTerm(editor, "水电验收");
                 Press(editor, "barButtonItem1");
                 Assert.False(editor.Modified);
                 Assert.EndsWith("王先生新房", editor.Text);
