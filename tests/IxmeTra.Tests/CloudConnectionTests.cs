@@ -21,7 +21,6 @@ namespace IxmeTra.Tests
         private const string Password = CloudServerFixture.Password;
         private const string LoginedElsewhere = "该用户已在其他地方登录。同一帐号不能同时在多处登录。";
         private static readonly MethodInfo KeepSessionMethod = typeof(CloudConnection).GetMethod("KeepSession", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
-        private static readonly Type ProgramType = typeof(CloudConnection).Assembly.GetType("IxmeTra.Program");
 
         private readonly CloudServerFixture Server;
         private readonly List<IDisposable> Connections = new List<IDisposable>();
@@ -43,8 +42,8 @@ namespace IxmeTra.Tests
             foreach (IDisposable connection in Connections) connection.Dispose();
             if (ProgramSet)
             {
-                ProgramType.GetField("Cloud").SetValue(null, null);
-                ProgramType.GetField("Local").SetValue(null, null);
+                FormsTest.SetProgram("Cloud", null);
+                FormsTest.SetProgram("Local", null);
             }
         }
 
@@ -789,8 +788,8 @@ namespace IxmeTra.Tests
             if (File.Exists(LocalConnection.DataBasePath)) File.Delete(LocalConnection.DataBasePath);
             LocalConnection local = new LocalConnection();
             Connections.Add(local);
-            ProgramType.GetField("Cloud").SetValue(null, cloud);
-            ProgramType.GetField("Local").SetValue(null, local);
+            FormsTest.SetProgram("Cloud", cloud);
+            FormsTest.SetProgram("Local", local);
             ProgramSet = true;
             return local;
         }

@@ -27,10 +27,10 @@ namespace IxmeTra.Tests
         protected static readonly Type ProgramType = typeof(Main).Assembly.GetType("IxmeTra.Program");
         protected readonly List<string> Messages = new List<string>();
 
-        protected static object ProgramField(string name) { return ProgramType.GetField(name).GetValue(null); }
-        protected static void SetProgram(string name, object value) { ProgramType.GetField(name).SetValue(null, value); }
+        internal static object ProgramField(string name) { return ProgramType.GetField(name).GetValue(null); }
+        internal static void SetProgram(string name, object value) { ProgramType.GetField(name).SetValue(null, value); }
         protected static CloudConnection Cloud { get { return (CloudConnection)ProgramField("Cloud"); } }
-        protected static LocalConnection Local { get { return (LocalConnection)ProgramField("Local"); } }
+        internal static LocalConnection Local { get { return (LocalConnection)ProgramField("Local"); } }
         internal static string LocalCachePath { get { return Application.StartupPath + "/Data/localcache.adb"; } }
         internal static string LocalAdminPath { get { return Application.StartupPath + "/Data/localadmin.psw"; } }
 

@@ -43,8 +43,7 @@ namespace IxmeTra.Tests
             }
 
             // Open imports into Program.Local, as the program joins them.
-            var local = typeof(LocalConnection).Assembly.GetType("IxmeTra.Program").GetField("Local");
-            local.SetValue(null, new LocalConnection());
+            FormsTest.SetProgram("Local", new LocalConnection());
             try
             {
                 int id;
@@ -53,7 +52,7 @@ namespace IxmeTra.Tests
                     id = file.Open();
                 }
                 DataTable prj, dtl, fml, pay, mio;
-                ((LocalConnection)local.GetValue(null)).ProjectGetByID(id, out prj, out dtl, out fml, out pay, out mio);
+                FormsTest.Local.ProjectGetByID(id, out prj, out dtl, out fml, out pay, out mio);
                 Assert.Equal("李女士旧房翻新", prj.Rows[0]["projectname"]);
                 Assert.Equal(88000d, Convert.ToDouble(prj.Rows[0]["hetongjine"]));
                 Assert.Equal("地面找平", dtl.Rows[0]["pricename"]);
@@ -62,8 +61,8 @@ namespace IxmeTra.Tests
             }
             finally
             {
-                ((LocalConnection)local.GetValue(null)).Dispose();
-                local.SetValue(null, null);
+                FormsTest.Local.Dispose();
+                FormsTest.SetProgram("Local", null);
                 File.Delete(path);
             }
         }
