@@ -827,19 +827,12 @@ namespace IxmeTra.Tests
         public void CloudLocalBridgeCopiesACategoryLocalToCloud()
         {
             CloudConnection cloud = SignIn();
-            LocalConnection local = UseProgram(cloud);
-            int a, b, id;
-            local.PriceCategoryAddNew(0, "本机A", "LA", "", out a);
-            local.PriceCategoryAddNew(a, "本机B", "LB", "", out b);
-            foreach (var item in new[] { Tuple.Create(a, "l1"), Tuple.Create(b, "l2"), Tuple.Create(b, "l3") })
-            {
-                DataTable rows = DALLocal.ITEMS_PRICE__PriceAddNew.DataTable();
-                DALLocal.ITEMS_PRICE__PriceAddNew p = DALLocal.ITEMS_PRICE__PriceAddNew.Default();
-                p.pricename = item.Item2;
-                p.price = 18;
-                p.ToDataRow(rows.Rows.Add());
-                local.PriceAddNew(item.Item1, rows, out id);
-            }
+            UseProgram(cloud);
+            int a = FormsTest.NewCategory(false, 0, "本机A");
+            int b = FormsTest.NewCategory(false, a, "本机B");
+            FormsTest.NewPrice(false, a, "l1", 18);
+            FormsTest.NewPrice(false, b, "l2", 18);
+            FormsTest.NewPrice(false, b, "l3", 18);
             int target = Category(cloud, 0, "云端");
 
             int newID;

@@ -254,7 +254,7 @@ namespace IxmeTra.Tests
             for (int i = 0; i < names.Length; i++) NewPrice(cloud, category, names[i], i == 0 ? 100 : 20, "m2");
         }
 
-        protected static int NewCategory(bool cloud, int parentID, string name)
+        internal static int NewCategory(bool cloud, int parentID, string name)
         {
             int id;
             if (cloud) Cloud.PriceCategoryAddNew(parentID, name, "", "", out id);
@@ -263,7 +263,7 @@ namespace IxmeTra.Tests
         }
 
         /// <summary>An item of the category in the cloud or local library: its price, unit, 辅材, 人工 and price formula.</summary>
-        protected static int NewPrice(bool cloud, int categoryID, string name, decimal price = 0, string unit = "", decimal fucai = 0, decimal rengong = 0, string pricefml = "")
+        internal static int NewPrice(bool cloud, int categoryID, string name, decimal price = 0, string unit = "", decimal fucai = 0, decimal rengong = 0, string pricefml = "")
         {
             int id;
             if (cloud)
