@@ -39,12 +39,6 @@ namespace IxmeTra.Tests
         }
 
         #region Forms
-        /// <summary>Opens Main as Program does, clicks the menu item and closes Main; the windows it opens get the answers.</summary>
-        private void FromMain(string item, params Action<Form>[] windows)
-        {
-            InMain((Main main) => Press(main, item), windows);
-        }
-
         /// <summary>Opens 帐号管理 from Main, runs the job on it and closes it; the dialogs the job opens get the answers.</summary>
         private void InManager(Action<Form> job, params Action<Form>[] dialogs)
         {

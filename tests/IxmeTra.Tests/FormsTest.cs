@@ -194,6 +194,12 @@ namespace IxmeTra.Tests
             RunMain(new Action<Form>[] { main => { job((Main)main); main.Close(); } }.Concat(dialogs).ToArray());
         }
 
+        /// <summary>Opens Main as Program does, clicks the menu item and closes Main; the windows it opens get the answers.</summary>
+        protected void FromMain(string item, params Action<Form>[] windows)
+        {
+            InMain((Main main) => Press(main, item), windows);
+        }
+
         /// <summary>InMain with the job run on Main's price library tree (loaded as Main loads it).</summary>
         protected void InMain(Action<PriceTreeList> job, params Action<Form>[] dialogs)
         {

@@ -334,7 +334,7 @@ namespace IxmeTra.Tests
         {
             SignInChildWithout(Server, "allowmanageprice");
 
-            InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"));
+            FromMain("barButtonItem30");
 
             Assert.Equal(new[] { "本子帐号无管理云盘报价库权限。\r\n如需使用该功能，请由主帐号为该子帐号启用【允许管理报价库】权限。" }, Messages);
         }
@@ -345,7 +345,7 @@ namespace IxmeTra.Tests
             SignOut();
             NewCategory(false, 0, "甲");
             string[] shown = null;
-            InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"),
+            FromMain("barButtonItem30",
             login =>
             {
                 Type(login, "textBox1", "admin1");
@@ -360,7 +360,7 @@ namespace IxmeTra.Tests
                 Press(manager, "barButtonItem20");                             // 保存
                 manager.Close();
             });
-            InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"), manager => manager.Close());
+            FromMain("barButtonItem30", manager => manager.Close());
 
             Assert.True(Local.IsAdmin);
             Assert.Equal(new[] { "新建项目" }, shown);

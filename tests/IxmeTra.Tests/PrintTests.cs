@@ -290,7 +290,7 @@ namespace IxmeTra.Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), "ixmetra-print-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            InMain(false, main => Press(main, "barButtonItem40"), editor =>
+            FromMain("barButtonItem40", editor =>
             {
                 Press(editor, "barButtonItem3");    // 合同样本
                 Press(editor, "barButtonItem10");   // 导出RTF
