@@ -177,12 +177,7 @@ namespace IxmeTra.Tests
                 category.PerformClick(category.Properties.Buttons.First());
                 Click(f, "simpleButton3");
             },
-            f =>
-            {
-                TreeList tree = Field<TreeList>(Find<PriceTreeList>(f, "priceTreeList1"), "treeList1");
-                tree.SetFocusedNode(tree.GetNodeList().First(n => (NodeKind)n["kind"] == NodeKind.CloudCategory));
-                Click(f, "simpleButton1");
-            });
+            PriceTreeListTests.Choose(NodeKind.CloudCategory, "云类别"));
             Assert.Contains("新增到云盘报价库完成。", Messages);
         }
 
