@@ -39,12 +39,6 @@ namespace IxmeTra.Tests
         }
 
         #region Forms
-        /// <summary>Opens Main as Program does, clicks the menu item and closes Main; the windows it opens get the answers.</summary>
-        private void FromMain(string item, params Action<Form>[] windows)
-        {
-            InMain((Main main) => Press(main, item), windows);
-        }
-
         /// <summary>Opens 帐号管理 from Main, runs the job on it and closes it; the dialogs the job opens get the answers.</summary>
         private void InManager(Action<Form> job, params Action<Form>[] dialogs)
         {
@@ -266,19 +260,14 @@ namespace IxmeTra.Tests
         [Fact]
         public void RestoreOfABackupBringsBackACategoryDeletedSince()
         {
-            int id;
-            Local.PriceCategoryAddNew(0, "备份前的分类", "", "", out id);
+            int id = NewCategory(false, 0, "备份前的分类");
             string[] before = Directory.GetFiles(DataFolder, "*.bak");
             FromMain("barButtonItem52");                                        // 备份本机数据库
             string backup = Directory.GetFiles(DataFolder, "*.bak").Except(before).Single();
             try
             {
                 Local.PriceCategoryRemove(id);
-                FromMain("barButtonItem53", open =>                           // 恢复本机数据库: the file dialog
-                {
-                    open.Controls.Cast<Control>().OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = backup;
-                    ((Button)open.AcceptButton).PerformClick();
-                });
+                FromMain("barButtonItem53", FileDialog(backup));               // 恢复本机数据库: the file dialog
                 Assert.True((bool)ProgramField("ToRestoreLocalDB"));
                 // As Program does once Main has closed: the local store closed, then RestoreLocalDB.
                 Local.Dispose();

@@ -21,7 +21,6 @@ namespace IxmeTra.Tests
         private const string Password = CloudServerFixture.Password;
         private const string LoginedElsewhere = "该用户已在其他地方登录。同一帐号不能同时在多处登录。";
         private static readonly MethodInfo KeepSessionMethod = typeof(CloudConnection).GetMethod("KeepSession", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
-        private static readonly Type ProgramType = typeof(CloudConnection).Assembly.GetType("IxmeTra.Program");
 
         private readonly CloudServerFixture Server;
         private readonly List<IDisposable> Connections = new List<IDisposable>();
@@ -43,8 +42,8 @@ namespace IxmeTra.Tests
             foreach (IDisposable connection in Connections) connection.Dispose();
             if (ProgramSet)
             {
-                ProgramType.GetField("Cloud").SetValue(null, null);
-                ProgramType.GetField("Local").SetValue(null, null);
+                FormsTest.SetProgram("Cloud", null);
+                FormsTest.SetProgram("Local", null);
             }
         }
 
@@ -789,8 +788,8 @@ namespace IxmeTra.Tests
             if (File.Exists(LocalConnection.DataBasePath)) File.Delete(LocalConnection.DataBasePath);
             LocalConnection local = new LocalConnection();
             Connections.Add(local);
-            ProgramType.GetField("Cloud").SetValue(null, cloud);
-            ProgramType.GetField("Local").SetValue(null, local);
+            FormsTest.SetProgram("Cloud", cloud);
+            FormsTest.SetProgram("Local", local);
             ProgramSet = true;
             return local;
         }
@@ -828,19 +827,12 @@ namespace IxmeTra.Tests
         public void CloudLocalBridgeCopiesACategoryLocalToCloud()
         {
             CloudConnection cloud = SignIn();
-            LocalConnection local = UseProgram(cloud);
-            int a, b, id;
-            local.PriceCategoryAddNew(0, "本机A", "LA", "", out a);
-            local.PriceCategoryAddNew(a, "本机B", "LB", "", out b);
-            foreach (var item in new[] { Tuple.Create(a, "l1"), Tuple.Create(b, "l2"), Tuple.Create(b, "l3") })
-            {
-                DataTable rows = DALLocal.ITEMS_PRICE__PriceAddNew.DataTable();
-                DALLocal.ITEMS_PRICE__PriceAddNew p = DALLocal.ITEMS_PRICE__PriceAddNew.Default();
-                p.pricename = item.Item2;
-                p.price = 18;
-                p.ToDataRow(rows.Rows.Add());
-                local.PriceAddNew(item.Item1, rows, out id);
-            }
+            UseProgram(cloud);
+            int a = FormsTest.NewCategory(false, 0, "本机A");
+            int b = FormsTest.NewCategory(false, a, "本机B");
+            FormsTest.NewPrice(false, a, "l1", 18);
+            FormsTest.NewPrice(false, b, "l2", 18);
+            FormsTest.NewPrice(false, b, "l3", 18);
             int target = Category(cloud, 0, "云端");
 
             int newID;

@@ -27,25 +27,38 @@ namespace IxmeTra.Tests
         protected static readonly Type ProgramType = typeof(Main).Assembly.GetType("IxmeTra.Program");
         protected readonly List<string> Messages = new List<string>();
 
-        protected static object ProgramField(string name) { return ProgramType.GetField(name).GetValue(null); }
-        protected static void SetProgram(string name, object value) { ProgramType.GetField(name).SetValue(null, value); }
+        internal static object ProgramField(string name) { return ProgramType.GetField(name).GetValue(null); }
+        internal static void SetProgram(string name, object value) { ProgramType.GetField(name).SetValue(null, value); }
         protected static CloudConnection Cloud { get { return (CloudConnection)ProgramField("Cloud"); } }
-        protected static LocalConnection Local { get { return (LocalConnection)ProgramField("Local"); } }
+        internal static LocalConnection Local { get { return (LocalConnection)ProgramField("Local"); } }
         internal static string LocalCachePath { get { return Application.StartupPath + "/Data/localcache.adb"; } }
         internal static string LocalAdminPath { get { return Application.StartupPath + "/Data/localadmin.psw"; } }
 
-        /// <summary>A fresh local store (no cache, no local admin password) and a new account of the server stand-in signed in; returns its user name.</summary>
-        protected static string SignInFresh(CloudServerFixture server)
+        /// <summary>A fresh local store (no cache, no local admin password), then the program's connections: the cloud one that connect makes and a new local one.</summary>
+        protected static void Fresh(Func<CloudConnection> connect)
         {
             File.Delete(LocalCachePath);
             File.Delete(LocalConnection.DataBasePath);
             File.Delete(LocalAdminPath);
-            string user;
-            SetProgram("Cloud", server.SignInNewAccount(out user));
+            SetProgram("Cloud", connect());
             SetProgram("Local", new LocalConnection());
             SetProgram("ToExit", false);
             SetProgram("Relogin", false);
+        }
+
+        /// <summary>Fresh, with a new account of the server stand-in signed in; returns its user name.</summary>
+        protected static string SignInFresh(CloudServerFixture server)
+        {
+            string user = null;
+            Fresh(() => server.SignInNewAccount(out user));
             return user;
+        }
+
+        /// <summary>The program's cloud connection closed and replaced by a new one, not signed in.</summary>
+        protected static void SignOut()
+        {
+            Cloud.Dispose();
+            SetProgram("Cloud", new CloudConnection());
         }
 
         /// <summary>Signs in, instead of the account, as a new sub-account of it that lacks the permission.</summary>
@@ -59,8 +72,7 @@ namespace IxmeTra.Tests
             DataTable permissions = CloudConnectionTests.RowFrom(DAL._childrenuser_ChildUserPermissionsEdit.DataTable(), row);
             permissions.Rows[0][permission] = false;
             Cloud.ChildUserPermissionsEdit(row["ID"].ToInt32(), permissions);
-            Cloud.Dispose();
-            SetProgram("Cloud", new CloudConnection());
+            SignOut();
             Cloud.Login(name, CloudServerFixture.Password, "", 0, 0);
         }
 
@@ -88,6 +100,16 @@ namespace IxmeTra.Tests
             Control control = Find<Control>(form, name);
             if (control is Button) ((Button)control).PerformClick();
             else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Answers Mono's open or save dialog with that file name.</summary>
+        protected static Action<Form> FileDialog(string fileName)
+        {
+            return dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = fileName;
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
         }
 
         /// <summary>Clicks a bar item of a window or control, which must be enabled and shown there.</summary>
@@ -172,6 +194,12 @@ namespace IxmeTra.Tests
             RunMain(new Action<Form>[] { main => { job((Main)main); main.Close(); } }.Concat(dialogs).ToArray());
         }
 
+        /// <summary>Opens Main as Program does, clicks the menu item and closes Main; the windows it opens get the answers.</summary>
+        protected void FromMain(string item, params Action<Form>[] windows)
+        {
+            InMain((Main main) => Press(main, item), windows);
+        }
+
         /// <summary>InMain with the job run on Main's price library tree (loaded as Main loads it).</summary>
         protected void InMain(Action<PriceTreeList> job, params Action<Form>[] dialogs)
         {
@@ -186,6 +214,14 @@ namespace IxmeTra.Tests
 
         /// <summary>Types a quantity into the row's cell through its editor.</summary>
         protected static void Quantity(ProjectEditor editor, string name, string value) { Edit(Grid(editor), Row(editor, name), "shuliang", value); }
+
+        /// <summary>A payment term of that stage added on the project window's 付款方式 tab through 新增收支/付款行.</summary>
+        protected static void PaymentTerm(ProjectEditor editor, string stage)
+        {
+            Field<DevExpress.XtraTab.XtraTabControl>(editor, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(editor, "xtraTabPage4");
+            Press(editor, "barButtonItem2");
+            Field<TreeList>(editor, "treeList2").FocusedNode["stage"] = stage;
+        }
 
         /// <summary>Types a value into a cell of a grid through its editor.</summary>
         protected static void Edit(TreeList grid, TreeListNode node, string field, string value)
@@ -224,7 +260,7 @@ namespace IxmeTra.Tests
             for (int i = 0; i < names.Length; i++) NewPrice(cloud, category, names[i], i == 0 ? 100 : 20, "m2");
         }
 
-        protected static int NewCategory(bool cloud, int parentID, string name)
+        internal static int NewCategory(bool cloud, int parentID, string name)
         {
             int id;
             if (cloud) Cloud.PriceCategoryAddNew(parentID, name, "", "", out id);
@@ -233,7 +269,7 @@ namespace IxmeTra.Tests
         }
 
         /// <summary>An item of the category in the cloud or local library: its price, unit, 辅材, 人工 and price formula.</summary>
-        protected static int NewPrice(bool cloud, int categoryID, string name, decimal price = 0, string unit = "", decimal fucai = 0, decimal rengong = 0, string pricefml = "")
+        internal static int NewPrice(bool cloud, int categoryID, string name, decimal price = 0, string unit = "", decimal fucai = 0, decimal rengong = 0, string pricefml = "")
         {
             int id;
             if (cloud)

@@ -71,17 +71,6 @@ namespace IxmeTra.Tests
             Grid(manager).SetFocusedNode(Row(manager, names.Last()));
         }
 
-        /// <summary>Chooses a category in the category selector and confirms.</summary>
-        private static Action<Form> Choose(NodeKind kind, string category)
-        {
-            return selector =>
-            {
-                PriceTreeList choices = Find<PriceTreeList>(selector, "priceTreeList1");
-                T.Select(choices, T.Node(choices, kind, category));
-                Click(selector, "simpleButton1");
-            };
-        }
-
         /// <summary>The default formulas of the account: 主材费用 and 单价 derived from the costs.</summary>
         private static void DefaultFormulas()
         {
@@ -99,11 +88,11 @@ namespace IxmeTra.Tests
         public void LoadAddAndSave(bool cloud)
         {
             DefaultFormulas();
-            int a = T.NewCategory(cloud, 0, "甲");
-            int b = T.NewCategory(cloud, 0, "乙");
-            T.NewPrice(cloud, a, "一");
-            T.NewPrice(cloud, a, "二");
-            T.NewPrice(cloud, b, "三");
+            int a = NewCategory(cloud, 0, "甲");
+            int b = NewCategory(cloud, 0, "乙");
+            NewPrice(cloud, a, "一");
+            NewPrice(cloud, a, "二");
+            NewPrice(cloud, b, "三");
             string[] shownA = null, shownB = null, inMain = null;
             InManager(manager =>
             {
@@ -135,7 +124,7 @@ namespace IxmeTra.Tests
         public void TypingOverAFormulaClearsItAndTheFormulaEditorSetsOne()
         {
             DefaultFormulas();
-            T.NewCategory(true, 0, "甲");
+            NewCategory(true, 0, "甲");
             decimal[] typed = null;
             InManager(manager =>
             {
@@ -168,9 +157,9 @@ namespace IxmeTra.Tests
         public void ApplyDefaultFormulasToTheTickedItems()
         {
             DefaultFormulas();
-            int a = T.NewCategory(true, 0, "甲");
-            T.NewPrice(true, a, "一");
-            T.NewPrice(true, a, "二");
+            int a = NewCategory(true, 0, "甲");
+            NewPrice(true, a, "一");
+            NewPrice(true, a, "二");
             InManager(manager =>
             {
                 Open(manager, NodeKind.CloudCategory, "甲");
@@ -188,12 +177,12 @@ namespace IxmeTra.Tests
         [Fact]
         public void CopyAndMoveTickedItemsWithinAndAcrossLibraries()
         {
-            int a = T.NewCategory(true, 0, "甲");
-            T.NewCategory(true, 0, "乙");
-            T.NewCategory(false, 0, "丙");
-            T.NewPrice(true, a, "一");
-            T.NewPrice(true, a, "二");
-            T.NewPrice(true, a, "三");
+            int a = NewCategory(true, 0, "甲");
+            NewCategory(true, 0, "乙");
+            NewCategory(false, 0, "丙");
+            NewPrice(true, a, "一");
+            NewPrice(true, a, "二");
+            NewPrice(true, a, "三");
             string[] shownA = null, shownC = null, inMain = null;
             InManager(manager =>
             {
@@ -211,7 +200,7 @@ namespace IxmeTra.Tests
                 shownC = Shown(manager);
             },
             tree => inMain = T.Children(T.Node(tree, NodeKind.CloudCategory, "乙")),
-            Choose(NodeKind.CloudCategory, "乙"), Choose(NodeKind.LocalCategory, "丙"), Choose(NodeKind.LocalCategory, "丙"), Choose(NodeKind.CloudCategory, "乙"));
+            T.Choose(NodeKind.CloudCategory, "乙"), T.Choose(NodeKind.LocalCategory, "丙"), T.Choose(NodeKind.LocalCategory, "丙"), T.Choose(NodeKind.CloudCategory, "乙"));
 
             Assert.Equal(new[] { "一", "三" }, shownA);
             Assert.Equal(new[] { "二" }, shownC);
@@ -226,8 +215,8 @@ namespace IxmeTra.Tests
         [InlineData(false)]
         public void MoveToTopBottomUpAndDown(bool cloud)
         {
-            int a = T.NewCategory(cloud, 0, "甲");
-            foreach (string name in new[] { "一", "二", "三", "四", "五" }) T.NewPrice(cloud, a, name);
+            int a = NewCategory(cloud, 0, "甲");
+            foreach (string name in new[] { "一", "二", "三", "四", "五" }) NewPrice(cloud, a, name);
             string[] shown = null;
             InManager(manager =>
             {
@@ -252,8 +241,8 @@ namespace IxmeTra.Tests
         [Fact]
         public void DeleteTickedWithUndoAndRedo()
         {
-            int a = T.NewCategory(false, 0, "甲");
-            foreach (string name in new[] { "一", "二", "三" }) T.NewPrice(false, a, name);
+            int a = NewCategory(false, 0, "甲");
+            foreach (string name in new[] { "一", "二", "三" }) NewPrice(false, a, name);
             var shown = new List<string[]>();
             InManager(manager =>
             {
@@ -276,8 +265,8 @@ namespace IxmeTra.Tests
         [Fact]
         public void BatchEdit()
         {
-            int a = T.NewCategory(true, 0, "甲");
-            foreach (string name in new[] { "一", "二", "三" }) T.NewPrice(true, a, name);
+            int a = NewCategory(true, 0, "甲");
+            foreach (string name in new[] { "一", "二", "三" }) NewPrice(true, a, name);
             InManager(manager =>
             {
                 Open(manager, NodeKind.CloudCategory, "甲");
@@ -311,8 +300,8 @@ namespace IxmeTra.Tests
         [Fact]
         public void TextReplace()
         {
-            int a = T.NewCategory(true, 0, "甲");
-            foreach (string name in new[] { "墙面乳胶漆", "顶面乳胶漆", "地砖" }) T.NewPrice(true, a, name);
+            int a = NewCategory(true, 0, "甲");
+            foreach (string name in new[] { "墙面乳胶漆", "顶面乳胶漆", "地砖" }) NewPrice(true, a, name);
             string field = null;
             InManager(manager =>
             {
@@ -345,7 +334,7 @@ namespace IxmeTra.Tests
         {
             SignInChildWithout(Server, "allowmanageprice");
 
-            InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"));
+            FromMain("barButtonItem30");
 
             Assert.Equal(new[] { "本子帐号无管理云盘报价库权限。\r\n如需使用该功能，请由主帐号为该子帐号启用【允许管理报价库】权限。" }, Messages);
         }
@@ -353,11 +342,10 @@ namespace IxmeTra.Tests
         [Fact]
         public void SignedOutTheLocalAdminLogsInFirst()
         {
-            Cloud.Dispose();
-            SetProgram("Cloud", new CloudConnection());
-            T.NewCategory(false, 0, "甲");
+            SignOut();
+            NewCategory(false, 0, "甲");
             string[] shown = null;
-            InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"),
+            FromMain("barButtonItem30",
             login =>
             {
                 Type(login, "textBox1", "admin1");
@@ -372,7 +360,7 @@ namespace IxmeTra.Tests
                 Press(manager, "barButtonItem20");                             // 保存
                 manager.Close();
             });
-            InMain((PriceTreeList tree) => Press(tree.FindForm(), "barButtonItem30"), manager => manager.Close());
+            FromMain("barButtonItem30", manager => manager.Close());
 
             Assert.True(Local.IsAdmin);
             Assert.Equal(new[] { "新建项目" }, shown);

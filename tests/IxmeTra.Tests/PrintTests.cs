@@ -43,11 +43,10 @@ namespace IxmeTra.Tests
         /// </summary>
         private int ProjectAdd()
         {
-            DataTable setting, fees = DAL._masteruser_DefaultSettingEdit.DataTable();
+            DataTable setting;
             Cloud.DefaultSettingGet(out setting);
-            DataRow row = fees.Rows.Add();
-            foreach (DataColumn column in fees.Columns)
-                row[column] = setting.Columns.Contains(column.ColumnName) ? setting.Rows[0][column.ColumnName] : 0;
+            DataTable fees = CloudConnectionTests.RowFrom(DAL._masteruser_DefaultSettingEdit.DataTable(), setting.Rows[0]);
+            DataRow row = fees.Rows[0];
             row["feemanagebase"] = "工程直接费用总额";
             row["feemanagerate"] = 10m;
             row["feetaxbase"] = "工程不含税总额";
@@ -65,9 +64,7 @@ namespace IxmeTra.Tests
                 Quote(main, editor, "地面找平", "12");
                 Grid(editor).SetFocusedNode(Row(editor, "卧室"));
                 Quote(main, editor, "墙面乳胶漆", "40");
-                Field<DevExpress.XtraTab.XtraTabControl>(editor, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(editor, "xtraTabPage4");
-                Press(editor, "barButtonItem2");
-                Field<TreeList>(editor, "treeList2").FocusedNode["stage"] = "开工前";
+                PaymentTerm(editor, "开工前");
                 Press(editor, "barButtonItem1");   // 保存
                 id = editor.ProjectID;
             }, TwoAreas);
@@ -110,18 +107,6 @@ namespace IxmeTra.Tests
         private static string Text(System.Windows.Forms.Control control)
         {
             return control is RichTextBox ? control.Text : string.Join("\n", control.Controls.Cast<System.Windows.Forms.Control>().Select(Text));
-        }
-
-        /// <summary>Answers Mono's save dialog with that file name.</summary>
-        private static Action<Form> SaveAs(string fileName)
-        {
-            return dialog =>
-            {
-                Func<System.Windows.Forms.Control, System.Collections.Generic.IEnumerable<System.Windows.Forms.Control>> all = null;
-                all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
-                all(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
-                all(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-            };
         }
         #endregion
 
@@ -247,8 +232,7 @@ namespace IxmeTra.Tests
             Assert.Equal(new[] { "请先打开要打印报表的工程。" }, Messages);
 
             // Offline, with a new local project open: the login prompt, then the relogin that closes Main.
-            Cloud.Dispose();
-            SetProgram("Cloud", new CloudConnection());
+            SignOut();
             string prompt = null;
             RunMain(main =>
             {
@@ -306,12 +290,12 @@ namespace IxmeTra.Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), "ixmetra-print-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            InMain(false, main => Press(main, "barButtonItem40"), editor =>
+            FromMain("barButtonItem40", editor =>
             {
                 Press(editor, "barButtonItem3");    // 合同样本
                 Press(editor, "barButtonItem10");   // 导出RTF
                 Press(editor, "barButtonItem15");
-            }, SaveAs(folder + "/合同.rtf"));
+            }, FileDialog(folder + "/合同.rtf"));
             // Each from a preview of its own (Mono's save dialog is one window per editor).
             foreach (string export in new[] { "barButtonItem13:合同.docx", "barButtonItem14:合同.pdf" })
             {
@@ -319,7 +303,7 @@ namespace IxmeTra.Tests
                 {
                     Press(preview, export.Split(':')[0]);
                     Press(preview, "barButtonItem15");
-                }, SaveAs(folder + "/" + export.Split(':')[1]));
+                }, FileDialog(folder + "/" + export.Split(':')[1]));
             }
             Assert.Contains("{\\field{\\*\\fldinst HYPERLINK \"\\u25554?\\u20837?", File.ReadAllText(folder + "/合同.rtf"));   // 插入...
             using (var docx = new ICSharpCode.SharpZipLib.Zip.ZipFile(folder + "/合同.docx"))

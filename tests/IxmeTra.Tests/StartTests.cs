@@ -26,12 +26,7 @@ namespace IxmeTra.Tests
         public StartTests(CloudServerFixture server)
         {
             Server = server;
-            File.Delete(LocalCachePath);
-            File.Delete(LocalConnection.DataBasePath);
-            SetProgram("Cloud", new CloudConnection());
-            SetProgram("Local", new LocalConnection());
-            SetProgram("ToExit", false);
-            SetProgram("Relogin", false);
+            Fresh(() => new CloudConnection());
         }
 
         #region Forms
@@ -60,15 +55,13 @@ namespace IxmeTra.Tests
         public void SignInReachesMainWithBothLibraries()
         {
             string user = Register();
-            int localID;
-            ((LocalConnection)ProgramField("Local")).PriceCategoryAddNew(0, "本机分类", "L1", "", out localID);
+            int localID = NewCategory(false, 0, "本机分类");
 
             RunWelcome(true, welcome => SignIn(welcome, user, Password));
             Assert.True(Cloud.Logined);
             Assert.False((bool)ProgramField("ToExit"));
 
-            int cloudID;
-            Cloud.PriceCategoryAddNew(0, "云盘分类", "C1", "", out cloudID);
+            int cloudID = NewCategory(true, 0, "云盘分类");
             bool cloudShown = false, localShown = false;
             Run(() => Application.Run(new Main()), main =>
             {
@@ -164,8 +157,7 @@ namespace IxmeTra.Tests
             Assert.True(Cloud.Logined);
 
             // The next start: a new connection, and Welcome signs in with the remembered account.
-            Cloud.Dispose();
-            SetProgram("Cloud", new CloudConnection());
+            SignOut();
             Run(() => Application.Run(new Welcome(true)));
             Assert.True(Cloud.Logined);
             Assert.Equal(user, Cloud.UserName);
