@@ -240,16 +240,23 @@ namespace CloudServer
             PriceLibWrite(c);
             int parentID = c.Int("ParentID");
             CheckCategory(c, parentID);
-            DataTable prices = c.Table(0);
-            CheckCapacity(c, Store.Price, prices.Rows.Count);
+            c.Set("NewID", AppendPrices(c, c.Table(0).AsEnumerable().ToList(), Schema, parentID));
+        }
+
+        /// <summary>
+        /// 容量允许时把sources各行按shape的列依次加到parentID分类的末尾，返回第一个新ID（没有行时为0）
+        /// </summary>
+        private int AppendPrices(Call c, List<DataRow> sources, DataTable shape, int parentID)
+        {
+            CheckCapacity(c, Store.Price, sources.Count);
             int sort = NextSort(c, Store.Price, parentID), newID = 0;
-            foreach (DataRow price in prices.Rows)
+            foreach (DataRow source in sources)
             {
-                int id = AddPrice(c, price, Schema, parentID, sort++)["ID"].ToInt32();
+                int id = AddPrice(c, source, shape, parentID, sort++)["ID"].ToInt32();
                 if (newID == 0)
                     newID = id;
             }
-            c.Set("NewID", newID);
+            return newID;
         }
 
         [Action(Access.User)]
@@ -261,15 +268,7 @@ namespace CloudServer
             List<DataRow> sources = OwnRows(c, Store.Price, c.Ints("SrcPriceIDs"));
             if (sources.Count == 0)
                 throw new CloudException(NoPrice);
-            CheckCapacity(c, Store.Price, sources.Count);
-            int sort = NextSort(c, Store.Price, desID), newID = 0;
-            foreach (DataRow source in sources)
-            {
-                int id = AddPrice(c, source, DAL._price_PriceLibCopyPriceCloudToCloud.DataTable(), desID, sort++)["ID"].ToInt32();
-                if (newID == 0)
-                    newID = id;
-            }
-            c.Set("NewPriceID", newID);
+            c.Set("NewPriceID", AppendPrices(c, sources, DAL._price_PriceLibCopyPriceCloudToCloud.DataTable(), desID));
         }
 
         [Action(Access.User)]
@@ -493,11 +492,7 @@ namespace CloudServer
             BumpPrices(c);
             int desID = c.Int("DesCategoryID");
             CheckCategory(c, desID);
-            List<DataRow> sources = OwnRows(c, Store.Price, c.Ints("IDs"));
-            CheckCapacity(c, Store.Price, sources.Count);
-            int sort = NextSort(c, Store.Price, desID);
-            foreach (DataRow source in sources)
-                AddPrice(c, source, DAL._price_PriceLibRecycleCopy.DataTable(), desID, sort++);
+            AppendPrices(c, OwnRows(c, Store.Price, c.Ints("IDs")), DAL._price_PriceLibRecycleCopy.DataTable(), desID);
         }
         #endregion
     }
