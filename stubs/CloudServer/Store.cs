@@ -163,11 +163,11 @@ namespace CloudServer
 
         #region 计数器
         /// <summary>
-        /// 计数器加一并返回新值；计数器不存在时从floor开始
+        /// 计数器加一并返回新值；计数器不存在时从0开始
         /// </summary>
-        public long Next(string name, long floor = 0)
+        public long Next(string name)
         {
-            DataRow row = Counters.Rows.Find(name) ?? Counters.Rows.Add(name, floor);
+            DataRow row = Counters.Rows.Find(name) ?? Counters.Rows.Add(name, 0L);
             long value = row["value"].ToInt64() + 1;
             row["value"] = value;
             return value;
@@ -182,9 +182,15 @@ namespace CloudServer
             return row["value"].ToInt64();
         }
 
+        /// <summary>
+        /// 表的新ID；计数器只在第一次时从表中已有的最大ID开始，之后不再扫描表
+        /// </summary>
         public int NewID(DataTable table)
         {
-            return (int)Next("ID:" + table.TableName, table.AsEnumerable().Select(a => a["ID"].ToInt64()).DefaultIfEmpty(0).Max());
+            string name = "ID:" + table.TableName;
+            if (Counters.Rows.Find(name) == null)
+                Counters.Rows.Add(name, table.AsEnumerable().Select(a => a["ID"].ToInt64()).DefaultIfEmpty(0).Max());
+            return (int)Next(name);
         }
 
         /// <summary>
