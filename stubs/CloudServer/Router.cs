@@ -210,8 +210,6 @@ namespace CloudServer
         private readonly Dictionary<string, Action<Call>> Handlers = new Dictionary<string, Action<Call>>();
         private readonly Dictionary<string, Access> Accesses = new Dictionary<string, Access>();
         private readonly Dictionary<string, Session> Sessions = new Dictionary<string, Session>();
-        /// <summary>帐号（M主帐号ID/C子帐号ID）当前有效的会话</summary>
-        private readonly Dictionary<string, string> AccountSessions = new Dictionary<string, string>();
         private readonly Random Random = new Random();
         private HttpListener Listener;
 
@@ -379,11 +377,7 @@ namespace CloudServer
         {
             DateTime now = DateTime.Now;
             foreach (Session old in Sessions.Values.Where(a => now - a.LastSeen > SessionLife).ToList())
-            {
                 Sessions.Remove(old.ID);
-                if (old.MasterID != 0 && AccountSessions.ContainsKey(old.Account) && AccountSessions[old.Account] == old.ID)
-                    AccountSessions.Remove(old.Account);
-            }
             Session session;
             if (id == null || !Sessions.TryGetValue(id, out session))
             {
@@ -398,19 +392,16 @@ namespace CloudServer
         }
 
         /// <summary>
-        /// 登录：同一帐号之前的会话被挤下线
+        /// 登录：同一帐号之前登录着的会话被挤下线
         /// </summary>
         private void SignIn(Session session, int masterID, int childUserID)
         {
-            if (session.MasterID != 0 && AccountSessions.ContainsKey(session.Account) && AccountSessions[session.Account] == session.ID)
-                AccountSessions.Remove(session.Account);
             session.MasterID = masterID;
             session.ChildUserID = childUserID;
             session.Superseded = false;
-            string previous;
-            if (AccountSessions.TryGetValue(session.Account, out previous) && previous != session.ID && Sessions.ContainsKey(previous))
-                Sessions[previous].Superseded = true;
-            AccountSessions[session.Account] = session.ID;
+            foreach (Session other in Sessions.Values)
+                if (other != session && other.Logined && other.Account == session.Account)
+                    other.Superseded = true;
         }
 
         private void Dispatch(Call call, DataSet request)
