@@ -122,9 +122,10 @@ namespace IxmeTra
             {
                 MessageBox.Show("请先打开要使用报价的工程。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            else if (e.IDs != null && QuoteDetailOf(frm) != null)
+            else if (e.IDs != null)
             {
-                QuoteDetailOf(frm).PriceInsert(e.IDs, e.Kind);
+                QuoteDetail Quote = QuoteDetailOf(frm);
+                if (Quote != null) Quote.PriceInsert(e.IDs, e.Kind);
             }
         }
 
