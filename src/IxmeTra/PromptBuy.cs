@@ -9,13 +9,19 @@ namespace IxmeTra
 {
     /// <summary>
     /// 购买提示：显示服务器（或打印检查）给出的提示，并提供购买页面的链接。
+    /// 升级提示（PromptDownloadNewVersion）是同样的窗口，只是文字和链接不同。
     /// </summary>
     public class PromptBuy : XtraForm
     {
         private IContainer components;
-        private LabelControl labelControl1;
-        private SimpleButton simpleButton1;
+        protected LabelControl labelControl1;
+        protected SimpleButton simpleButton1;
         private SimpleButton simpleButton2;
+
+        /// <summary>
+        /// 按钮打开的网页，及打不开时提示中的网页名称
+        /// </summary>
+        protected string Url = CloudConnection.SeviceBuyLink, UrlName = "购买页面";
 
         #region 构造函数
         public PromptBuy()
@@ -39,17 +45,17 @@ namespace IxmeTra
 
         #region 事件
         /// <summary>
-        /// 立即购买：打开购买页面
+        /// 立即购买（或下载新版本）：打开Url
         /// </summary>
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             try
             {
-                Process.Start(CloudConnection.SeviceBuyLink);
+                Process.Start(Url);
             }
             catch
             {
-                MessageBox.Show("无法打开购买页面，请在浏览器中访问：\r\n" + CloudConnection.SeviceBuyLink, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("无法打开" + UrlName + "，请在浏览器中访问：\r\n" + Url, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             Close();
         }
