@@ -384,7 +384,7 @@ namespace DevExpress.XtraEditors.Repository
             box.Text = item.EditFormat.GetDisplayText(value);
             box.TextChanged += (s, e) => OnValueChanged();
             panel.BackColor = box.BackColor;
-            foreach (EditorButton b in item.Buttons.Where(a => a.Visible).Reverse())
+            foreach (EditorButton b in item.Buttons.Where(a => a.Visible))
             {
                 EditorButton button = b;
                 Button control = new Button { Dock = DockStyle.Right, FlatStyle = FlatStyle.Flat, Enabled = b.Enabled, TabStop = false, UseVisualStyleBackColor = true };

@@ -540,6 +540,10 @@ namespace DevExpress.XtraTreeList
                 content = Rectangle.FromLTRB(Math.Min(cell.Right, p.TextX), cell.Top, cell.Right, cell.Bottom);
             }
 
+            // As DevExpress does, the handlers draw over the cell's background and under its text.
+            CustomDrawNodeCellEventHandler handler = CustomDrawNodeCell;
+            if (handler != null) handler(this, new CustomDrawNodeCellEventArgs(node, column, g, content));
+
             object value = node[column.FieldName];
             RepositoryItem item = column.ColumnEdit;
             RepositoryItemCheckEdit check = item as RepositoryItemCheckEdit;
@@ -566,8 +570,6 @@ namespace DevExpress.XtraTreeList
             if (node == focusedNode && column == focusedColumnNow && Focused && OptionsView.FocusRectStyle == DrawFocusRectStyle.CellFocus && editor == null)
                 ControlPaint.DrawFocusRectangle(g, Rectangle.FromLTRB(content.X, cell.Y, cell.Right - 1, cell.Bottom - 1));
 
-            CustomDrawNodeCellEventHandler handler = CustomDrawNodeCell;
-            if (handler != null) handler(this, new CustomDrawNodeCellEventArgs(node, column, g, content));
         }
 
         private static Font RuleFont(List<AppearanceObject> rules)
