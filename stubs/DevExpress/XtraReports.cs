@@ -9,10 +9,11 @@
 //     </Parameters>
 //     <Fields>Project.projectname=工程名称,Project.kehumingcheng=客户名称</Fields>
 //     <Band DataMember="Detail" Filter="nodekind=施工项目,自定义施工项目" Group="areaname" Sum="rowtotal"
-//           GroupSum="areatotal" Columns="pricename=项目名称,unit=单位,rowtotal=金额" />
+//           GroupSum="areatotal" Columns="pricename=项目名称,unit=单位,rowtotal=金额" Subtotal="小计" Total="合计" />
 //   </XtraReportsLayoutSerializer>
 // A group's subtotal is the Sum of its rows, or with GroupSum the value of that column in its first row;
-// the band's total is the sum of its groups' subtotals.
+// the band's total is the sum of its groups' subtotals. Sum may list several columns, each with its label
+// ("chengbentotal=成本,liruntotal=利润"); Subtotal and Total are the words before them (小计, 合计 without).
 // The company's name and logo are the columns company and reportlogo of the table CompanyInfo. A Type that
 // names no .NET type (such as "#Ref-N") leaves Value as the text. A layout that is not such XML has no
 // parameters (Parameters[name] is null) and no bands.
@@ -164,7 +165,9 @@ namespace DevExpress.XtraReports.UI
             if (table == null) return;
             string[][] columns = Split((string)band.Attribute("Columns")).Select(c => c.Split('=')).Where(c => table.Columns.Contains(c[0])).ToArray();
             string[] filter = ((string)band.Attribute("Filter") ?? "").Split('=');
-            string group = (string)band.Attribute("Group"), sum = (string)band.Attribute("Sum"), groupSum = (string)band.Attribute("GroupSum");
+            string group = (string)band.Attribute("Group"), groupSum = (string)band.Attribute("GroupSum");
+            string[][] sums = ((string)band.Attribute("Sum") ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(a => a.Split('=')).ToArray();
+            string subtotalWord = (string)band.Attribute("Subtotal") ?? "小计", totalWord = (string)band.Attribute("Total") ?? "合计";
             var rows = table.Rows.Cast<DataRow>().Where(r => filter.Length < 2 || (table.Columns.Contains(filter[0]) && filter[1].Split(',').Contains(r[filter[0]].ToString()))).ToList();
             float[] widths = columns.Select(c => c[0] == "pricename" || c[0] == "gongyi" || c[0] == "item" || c[0] == "remark" ? 3f : 1f).ToArray();
             float unit = Width / Math.Max(1f, widths.Sum());
@@ -176,7 +179,7 @@ namespace DevExpress.XtraReports.UI
             };
             y += Line / 2;
             header();
-            decimal total = 0;
+            decimal[] total = new decimal[sums.Length];
             foreach (var g in rows.GroupBy(r => group != null && table.Columns.Contains(group) ? r[group].ToString() : ""))
             {
                 if (g.Key != "") Row(header, () => Add(Left, Width, g.Key, true, 9f, StringAlignment.Near, Line));
@@ -189,11 +192,11 @@ namespace DevExpress.XtraReports.UI
                         y += Line;
                     });
                 }
-                decimal subtotal = Sum(g.Key != "" && groupSum != null ? g.Take(1) : g, g.Key != "" && groupSum != null ? groupSum : sum);
-                total += subtotal;
-                if (g.Key != "" && sum != null) Row(header, () => Add(Left, Width, g.Key + " 小计：" + Money(subtotal), true, 9f, StringAlignment.Far, Line));
+                decimal[] subtotal = sums.Select(a => Sum(g.Key != "" && groupSum != null ? g.Take(1) : g, g.Key != "" && groupSum != null ? groupSum : a[0])).ToArray();
+                for (int i = 0; i < sums.Length; i++) total[i] += subtotal[i];
+                if (g.Key != "" && sums.Length > 0) Row(header, () => Add(Left, Width, g.Key + " " + subtotalWord + "：" + Money(sums, subtotal), true, 9f, StringAlignment.Far, Line));
             }
-            if (sum != null) Row(header, () => Add(Left, Width, "合计：" + Money(total), true, 9f, StringAlignment.Far, Line));
+            if (sums.Length > 0) Row(header, () => Add(Left, Width, totalWord + "：" + Money(sums, total), true, 9f, StringAlignment.Far, Line));
         }
 
         private void Row(Action header, Action row)
@@ -212,6 +215,12 @@ namespace DevExpress.XtraReports.UI
         }
 
         private static string Money(decimal value) { return value.ToString("#,0.00", CultureInfo.InvariantCulture); }
+
+        /// <summary>The sums, each after its label where Sum gives one.</summary>
+        private static string Money(string[][] sums, decimal[] values)
+        {
+            return string.Join("　", sums.Select((a, i) => (a.Length > 1 ? a[1] + " " : "") + Money(values[i])));
+        }
 
         private void NewPage()
         {
@@ -247,19 +256,19 @@ namespace DevExpress.XtraReports.UI
         #endregion
 
         #region 绘制与打印
-        /// <summary>Draws a page (its items and "第 i 页 共 n 页") in hundredths of an inch.</summary>
-        public void DrawPage(Graphics graphics, int index)
+        /// <summary>Draws a page (its items and "第 i 页 共 n 页") in hundredths of an inch, the fonts enlarged fontScale times.</summary>
+        public void DrawPage(Graphics graphics, int index, float fontScale = 1f)
         {
             foreach (ReportItem item in Pages[index].Items)
             {
                 if (item.Image != null) { graphics.DrawImage(item.Image, item.Bounds); continue; }
-                using (Font font = new Font(FontFamily.GenericSansSerif, item.Size, item.Bold ? FontStyle.Bold : FontStyle.Regular))
+                using (Font font = new Font(FontFamily.GenericSansSerif, item.Size * fontScale, item.Bold ? FontStyle.Bold : FontStyle.Regular))
                 using (StringFormat format = new StringFormat { Alignment = item.Align, Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoWrap })
                 {
                     graphics.DrawString(item.Text, font, Brushes.Black, item.Bounds, format);
                 }
             }
-            using (Font font = new Font(FontFamily.GenericSansSerif, 8f))
+            using (Font font = new Font(FontFamily.GenericSansSerif, 8f * fontScale))
             using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center })
             {
                 graphics.DrawString("第 " + (index + 1) + " 页 共 " + Pages.Count + " 页", font, Brushes.Black, new RectangleF(Left, Bottom + 10, Width, Line), format);
@@ -275,12 +284,28 @@ namespace DevExpress.XtraReports.UI
             document.BeginPrint += (s, e) => next = 0;
             document.PrintPage += (s, e) =>
             {
-                e.Graphics.PageUnit = GraphicsUnit.Display;
-                DrawPage(e.Graphics, next++);
+                PrintScale.Set(e.Graphics);
+                DrawPage(e.Graphics, next++, PrintScale.Font);
                 e.HasMorePages = next < Pages.Count;
             };
             return document;
         }
         #endregion
+    }
+
+    /// <summary>
+    /// Mono's printer graphics place text in points whatever the page unit, and shapes in the page unit: a
+    /// printed page is drawn in points scaled to hundredths of an inch, its fonts enlarged by as much as the
+    /// scale shrinks them.
+    /// </summary>
+    internal static class PrintScale
+    {
+        public const float Font = 100f / 72;
+
+        public static void Set(Graphics graphics)
+        {
+            graphics.PageUnit = GraphicsUnit.Point;
+            graphics.ScaleTransform(1 / Font, 1 / Font);
+        }
     }
 }

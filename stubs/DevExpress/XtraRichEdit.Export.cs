@@ -110,7 +110,7 @@ namespace DevExpress.XtraRichEdit
             return lines;
         }
 
-        /// <summary>Every family is the system's CJK font (fontconfig's match for zh); a .ttc gives its first font.</summary>
+        /// <summary>Every family is the system's CJK font (fontconfig's sans-serif match for zh-cn); a .ttc gives its first font.</summary>
         private class CjkFontResolver : IFontResolver
         {
             private byte[] data;
@@ -123,7 +123,7 @@ namespace DevExpress.XtraRichEdit
                 string file = "";
                 try
                 {
-                    using (Process fc = Process.Start(new ProcessStartInfo("fc-match", "-f %{file} :lang=zh") { UseShellExecute = false, RedirectStandardOutput = true }))
+                    using (Process fc = Process.Start(new ProcessStartInfo("fc-match", "-f %{file} sans-serif:lang=zh-cn") { UseShellExecute = false, RedirectStandardOutput = true }))
                     {
                         file = fc.StandardOutput.ReadToEnd().Trim();
                         fc.WaitForExit();

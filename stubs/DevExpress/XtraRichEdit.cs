@@ -165,13 +165,14 @@ namespace DevExpress.XtraRichEdit
         internal void Print(bool showDialog)
         {
             using (PrintDocument pd = new PrintDocument())
+            using (Font font = new Font(bodyBox.Font.FontFamily, bodyBox.Font.SizeInPoints * XtraReports.UI.PrintScale.Font, bodyBox.Font.Style))
             {
                 string body = bodyBox.Text, header = headerBox.Text.TrimEnd(), footer = footerBox.Text.TrimEnd();
                 int offset = 0;
                 pd.DocumentName = FindForm() == null ? "" : FindForm().Text;
                 pd.PrintPage += (s, e) =>
                 {
-                    Font font = bodyBox.Font;
+                    XtraReports.UI.PrintScale.Set(e.Graphics);
                     Rectangle m = e.MarginBounds;
                     int hh = header.Length == 0 ? 0 : (int)e.Graphics.MeasureString(header, font, m.Width).Height + 8;
                     int fh = footer.Length == 0 ? 0 : (int)e.Graphics.MeasureString(footer, font, m.Width).Height + 8;

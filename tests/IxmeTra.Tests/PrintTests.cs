@@ -39,7 +39,8 @@ namespace IxmeTra.Tests
         #region 工程与窗口
         /// <summary>
         /// A cloud project "幸福家园" of 张先生 made through Main's 新建云盘工程: areas 客厅 and 卧室 with one priced
-        /// item each (1,200 and 800), the account's 管理费 (10% of the direct total) and 税费 (5%), a payment term.
+        /// item each (1,200 and 800, costing 720 and 600), the account's 管理费 (10% of the direct total) and 税费
+        /// (5%), a payment term.
         /// </summary>
         private int ProjectAdd()
         {
@@ -62,8 +63,10 @@ namespace IxmeTra.Tests
                 Type(editor, "kehumingcheng", "张先生");
                 Grid(editor).SetFocusedNode(Row(editor, "客厅"));
                 Quote(main, editor, "地面找平", "12");
+                Edit(Grid(editor), Row(editor, "地面找平"), "chengben", "60");
                 Grid(editor).SetFocusedNode(Row(editor, "卧室"));
                 Quote(main, editor, "墙面乳胶漆", "40");
+                Edit(Grid(editor), Row(editor, "墙面乳胶漆"), "chengben", "15");
                 PaymentTerm(editor, "开工前");
                 Press(editor, "barButtonItem1");   // 保存
                 id = editor.ProjectID;
@@ -123,16 +126,40 @@ namespace IxmeTra.Tests
             foreach (string text in new[] { r2022, r2019, r2017 })
             {
                 Assert.Contains("安居装饰", text);
-                Assert.Contains("工程名称：幸福家园", text);
+                Assert.Contains(text == r2019 ? "工程名稱：幸福家园" : "工程名称：幸福家园", text);
                 Assert.Contains("客厅", text);
                 Assert.Contains("墙面乳胶漆", text);
-                Assert.Contains("客厅 小计：1,200.00", text);
-                Assert.Contains("合计：2,000.00", text);
+                Assert.Contains(text == r2019 ? "客厅 小計：1,200.00" : "客厅 小计：1,200.00", text);
+                Assert.Contains(text == r2019 ? "合計：2,000.00" : "合计：2,000.00", text);
                 Assert.Contains("工程直接费\n2,000\n管理费\n200\n其他费用\n0\n税费\n110\n总计\n2,310", text);
             }
             Assert.Contains("报价单_品牌_规格", r2022);
             Assert.Contains("规格", r2022);
             Assert.Contains("報價單", r2019);
+            Assert.Contains("項目名稱", r2019);
+        }
+
+        [Fact]
+        public void CostReportsSumAmountsAndListsShowWhatTheirNamesSay()
+        {
+            string total = null, material = null, priceless = null, process = null;
+            InMain(true, main =>
+            {
+                Click(main.printPreviewer1.Menu2022_S2, "总价成本利润核算");
+                Click(main.printPreviewer1.Menu2022_S2, "主材辅材人工成本单");
+                Click(main.printPreviewer1.Menu2017, "物料清单_无价格");
+                Click(main.printPreviewer1.Menu2017, "物料清单_含工艺");
+            }, f => total = Preview(f), f => material = Preview(f), f => priceless = Preview(f), f => process = Preview(f));
+            // 成本 60 x 12 and 15 x 40, 利润 (100 - 60) x 12 and (20 - 15) x 40.
+            Assert.Contains("地面找平\nm2\n12\n1,200\n720\n480", total);
+            Assert.Contains("客厅 小计：成本 720.00　利润 480.00", total);
+            Assert.Contains("合计：成本 1,320.00　利润 680.00", total);
+            // Only the unit costs of 主材, 辅材 and 人工 (all 0 here) are listed: no amounts.
+            Assert.Contains("合计：主材成本 0.00　辅材成本 0.00　人工成本 0.00", material);
+            Assert.DoesNotContain("小计", priceless);
+            Assert.DoesNotContain("合计", priceless);
+            Assert.DoesNotContain("1,200", priceless);
+            Assert.Contains("工艺说明", process);
         }
 
         [Fact]
@@ -309,7 +336,9 @@ namespace IxmeTra.Tests
             using (var docx = new ICSharpCode.SharpZipLib.Zip.ZipFile(folder + "/合同.docx"))
             using (var document = new StreamReader(docx.GetInputStream(docx.GetEntry("word/document.xml"))))
                 Assert.Contains("工程名称：幸福家园", document.ReadToEnd());
-            Assert.StartsWith("%PDF", File.ReadAllText(folder + "/合同.pdf"));
+            // The PDF's text as pdftotext (poppler-utils) reads it.
+            using (var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + folder + "/合同.pdf\" -") { UseShellExecute = false, RedirectStandardOutput = true }))
+                Assert.Contains("工程名称：幸福家园", pdftotext.StandardOutput.ReadToEnd());
             Directory.Delete(folder, true);
         }
     }

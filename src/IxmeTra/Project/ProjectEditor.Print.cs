@@ -19,9 +19,20 @@ namespace IxmeTra.Project
             // 每行所在的一级施工单元（二级施工单元的行也归它，数量不为1时名称后注明）及其金额（表格中已含二级施工单元并乘以施工单元的数量）：报表按它分组，小计即此金额
             Detail.Columns.Add("areaname", typeof(string));
             Detail.Columns.Add("areatotal", typeof(decimal));
+            // 成本核算的金额（同报价表的成本利润图）：成本 × 数量 × 上级数量，利润为 (单价 − 成本) × 数量 × 上级数量；成本单的各项成本同样乘以数量
+            string[] Costs = { "chengben", "zhucaichengben", "fucaichengben", "rengongchengben" };
+            foreach (string Cost in Costs) Detail.Columns.Add(Cost + "total", typeof(decimal));
+            Detail.Columns.Add("liruntotal", typeof(decimal));
             var Rows = Detail.AsEnumerable().Where(a => Index(a["tableindex"]) > 0).ToDictionary(a => Index(a["tableindex"]));
             foreach (DataRow Row in Detail.Rows)
             {
+                DataRow Parent;
+                if ((Row["nodekind"].ToString() == "施工项目" || Row["nodekind"].ToString() == "自定义施工项目") && Rows.TryGetValue(Index(Row["parentid"]), out Parent))
+                {
+                    decimal Count = ExObject.ToDecimal(Row["shuliang"]) * ExObject.ToDecimal(Parent["shuliang"]);
+                    foreach (string Cost in Costs) Row[Cost + "total"] = ExObject.ToDecimal(Row[Cost]) * Count;
+                    Row["liruntotal"] = (ExObject.ToDecimal(Row["price"]) - ExObject.ToDecimal(Row["chengben"])) * Count;
+                }
                 DataRow Area = null;
                 for (DataRow Up = Row; Up != null; Rows.TryGetValue(Index(Up["parentid"]), out Up))
                 {

@@ -1,5 +1,6 @@
 namespace IxmeTra.Properties
 {
+    using System;
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
@@ -96,10 +97,16 @@ namespace IxmeTra.Properties
             new[] { "难度|難度", "difficulty=难度" },
         };
 
+        /// <summary>繁體报表的列标题等文字：其中的简体字及对应的繁体字</summary>
+        private const string Simplified = "项称单数价额艺说润费规计则辅机损运输难备注户电话设师编号", Traditional = "項稱單數價額藝說潤費規計則輔機損運輸難備註戶電話設師編號";
+
         /// <summary>
         /// A layout of the report stand-in (XtraReport.LoadLayout) for a template name such as
         /// "V2022_报价单_品牌_规格": version 2022.2, 2019.1 or 2017.4; cost reports (成本) set incchengben,
-        /// the money in/out report (资金收支) incmoneyinout; the columns are those the name lists.
+        /// the money in/out report (资金收支) incmoneyinout; the columns are those the name lists. Cost
+        /// reports sum amounts (the quote's cost and profit of each row, or a 成本单's cost columns times the
+        /// quantity, made by ProjectEditor.PrintData2022); 无价格 shows no money; 繁體 layouts have traditional
+        /// headings.
         /// </summary>
         private static byte[] Layout(string name)
         {
@@ -107,28 +114,33 @@ namespace IxmeTra.Properties
             string title = name.Substring(6).Replace("繁體_", "");
             bool cost = title.Contains("成本"), money = title.Contains("资金") || title.Contains("資金");
             bool list = title.Contains("清单") || title.Contains("清單");
+            bool costOnly = title.Contains("成本单") || title.Contains("成本單");
+            Func<string, string> text = words => name.Contains("繁體") ? new string(words.Select(c => Simplified.IndexOf(c) < 0 ? c : Traditional[Simplified.IndexOf(c)]).ToArray()) : words;
             var columns = new List<string> { "pricename=项目名称" };
+            var sums = new List<string>();
             foreach (string[] word in LayoutWords)
             {
                 if (!word[0].Split('|').Any(w => title.Contains(w))) continue;
                 if (!cost || word.Length < 3) columns.Add(word[1]);
-                if (cost && word.Length > 2) columns.Add(title.Contains("成本单") || title.Contains("成本單") ? word[2] : word[1] + "," + word[2]);
+                if (cost && word.Length > 2) columns.Add(costOnly ? word[2] : word[1] + "," + word[2]);
+                if (costOnly && word.Length > 2) sums.Add(word[2].Replace("=", "total="));
             }
             columns.Insert(1, "unit=单位,shuliang=数量");
-            if (cost && !columns.Any(c => c.Contains("chengben"))) columns.Add("rowtotal=金额,chengben=成本,lirun=利润");
-            else if (cost && title.Contains("核算")) columns.Add("lirun=利润");
+            if (cost && !costOnly) sums.Add("chengbentotal=成本,liruntotal=利润");
+            if (cost && !costOnly) columns.Add((columns.Any(c => c.Contains("chengben")) ? "" : "rowtotal=金额,") + sums[0]);
             if (!cost && !list && !title.Contains("无单价") && !title.Contains("無單價")) columns.Add("price=单价,rowtotal=金额");
-            if (!cost && !title.Contains("无工艺") && !title.Contains("無工藝") && !title.Contains("物料")) columns.Add("gongyi=工艺说明");
+            if (!cost && !title.Contains("无工艺") && !title.Contains("無工藝") && (!title.Contains("物料") || title.Contains("含工艺"))) columns.Add("gongyi=工艺说明");
+            string sum = cost ? string.Join(",", sums) : title.Contains("无价格") ? "" : "rowtotal\" GroupSum=\"areatotal";
             string bands = money
-                ? "<Band DataMember=\"Funds\" Columns=\"recdate=日期,item=项目,income=收入,spend=支出,remark=备注\" />"
-                : "<Band DataMember=\"Detail\" Filter=\"nodekind=施工项目,自定义施工项目\" Group=\"areaname\" Sum=\"" + (cost ? "chengben\"" : "rowtotal\" GroupSum=\"areatotal\"")
-                  + " Columns=\"" + string.Join(",", columns) + "\" />"
-                  + (list || cost ? "" : "<Band DataMember=\"Detail\" Filter=\"nodekind=工程直接费,其他费用,总计\" Columns=\"pricename=费用,rowtotal=金额\" />");
+                ? "<Band DataMember=\"Funds\" Columns=\"" + text("recdate=日期,item=项目,income=收入,spend=支出,remark=备注") + "\" />"
+                : "<Band DataMember=\"Detail\" Filter=\"nodekind=施工项目,自定义施工项目\" Group=\"areaname\" Sum=\"" + text(sum) + "\" Subtotal=\"" + text("小计") + "\" Total=\"" + text("合计") + "\""
+                  + " Columns=\"" + text(string.Join(",", columns)) + "\" />"
+                  + (list || cost ? "" : "<Band DataMember=\"Detail\" Filter=\"nodekind=工程直接费,其他费用,总计\" Columns=\"" + text("pricename=费用,rowtotal=金额") + "\" />");
             string xml = "<XtraReportsLayoutSerializer Title=\"" + title + "\"><Parameters>"
                 + "<Item1 Name=\"version\" ValueInfo=\"" + version + "\" Type=\"System.String\" />"
                 + "<Item2 Name=\"incchengben\" ValueInfo=\"" + cost + "\" Type=\"System.Boolean\" />"
                 + "<Item3 Name=\"incmoneyinout\" ValueInfo=\"" + money + "\" Type=\"System.Boolean\" /></Parameters>"
-                + "<Fields>Project.projectname=工程名称,Project.kehumingcheng=客户名称,Project.gongchengdizhi=工程地址,Project.kehudianhua=客户电话,Project.shejishi=设计师,Project.hetongbianhao=合同编号</Fields>"
+                + "<Fields>" + text("Project.projectname=工程名称,Project.kehumingcheng=客户名称,Project.gongchengdizhi=工程地址,Project.kehudianhua=客户电话,Project.shejishi=设计师,Project.hetongbianhao=合同编号") + "</Fields>"
                 + bands + "</XtraReportsLayoutSerializer>";
             return System.Text.Encoding.UTF8.GetBytes(xml);
         }
