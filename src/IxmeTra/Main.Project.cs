@@ -93,12 +93,26 @@ namespace IxmeTra
             ProjectEditor Editor = MdiChildren.OfType<ProjectEditor>().FirstOrDefault(a => a.IsCloud == IsCloud && a.ProjectID == ID);
             if (Editor == null)
             {
+                if (!IsCloud && !LocalProjectPermissionCheck("允许打开工程", "打开")) return null;
                 Editor = ProjectEditor.Open(IsCloud, ID);
                 Editor.MdiParent = this;
                 Editor.Show();
             }
             Editor.Activate();
             return Editor;
+        }
+
+        /// <summary>
+        /// 本机工程的权限：未以本机管理员登录时按本机子帐号的权限，没有该权限时提示并返回false
+        /// </summary>
+        public static bool LocalProjectPermissionCheck(string Permission, string Action)
+        {
+            if ((Program.Local.IsAdmin == false) && (Program.Local.ChildUserPermissionCheck(Permission) == false))
+            {
+                MessageBox.Show("本子帐号不允许" + Action + "本机工程。\r\n\r\n提示：如需允许本子帐号进行该操作，请由管理员在“系统->本机帐号管理->权限设置”中勾选“" + Permission + "”权限。", "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            return true;
         }
 
         private ProjectEditor ActiveProjectEditor
@@ -132,7 +146,8 @@ namespace IxmeTra
 
         private void barButtonItem11_ItemClick(object sender, ItemClickEventArgs e)//新建本机工程
         {
-            ProjectNew(false);
+            if (LocalProjectPermissionCheck("允许新建工程", "新建"))
+                ProjectNew(false);
         }
 
         private void barButtonItem12_ItemClick(object sender, ItemClickEventArgs e)//打开工程
@@ -195,7 +210,7 @@ namespace IxmeTra
                 }
                 if (Cloud.Length != 0)
                     Program.Cloud.ProjectCopy(Cloud, out NewID);
-                if (Local.Length != 0)
+                if (Local.Length != 0 && LocalProjectPermissionCheck("允许新建工程", "新建"))
                     Program.Local.ProjectCopy(Local);
                 ProjectLibLoad();
             }
@@ -232,6 +247,8 @@ namespace IxmeTra
                 MessageBox.Show("未登录不能在云盘和本机之间复制工程。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
+            if (FromCloud && !LocalProjectPermissionCheck("允许新建工程", "新建"))
+                return;
             try
             {
                 int NewID;
@@ -299,6 +316,8 @@ namespace IxmeTra
         /// </summary>
         public void ProjectFileImport(string Path)
         {
+            if (!LocalProjectPermissionCheck("允许新建工程", "新建"))
+                return;
             try
             {
                 int ID;

@@ -220,19 +220,23 @@ namespace IxmeTra.Tests
         }
 
         [Fact]
-        public void LocalChildPermissionSavedAfterTheLocalAdminSignsIn()
+        public void LocalChildPermissionSavedAfterTheLocalAdminSignsInAndRefusesANewProject()
         {
-            Assert.True(Local.ChildUserPermissionCheck("允许删除工程"));
+            Assert.True(Local.ChildUserPermissionCheck("允许新建工程"));
             FromMain("barButtonItem51",                                         // 本机帐号管理
                 login => Answer(login, "admin", "admin"),                       // first use: sets the password
                 manager =>
                 {
                     TreeList accounts = Field<TreeList>(manager, "treeList1");
                     accounts.SetFocusedNode(accounts.Nodes.Cast<TreeListNode>().Single(n => n["username"].ToString() == "本机子帐号"));
-                    Tick(manager, "允许删除工程");
+                    Tick(manager, "允许新建工程");
                     Click(manager, "simpleButton2");                            // 保存
                 });
-            Assert.False(Local.ChildUserPermissionCheck("允许删除工程"));
+            Assert.False(Local.ChildUserPermissionCheck("允许新建工程"));
+            SetProgram("Local", new LocalConnection());                         // the next start, as the local child
+            Messages.Clear();
+            FromMain("barButtonItem11");                                        // 新建本机工程: no area selector opens
+            Assert.StartsWith("本子帐号不允许新建本机工程。", Messages.Single());
         }
 
         [Fact]

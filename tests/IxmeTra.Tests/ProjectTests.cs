@@ -120,6 +120,8 @@ namespace IxmeTra.Tests
                 Assert.Equal(cloud, editor.IsCloud);
                 Assert.False(editor.Modified);
                 Assert.Equal("张工", Find<Control>(editor, "shejishi").Text);
+                // Shown from its first character: Mono's combo box shows its text in textbox_ctrl, not scrolled.
+                Assert.Equal(0, Field<int>(Field<object>(Field<TextBox>(Find<ComboBox>(editor, "shejishi"), "textbox_ctrl"), "document"), "viewport_x"));
                 Assert.Equal(totals, Totals(editor));
                 Assert.Equal("水电验收", Field<TreeList>(editor, "treeList2").Nodes[0]["stage"]);
                 Assert.Equal(1310m, Find<DevExpress.XtraEditors.SpinEdit>(editor, "hetongjine").Value);

@@ -78,7 +78,8 @@ namespace IxmeTra.Control
         void AddItem(int ID, string Name, bool Checked)
         {
             IDs.Add(ID);
-            checkedListBox1.Items.Add(Name, Checked);
+            // 先加入再勾选：Items.Add(Name, true)加入的项在Mono下不重画勾选
+            checkedListBox1.SetItemChecked(checkedListBox1.Items.Add(Name), Checked);
         }
 
         string[] CheckedNames { get { return checkedListBox1.CheckedItems.Cast<string>().ToArray(); } }

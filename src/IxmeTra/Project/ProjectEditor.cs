@@ -232,6 +232,8 @@ namespace IxmeTra.Project
                 else
                 {
                     Editor.Text = Value.ToString();
+                    // 下拉框选中列表中的值时会全选其文字，尚未排版（宽度为0）时文字因此滚出框外：不选中
+                    if (Editor is ComboBox) ((ComboBox)Editor).Select(0, 0);
                 }
             }
             Loading = false;
@@ -249,7 +251,8 @@ namespace IxmeTra.Project
             {
                 System.Windows.Forms.Control Editor = FieldEditor(Field[0]);
                 if (Editor is SpinEdit)
-                    Row[Field[0]] = ((SpinEdit)Editor).Value;
+                    // 去掉小数末尾的0（报价表的乘积带有，如85.5×4=342.0），与本机（double）复制到云盘的工程显示相同
+                    Row[Field[0]] = ((SpinEdit)Editor).Value / 1.000000000000000000000000000000000m;
                 else if (Editor is DateTimePicker)
                     Row[Field[0]] = ((DateTimePicker)Editor).Checked ? ((DateTimePicker)Editor).Value.Date : DateTime.MinValue;
                 else
@@ -384,6 +387,8 @@ namespace IxmeTra.Project
         /// </summary>
         public bool Save()
         {
+            if (!IsCloud && !Main.LocalProjectPermissionCheck(ProjectID == 0 ? "允许新建工程" : "允许编辑工程", ProjectID == 0 ? "新建" : "修改"))
+                return false;
             try
             {
                 DataTable Detail = quoteDetail1.QuoteDataGet(), Algebra = quoteDetail1.AlgebraDataGet();
