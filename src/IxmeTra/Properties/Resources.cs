@@ -126,8 +126,11 @@ namespace IxmeTra.Properties
                 if (costOnly && word.Length > 2) sums.Add(word[2].Replace("=", "total="));
             }
             columns.Insert(1, "unit=单位,shuliang=数量");
-            if (cost && !costOnly) sums.Add("chengbentotal=成本,liruntotal=利润");
-            if (cost && !costOnly) columns.Add((columns.Any(c => c.Contains("chengben")) ? "" : "rowtotal=金额,") + sums[0]);
+            if (cost && !costOnly)
+            {
+                sums.Add("chengbentotal=成本,liruntotal=利润");
+                columns.Add((columns.Any(c => c.Contains("chengben")) ? "" : "rowtotal=金额,") + sums[0]);
+            }
             if (!cost && !list && !title.Contains("无单价") && !title.Contains("無單價")) columns.Add("price=单价,rowtotal=金额");
             if (!cost && !title.Contains("无工艺") && !title.Contains("無工藝") && (!title.Contains("物料") || title.Contains("含工艺"))) columns.Add("gongyi=工艺说明");
             string sum = cost ? string.Join(",", sums) : title.Contains("无价格") ? "" : "rowtotal\" GroupSum=\"areatotal";
