@@ -256,19 +256,19 @@ namespace DevExpress.XtraReports.UI
         #endregion
 
         #region 绘制与打印
-        /// <summary>Draws a page (its items and "第 i 页 共 n 页") in hundredths of an inch, the fonts enlarged fontScale times.</summary>
-        public void DrawPage(Graphics graphics, int index, float fontScale = 1f)
+        /// <summary>Draws a page (its items and "第 i 页 共 n 页") in hundredths of an inch.</summary>
+        public void DrawPage(Graphics graphics, int index)
         {
             foreach (ReportItem item in Pages[index].Items)
             {
                 if (item.Image != null) { graphics.DrawImage(item.Image, item.Bounds); continue; }
-                using (Font font = new Font(FontFamily.GenericSansSerif, item.Size * fontScale, item.Bold ? FontStyle.Bold : FontStyle.Regular))
+                using (Font font = new Font(FontFamily.GenericSansSerif, item.Size, item.Bold ? FontStyle.Bold : FontStyle.Regular))
                 using (StringFormat format = new StringFormat { Alignment = item.Align, Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoWrap })
                 {
                     graphics.DrawString(item.Text, font, Brushes.Black, item.Bounds, format);
                 }
             }
-            using (Font font = new Font(FontFamily.GenericSansSerif, 8f * fontScale))
+            using (Font font = new Font(FontFamily.GenericSansSerif, 8f))
             using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center })
             {
                 graphics.DrawString("第 " + (index + 1) + " 页 共 " + Pages.Count + " 页", font, Brushes.Black, new RectangleF(Left, Bottom + 10, Width, Line), format);
@@ -285,7 +285,7 @@ namespace DevExpress.XtraReports.UI
             document.PrintPage += (s, e) =>
             {
                 PrintScale.Set(e.Graphics);
-                DrawPage(e.Graphics, next++, PrintScale.Font);
+                DrawPage(e.Graphics, next++);
                 e.HasMorePages = next < Pages.Count;
             };
             return document;
@@ -295,17 +295,14 @@ namespace DevExpress.XtraReports.UI
 
     /// <summary>
     /// Mono's printer graphics place text in points whatever the page unit, and shapes in the page unit: a
-    /// printed page is drawn in points scaled to hundredths of an inch, its fonts enlarged by as much as the
-    /// scale shrinks them.
+    /// printed page is drawn in points scaled to hundredths of an inch.
     /// </summary>
     internal static class PrintScale
     {
-        public const float Font = 100f / 72;
-
         public static void Set(Graphics graphics)
         {
             graphics.PageUnit = GraphicsUnit.Point;
-            graphics.ScaleTransform(1 / Font, 1 / Font);
+            graphics.ScaleTransform(72f / 100, 72f / 100);
         }
     }
 }

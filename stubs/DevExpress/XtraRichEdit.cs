@@ -165,7 +165,7 @@ namespace DevExpress.XtraRichEdit
         internal void Print(bool showDialog)
         {
             using (PrintDocument pd = new PrintDocument())
-            using (Font font = new Font(bodyBox.Font.FontFamily, bodyBox.Font.SizeInPoints * XtraReports.UI.PrintScale.Font, bodyBox.Font.Style))
+            using (Font font = new Font(bodyBox.Font.FontFamily, bodyBox.Font.SizeInPoints, bodyBox.Font.Style))
             {
                 string body = bodyBox.Text, header = headerBox.Text.TrimEnd(), footer = footerBox.Text.TrimEnd();
                 int offset = 0;
