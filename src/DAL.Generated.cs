@@ -648,9 +648,9 @@ public partial class DAL {
 			result.autocalcparam1 = Convert.ToDecimal(Node["autocalcparam1"]);
 			result.calcmode = Convert.ToInt32(Node["calcmode"]);
 			result.calcparam1 = Node["calcparam1"].ToString();
-			// Unlike FromDataRow, the node value is cast directly: a DBNull in the node throws
-			// InvalidCastException, while a null reference comes back as null.
-			result.calcparam2 = (byte[])Node["calcparam2"];
+			// As in FromDataRow, a DBNull in the node is read as null, and a null reference also
+			// comes back as null.
+			result.calcparam2 = Node["calcparam2"] == DBNull.Value ? null : (byte[])Node["calcparam2"];
 			result.pricebeforediscount = Convert.ToDecimal(Node["pricebeforediscount"]);
 			result.pricebeforediscountfml = Node["pricebeforediscountfml"].ToString();
 			result.discount = Convert.ToDecimal(Node["discount"]);
