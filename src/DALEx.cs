@@ -930,9 +930,9 @@ public class DALEx
              Result.autocalcparam1 = Convert.ToDecimal(Node["autocalcparam1"]);
              Result.calcmode = Convert.ToInt32(Node["calcmode"]);
              Result.calcparam1 = Node["calcparam1"].ToString();
-             // Unlike FromDataRow, no DBNull check is made here: a null node value casts to a null
-             // array, but a DBNull value in the node throws InvalidCastException.
-             Result.calcparam2 = (byte[])Node["calcparam2"];
+             // As in FromDataRow, a DBNull node value becomes a null array; a null node value also
+             // casts to a null array.
+             Result.calcparam2 = Node["calcparam2"]!=System.DBNull.Value?(byte[])Node["calcparam2"]:null;
             
             return Result;
         }
