@@ -86,7 +86,7 @@ public static class ExTreeList
         foreach (TreeListColumn treeListColumn in treeList.Columns)
         { dataTable.Columns.Add(treeListColumn.FieldName, typeof(Object)); }
 
-        foreach (TreeListNode node in treeList.Nodes[0].DescendantsAndSelf())
+        foreach (TreeListNode node in treeList.Nodes.SelectMany(n => n.DescendantsAndSelf()))
         { node.To(dataTable.Rows.Add()); }
 
         return dataTable;
@@ -276,7 +276,7 @@ public static class ExBytes
     public static Image ToImage(this byte[] Bytes)
     {
         Image image;
-        using (MemoryStream ms = new MemoryStream(Bytes))
+        MemoryStream ms = new MemoryStream(Bytes);
         {
             image = System.Drawing.Image.FromStream(ms);
         }
@@ -440,7 +440,7 @@ public class Misc
 
     public static string FileMD5(string fn)
     {
-        using (System.IO.FileStream stream = new System.IO.FileStream(fn, System.IO.FileMode.Open))
+        using (System.IO.FileStream stream = new System.IO.FileStream(fn, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
         {
             System.Security.Cryptography.MD5CryptoServiceProvider md5Provider = new System.Security.Cryptography.MD5CryptoServiceProvider();
             byte[] bytes = md5Provider.ComputeHash(stream);
