@@ -94,14 +94,17 @@ public static class ExDataTable
 				// unchanged.
 				if (dataRow[dataColumn].GetType() == typeof(DBNull))
 				{
-					// Matching is by type name, so only String, Double and Boolean columns are
-					// filled. Int32, Decimal, DateTime and byte[] columns keep DBNull through the
+					// Matching is by type name, so only String, Int32, Int64, Decimal, Double and
+					// Boolean columns are filled. DateTime and byte[] columns keep DBNull through the
 					// default case.
 					switch (dataColumn.DataType.Name) //判断列元素类型
 					{
 						case "String"://字符串类型 赋''空
 							dataRow[dataColumn] = "";
 							break;
+						case "Int32":
+						case "Int64":
+						case "Decimal":
 						case "Double"://数值类型 赋0
 							// The int 0 is converted to the double 0.0 when stored in a Double
 							// column.
