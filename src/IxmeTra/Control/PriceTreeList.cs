@@ -789,7 +789,7 @@ namespace IxmeTra.Control
         }
         /// <summary>
         /// Raises UsePrice only when a handler exists and a node is focused. For a category, IDs
-        /// are its direct child nodes only. For other kinds, Kind and IDs stay at default values
+        /// are its direct child items only. For other kinds, Kind and IDs stay at default values
         /// (Kind is CloudRoot, IDs is null).
         /// </summary>
         private void CallUsePrice()
@@ -808,7 +808,7 @@ namespace IxmeTra.Control
                             break;
                         case NodeKind.CloudCategory:
                             p.Kind = NodeKind.CloudPrice;
-                            p.IDs = Node.Nodes.Select(a => a["ID"].ToInt32()).ToArray();
+                            p.IDs = Node.Nodes.Where(a => (NodeKind)a["kind"] == NodeKind.CloudPrice).Select(a => a["ID"].ToInt32()).ToArray();
                             break;
                         case NodeKind.LocalPrice:
                             p.Kind = NodeKind.LocalPrice;
@@ -816,7 +816,7 @@ namespace IxmeTra.Control
                             break;
                         case NodeKind.LocalCategory:
                             p.Kind = NodeKind.LocalPrice;
-                            p.IDs = Node.Nodes.Select(a => a["ID"].ToInt32()).ToArray();
+                            p.IDs = Node.Nodes.Where(a => (NodeKind)a["kind"] == NodeKind.LocalPrice).Select(a => a["ID"].ToInt32()).ToArray();
                             break;
                     }
                     this.UsePrice(this, p);
