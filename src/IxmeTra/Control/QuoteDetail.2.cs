@@ -125,6 +125,7 @@ namespace IxmeTra.Control
             }
             catch
             {
+                treeList1.EndUpdate();
                 UserException.ThrowWithMessageBox("加载报价明细数据时出错", UserException.ExceptionIcon.Error);
             }
 
