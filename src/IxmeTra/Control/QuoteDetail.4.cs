@@ -386,15 +386,18 @@ namespace IxmeTra.Control
                 {
                     foreach (var item in CutRows)
                     {
-                        treeList1.DeleteNode(item);
+                        // Rows under a cut area go away with it, so only the top rows are deleted.
+                        if (!CutRows.Contains(item.ParentNode)) treeList1.DeleteNode(item);
                     }
                     // Totals and fee rows are recomputed after the delete, then listeners are told
                     // the quote changed.
                     CalcAll();
                     CallChanged();
                 }
-                catch { }
-                treeList1.EndUpdate();
+                finally
+                {
+                    treeList1.EndUpdate();
+                }
             }
         }
     }
