@@ -79,8 +79,8 @@ namespace IxmeTra.Control
                         // leaving out tax rows and discount rows, so a discount never discounts
                         // itself; tax is passed to the editor separately.
                         decimal fee = RootNode.Nodes.Where(a => a["nodekind"].ToString() == "其他费用"
-                            && !OtherFeeTaxEditor.Modes.Contains(a["autocalc"].ToString())
-                            && !a["autocalc"].ToString().StartsWith("折扣")
+                            && !OtherFeeTaxEditor.Modes.Contains(Convert.ToString(a["autocalc"]))
+                            && !Convert.ToString(a["autocalc"]).StartsWith("折扣")
                         ).Sum(a => a["rowtotal"].ToDecimal());
                         var dk304 = FindOtherFeeTax();
                         // With no tax row the discount is worked out with zero tax.
@@ -176,7 +176,7 @@ namespace IxmeTra.Control
                         var totalprice = RealTotalNode["rowtotal"].ToDecimal();
                         // The tax base uses the same plain extra fee sum, leaving out tax rows and
                         // discount rows, so a tax row is never taxed on itself or on a discount.
-                        var fee = RootNode.Nodes.Where(a => a["nodekind"].ToString() == "其他费用" && !OtherFeeTaxEditor.Modes.Contains(a["autocalc"].ToString()) && !a["autocalc"].ToString().StartsWith("折扣")).Sum(a => a["rowtotal"].ToDecimal());
+                        var fee = RootNode.Nodes.Where(a => a["nodekind"].ToString() == "其他费用" && !OtherFeeTaxEditor.Modes.Contains(Convert.ToString(a["autocalc"])) && !Convert.ToString(a["autocalc"]).StartsWith("折扣")).Sum(a => a["rowtotal"].ToDecimal());
                         OtherFeeTaxEditor.TaxSetting ts;
                         if (OtherFeeTaxEditor.Shows(totalprice, fee, new OtherFeeTaxEditor.TaxSetting
                         {
