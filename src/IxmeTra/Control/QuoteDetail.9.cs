@@ -445,7 +445,7 @@ namespace IxmeTra.Control
 						case "折扣":
 							foreach (TreeListNode pricenode in pricenodes)
 							{
-								pricenode["discount"] = Math.Round(ExObject.ToDecimal(tovalue), Decimals, MidpointRounding.AwayFromZero);
+								pricenode["discount"] = Math.Round(ExObject.ToDecimal(tovalue), 2, MidpointRounding.AwayFromZero);
 								// Price is derived from the stored price before discount times the
 								// rounded discount. For example, 200 × 0.85 gives 170.00.
 								pricenode["price"] = Math.Round(ExObject.ToDecimal(pricenode["pricebeforediscount"]) * ExObject.ToDecimal(pricenode["discount"]), Decimals, MidpointRounding.AwayFromZero);
