@@ -329,8 +329,10 @@ namespace IxmeTra.Control
                     Close();
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void barCheckItem1_CheckedChanged(object sender, ItemClickEventArgs e)
