@@ -64,9 +64,9 @@ namespace IxmeTra.Control
                 TreeList.ExportToXml(ms);
                 NewRecord.Xml = ms.ToArray();
             }
-            // The focus is stored as a visible row index instead of a node, because the import
+            // The focus is stored as an expanded-tree row index instead of a node, because the import
             // rebuilds every node and old node references no longer match the tree.
-            NewRecord.FocusedNodeIndex = (TreeList.FocusedNode != null) ? TreeList.GetVisibleIndexByNode(TreeList.FocusedNode) : 0;
+            NewRecord.FocusedNodeIndex = (TreeList.FocusedNode != null) ? TreeList.GetNodeList().IndexOf(TreeList.FocusedNode) : 0;
             NewRecord.FocusedColumnFieldName = (TreeList.FocusedColumn != null) ? TreeList.FocusedColumn.FieldName : "";
             NewRecord.Tag = Tag;
 
@@ -180,7 +180,7 @@ namespace IxmeTra.Control
                 TreeList.ExportToXml(ms);
                 NewRecord.Xml = ms.ToArray();
             }
-            NewRecord.FocusedNodeIndex = (TreeList.FocusedNode != null) ? TreeList.GetVisibleIndexByNode(TreeList.FocusedNode) : 0;
+            NewRecord.FocusedNodeIndex = (TreeList.FocusedNode != null) ? TreeList.GetNodeList().IndexOf(TreeList.FocusedNode) : 0;
             NewRecord.FocusedColumnFieldName = (TreeList.FocusedColumn != null) ? TreeList.FocusedColumn.FieldName : "";
             NewRecord.Tag = Tag;
 
