@@ -74,8 +74,8 @@ using DevExpress.XtraEditors;
                 dataRow["childrenuserslimit"] = this.childrenuserslimit;
             }
             /// <summary>
-            /// Reads the same fields from a tree node. Unlike FromDataRow, this has no DBNull check
-            /// on reportlogo, so the node cell must hold a Byte[] or null for the cast to succeed.
+            /// Reads the same fields from a tree node. Like FromDataRow, a DBNull reportlogo reads
+            /// as null, so the node cell may hold a Byte[], null or DBNull.
             /// </summary>
             public static _masteruser_CompanyInfoGet FromTreeListNode(TreeListNode Node)
             {
@@ -87,7 +87,7 @@ using DevExpress.XtraEditors;
                 info.address = Node["address"].ToString();
                 info.memberkind = Convert.ToInt32(Node["memberkind"]);
                 info.serviceenddate = Convert.ToDateTime(Node["serviceenddate"]);
-                info.reportlogo = (Byte[])Node["reportlogo"];
+                info.reportlogo = Node["reportlogo"] != DBNull.Value ? (Byte[])Node["reportlogo"] : null;
                 info.slogan = Node["slogan"].ToString();
                 info.officephone = Node["officephone"].ToString();
                 info.childrenuserslimit = Convert.ToInt32(Node["childrenuserslimit"]);
