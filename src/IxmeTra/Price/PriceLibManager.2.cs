@@ -279,6 +279,7 @@ namespace IxmeTra.Price
                         // All new rows go in one call before any edit is applied. idNew is not
                         // read afterwards.
                         Program.Local.PriceAddNew(this.priceTreeList1.FocusedID, dtSetNew, out idNew);
+                        NewRows.ToList().ForEach(a => PriceEditStatusSet(a, EditStatus.None));
                         // Each edited row is written with its own PriceEdit call, so a failure
                         // part way leaves earlier rows saved.
                         foreach (TreeListNode dr in EditedRows)
@@ -364,8 +365,8 @@ namespace IxmeTra.Price
                 }
 
                 // Statuses are reset only after the store calls have returned. If a call throws,
-                // control skips these lines, so the rows keep their New, Edited or Deleted state
-                // and are picked up again on the next save.
+                // control skips these lines, so rows not yet written keep their New, Edited or
+                // Deleted state and are picked up again on the next save.
                 NewRows.ToList().ForEach(a => PriceEditStatusSet(a, EditStatus.None));
                 EditedRows.ToList().ForEach(a => PriceEditStatusSet(a, EditStatus.None));
                 // Deleted nodes are removed from the tree only now, after the store has accepted
@@ -472,7 +473,7 @@ namespace IxmeTra.Price
 
         /// <summary>
         /// Reloads after saving so the list shows what the store now holds. If Save throws, the
-        /// reload is skipped and the exception is ignored.
+        /// reload is skipped; a local library's error is shown here, a cloud one by CloudConnection.
         /// </summary>
         private void barButtonItem20_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -482,7 +483,11 @@ namespace IxmeTra.Price
                 this.Save();
                 this.LoadPrice();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if ((this.priceTreeList1.FocusedKind == IxmeTra.Control.PriceTreeList.NodeKind.LocalRoot) || (this.priceTreeList1.FocusedKind == IxmeTra.Control.PriceTreeList.NodeKind.LocalCategory))
+                    MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             #endregion
         }
 
