@@ -69,7 +69,7 @@ namespace IxmeTra.Print
                     }
                 }
             }
-            catch { }
+            catch (System.Exception ex) { System.Windows.Forms.MessageBox.Show(ex.Message); }
         }
 
         private void barButtonItem14_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -87,7 +87,7 @@ namespace IxmeTra.Print
                     }
                 }
             }
-            catch { }
+            catch (System.Exception ex) { System.Windows.Forms.MessageBox.Show(ex.Message); }
         }
 
         private void barButtonItem15_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
