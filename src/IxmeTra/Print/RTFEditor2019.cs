@@ -510,7 +510,7 @@ namespace IxmeTra.Print
         {
             try
             {
-                // Yes saves then closes, No closes without saving, and Cancel keeps the form open.
+                // Yes saves and closes once saved, No closes without saving, and Cancel keeps the form open.
                 if (UsingMode == Mode.Editor && richEditControl1.Modified)
                 {
                     DialogResult Res = MessageBox.Show("该文档已被修改，是否保存？", "关闭文档", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
@@ -518,6 +518,7 @@ namespace IxmeTra.Print
                     {
                         case DialogResult.Yes:
                             Save(ID);
+                            e.Cancel = richEditControl1.Modified;
                             break;
                         case DialogResult.Cancel:
                             e.Cancel = true;
