@@ -130,6 +130,7 @@ namespace IxmeTra.Tests
             InManager(manager =>
             {
                 Account(manager, name);
+                Tick(manager, "允许管理报价库");                                 // off, kept through the rename
                 Click(manager, "simpleButton2");                                // 修改名称
                 listed = Accounts(manager);
             },
@@ -139,7 +140,7 @@ namespace IxmeTra.Tests
                 Answer(editor, name + "x");
             });
             Assert.Equal(new[] { MasterName, name + "x" }, listed);
-            using (CloudConnection child = SignIn(name + "x", ChildPassword)) Assert.NotNull(child);
+            using (CloudConnection child = SignIn(name + "x", ChildPassword)) Assert.False(child.PermissionCheck("allowmanageprice"));
         }
 
         [Fact]
@@ -150,9 +151,15 @@ namespace IxmeTra.Tests
             {
                 Account(manager, name);
                 Tick(manager, "允许管理报价库");                                 // off
+                Tick(manager, "允许修改施工项目名称");                           // off, a caption the main account's category has too
                 Account(manager, MasterName);
             });
-            using (CloudConnection child = SignIn(name, ChildPassword)) Assert.False(child.PermissionCheck("allowmanageprice"));
+            using (CloudConnection child = SignIn(name, ChildPassword))
+            {
+                Assert.False(child.PermissionCheck("allowmanageprice"));
+                Assert.False(child.PermissionCheck("allowedititemname"));
+            }
+            Assert.True(Cloud.PermissionCheck("allowedititemname"));
             InManager(manager =>
             {
                 Account(manager, name);

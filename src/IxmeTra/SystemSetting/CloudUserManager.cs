@@ -1121,9 +1121,15 @@ namespace IxmeTra.SystemSetting
       try
       {
         // Order matters: save the old node first, then load the new one.
-        MasterUserPermissionsEdit(e.OldNode);
-        ChildUserPermissionsEdit(e.OldNode);
-        LoadFocusedUser();
+        try
+        {
+          MasterUserPermissionsEdit(e.OldNode);
+          ChildUserPermissionsEdit(e.OldNode);
+        }
+        finally
+        {
+          LoadFocusedUser();
+        }
       }
       catch { }
     }
@@ -1439,6 +1445,7 @@ namespace IxmeTra.SystemSetting
             // Returns true only when a name was actually saved. Only then is the list reloaded.
             if (ChildUserNameEditor.Shows(ExObject.ToInt32(Node["ID"])))
             {
+              ChildUserPermissionsEdit(Node);
               LoadData();
             }
           }
@@ -1491,14 +1498,14 @@ namespace IxmeTra.SystemSetting
     /// <summary>
     /// Reads one option's tick state by its display text, so the "item" strings double as keys.
     /// Several names appear both under the main-account category and the sub-account categories.
-    /// Find returns the first match in GetNodeList order, which is not filtered by visibility. An
+    /// Find returns the first match in GetNodeList order whose category is shown. An
     /// unknown name yields false.
     /// </summary>
     private bool GetItemValueByName(string itemname)
     {
       bool b = false;
-      // Searches every node, including hidden and category rows.
-      TreeListNode Node = treeList2.GetNodeList().Find(i => (i["item"].ToString()) == itemname);
+      // Searches every node under a shown category, including category rows.
+      TreeListNode Node = treeList2.GetNodeList().Find(i => (i["item"].ToString()) == itemname && (i.ParentNode ?? i).Visible);
       if (Node != null)
       {
         // An unset cell (DBNull) would make Convert throw. Every option is filled by the load
@@ -1511,11 +1518,11 @@ namespace IxmeTra.SystemSetting
     /// <summary>
     /// Writes one option's tick state by its display text. An unknown name is ignored without
     /// error, so a renamed item silently stops loading. Like the getter, it touches the first node
-    /// in list order with that text.
+    /// in list order with that text under a shown category.
     /// </summary>
     private void SetItemByName(string itemname, bool value)
     {
-      TreeListNode Node = treeList2.GetNodeList().Find(i => (i["item"].ToString()) == itemname);
+      TreeListNode Node = treeList2.GetNodeList().Find(i => (i["item"].ToString()) == itemname && (i.ParentNode ?? i).Visible);
       if (Node != null)
       {
         Node["checked"] = value;
