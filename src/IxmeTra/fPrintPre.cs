@@ -175,14 +175,17 @@ namespace IxmeTra
                 byte[] bt = new byte[0];
                 // The 图标 field is read as raw bytes and decoded as an image through a memory
                 // stream.
-                bt = (byte[])dbReader["图标"];
-                System.IO.MemoryStream ms = new System.IO.MemoryStream(bt, true);
-                ms.Position = 0;
-                System.Drawing.Image img = System.Drawing.Image.FromStream(ms, true);
-                ms.Close();
-                // Drawn at 720,720, the top-left corner inside the half-inch margins every style
-                // sets.
-                pPreview.DrawPicture(img, 720, 720, 1200, 600,11, 0);
+                bt = dbReader["图标"] as byte[];
+                if (bt != null)
+                {
+                    System.IO.MemoryStream ms = new System.IO.MemoryStream(bt, true);
+                    ms.Position = 0;
+                    System.Drawing.Image img = System.Drawing.Image.FromStream(ms, true);
+                    // Drawn at 720,720, the top-left corner inside the half-inch margins every style
+                    // sets.
+                    pPreview.DrawPicture(img, 720, 720, 1200, 600,11, 0);
+                    ms.Close();
+                }
                 // 标题
                 pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcText, 1, 1, 1, 6, dbReader["标题1"]);
                 pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcFontName, 1, 1, 1, 6, dbReader["FONTNAME1"]);
@@ -203,6 +206,8 @@ namespace IxmeTra
                 pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcFontStrikethru, 1, 2, 1, 6, Convert.ToBoolean(dbReader["FONTSTKO2"])); 
                 pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcFontUnderline, 1, 2, 1, 6, Convert.ToBoolean(dbReader["FONTUNDL2"])); 
             }
+            dbReader.Close();
+            dbCmd.Dispose();
             // 1100+1744+1300+3576+1000+1744 = 10464 twips, so the label rows line up with the
             // title rows above.
             pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcColWidth, 4, 1, 6, 1, 1100); 
@@ -820,7 +825,7 @@ namespace IxmeTra
             pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcColSpan, 1, 1, 1, 1, 8);
             pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcText, 1, 1, 1, 1, "合计：（大写）" + fm.chnmoney(srctable.get_TextMatrix(1, 5)));
             pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcText, 1, 9, 1, 9, srctable.get_TextMatrix(1, 5));
-            pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcBackColor, 1, 1, 1, 41, System.Drawing.Color.WhiteSmoke);
+            pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcBackColor, 1, 1, 1, 10, System.Drawing.Color.WhiteSmoke);
             pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcMergeCol, 1, 9, 1, 9, 2);
             pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcFontBold, 1, 1, 1, 10, true);
             pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcFontSize, 1, 1, 1, 9, 8);
@@ -1171,10 +1176,10 @@ namespace IxmeTra
             // Sum of all group costs gathered in the first loop, in the same currency format as
             // the group rows.
             pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcText, 1, 7, 1, 7, dSumSj.ToString("C2"));
-            pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcBackColor, 1, 1, 1, 12, System.Drawing.Color.WhiteSmoke);
+            pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcBackColor, 1, 1, 1, 8, System.Drawing.Color.WhiteSmoke);
             pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcMergeCol, 1, 6, 1, 7, 2);
-            pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcFontBold, 1, 1, 1, 12, true);
-            pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcFontSize, 1, 1, 1, 12, 8);
+            pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcFontBold, 1, 1, 1, 8, true);
+            pPreview.set_TableCell(VSPrinter8Lib.TableCellSettings.tcFontSize, 1, 1, 1, 8, 8);
 
             pPreview.EndTable();
             pPreview.Paragraph = pinfo[9]; 
