@@ -55,6 +55,7 @@ public class OleDbQuery : IDisposable
                 // The connection is closed before ToRestore so the database file is no longer held
                 // open when it is overwritten.
                 Conn.Close();
+                if (ToRestorePath != "") OleDbConnection.ReleaseObjectPool();
                 ToRestore();
                 Conn.Dispose();
             }

@@ -35,6 +35,9 @@ namespace System.Data.OleDb
 
         public void Dispose() { Inner.Dispose(); }
 
+        /// <summary>Closes the pooled SQLite connections, as Jet's pooled sessions are released.</summary>
+        public static void ReleaseObjectPool() { SqliteConnection.ClearAllPools(); }
+
         /// <summary>
         /// "Tables" answers as Jet does: TABLE_NAME and TABLE_TYPE "TABLE" for user tables, "VIEW"
         /// for views and "SYSTEM TABLE" for SQLite's own tables.
