@@ -305,7 +305,7 @@ namespace IxmeTra.Control
             {
                 barButtonItem10.Enabled = true;
             }
-            else if (AllOtherFee.Contains(node) && col.FieldName == "rowtotal" && node["autocalc"].ToString() != "无")
+            else if (AllOtherFee.Contains(node) && col.FieldName == "rowtotal" && node["autocalc"] != null && node["autocalc"].ToString() != "无")
             {
                 barButtonItem10.Enabled = true;
             }
