@@ -82,9 +82,9 @@ namespace IxmeTra.Control
                             && !OtherFeeTaxEditor.Modes.Contains(Convert.ToString(a["autocalc"]))
                             && !Convert.ToString(a["autocalc"]).StartsWith("折扣")
                         ).Sum(a => a["rowtotal"].ToDecimal());
-                        var dk304 = FindOtherFeeTax();
+                        var taxNode = FindOtherFeeTax();
                         // With no tax row the discount is worked out with zero tax.
-                        decimal tax = dk304 != null ? dk304["rowtotal"].ToDecimal() : 0;//税金
+                        decimal tax = taxNode != null ? taxNode["rowtotal"].ToDecimal() : 0;//税金
                         OtherFeeDiscountEditor.DiscountSetting ds;
 
                         if (OtherFeeDiscountEditor.Shows(totalprice, fee, tax, new OtherFeeDiscountEditor.DiscountSetting

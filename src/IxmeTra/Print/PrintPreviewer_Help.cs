@@ -688,30 +688,30 @@ namespace IxmeTra.Print
                         var layout = (byte[])Resources.ResourceManager.GetObject(tag.Name);
                         PermissionValidate(layout);
 
-                        editor.PrintData2022(out DataTable tableProMat, out DataTable tableProLabor, out DataTable tableProAux, out DataTable tableExceptData, out DataTable tableDataAppliction);
+                        editor.PrintData2022(out DataTable tableProject, out DataTable tableDetail, out DataTable tableOtherFee, out DataTable tableFunds, out DataTable tablePaymentTerm);
                         // Local 2022 layouts pass ID 0. The cloud case below passes the template's
                         // ID together with the CloudRPT kind.
-                        RPTPreviewer2022.Shows(layout, tag.Kind, 0, tableCompanyInfo, tableProMat, tableProLabor, tableExceptData,  tableDataAppliction);
+                        RPTPreviewer2022.Shows(layout, tag.Kind, 0, tableCompanyInfo, tableProject, tableDetail, tableFunds,  tablePaymentTerm);
                         break;
 
                     case Kind.LocalRPT2019:
                         var layout2019 = (byte[])Resources.ResourceManager.GetObject(tag.Name);
                         PermissionValidate(layout2019);
 
-                        editor.PrintData2019(out DataTable temp1, out DataTable temp2, out DataTable temp3, out DataTable temp4, out DataTable temp5);
+                        editor.PrintData2019(out DataTable tableProject2019, out DataTable tableDetail2019, out DataTable tableOtherFee2019, out DataTable tableFunds2019, out DataTable tablePaymentTerm2019);
                         // The 2019 previewer gets the first, second, fourth and fifth tables. The
                         // third output of PrintData2019 is not passed on.
-                        RPTPreviewer2019.Shows(layout2019, tableCompanyInfo, temp1, temp2, temp4, temp5);
+                        RPTPreviewer2019.Shows(layout2019, tableCompanyInfo, tableProject2019, tableDetail2019, tableFunds2019, tablePaymentTerm2019);
                         break;
 
                     case Kind.LocalRPT2017:
                         var layout2017 = (byte[])Resources.ResourceManager.GetObject(tag.Name);
                         PermissionValidate(layout2017);
 
-                        editor.PrintData2017(out DataTable tableMaterials16, out DataTable tableExceptData16);
+                        editor.PrintData2017(out DataTable tableDetail2017, out DataTable tableProject2017);
                         // Built-in 2017 layouts are always shown as "2017.4". Only cloud layouts
                         // can select "2017.3".
-                        RPTPreviewer2017.Shows("2017.4", layout2017, tableCompanyInfo, tableMaterials16, tableExceptData16);
+                        RPTPreviewer2017.Shows("2017.4", layout2017, tableCompanyInfo, tableDetail2017, tableProject2017);
                         break;
 
                     case Kind.CloudRPT:
@@ -730,39 +730,39 @@ namespace IxmeTra.Print
                         switch (rpt_ver)
                         {
                             case "2017.3":
-                                editor.PrintData2017(out DataTable t1, out DataTable t2);
-                                RPTPreviewer2017.Shows("2017.3", ReportTemplate.reportfile, tableCompanyInfo, t1, t2);
+                                editor.PrintData2017(out DataTable tableDetail2017_3, out DataTable tableProject2017_3);
+                                RPTPreviewer2017.Shows("2017.3", ReportTemplate.reportfile, tableCompanyInfo, tableDetail2017_3, tableProject2017_3);
                                 break;
 
                             case "2017.4":
-                                editor.PrintData2017(out DataTable t3, out DataTable t4);
-                                RPTPreviewer2017.Shows("2017.4", ReportTemplate.reportfile, tableCompanyInfo, t3, t4);
+                                editor.PrintData2017(out DataTable tableDetail2017_4, out DataTable tableProject2017_4);
+                                RPTPreviewer2017.Shows("2017.4", ReportTemplate.reportfile, tableCompanyInfo, tableDetail2017_4, tableProject2017_4);
                                 break;
 
                             case "2019.1":
-                                editor.PrintData2019(out DataTable t11, out DataTable t12, out DataTable t13, out DataTable t14, out DataTable t15);
-                                RPTPreviewer2019.Shows(ReportTemplate.reportfile, tableCompanyInfo, t11, t12,  t14, t15);
+                                editor.PrintData2019(out DataTable tableProject2019_1, out DataTable tableDetail2019_1, out DataTable tableOtherFee2019_1, out DataTable tableFunds2019_1, out DataTable tablePaymentTerm2019_1);
+                                RPTPreviewer2019.Shows(ReportTemplate.reportfile, tableCompanyInfo, tableProject2019_1, tableDetail2019_1,  tableFunds2019_1, tablePaymentTerm2019_1);
                                 break;
                             case "2022.2":
-                                editor.PrintData2022(out DataTable tableProMat22, out DataTable tableProLabor22, out DataTable tableProAux22, out DataTable tableExceptData22, out DataTable tableDataAppliction22);
-                                RPTPreviewer2022.Shows(ReportTemplate.reportfile, tag.Kind, tag.ID, tableCompanyInfo, tableProMat22, tableProLabor22, tableExceptData22, tableDataAppliction22);
+                                editor.PrintData2022(out DataTable tableProject2022_2, out DataTable tableDetail2022_2, out DataTable tableOtherFee2022_2, out DataTable tableFunds2022_2, out DataTable tablePaymentTerm2022_2);
+                                RPTPreviewer2022.Shows(ReportTemplate.reportfile, tag.Kind, tag.ID, tableCompanyInfo, tableProject2022_2, tableDetail2022_2, tableFunds2022_2, tablePaymentTerm2022_2);
                                 break;
                         }
                         break;
 
                     case Kind.LocalRTF2022:
                         var rtf2022 = (byte[])Resources.ResourceManager.GetObject(tag.Name);
-                        editor.PrintData2022(out DataTable t2022a, out DataTable t22022b, out DataTable t22022c, out DataTable t22022d, out DataTable t22022e);
+                        editor.PrintData2022(out DataTable rtfProject2022, out DataTable rtfDetail2022, out DataTable rtfOtherFee2022, out DataTable rtfFunds2022, out DataTable rtfPaymentTerm2022);
                         // RTF previews get only the first and fifth tables from the print data,
                         // plus the company info.
-                        RTFEditor2019.ShowsAsPriviewer(rtf2022, tag.Name, tableCompanyInfo, t2022a,  t22022e);
+                        RTFEditor2019.ShowsAsPriviewer(rtf2022, tag.Name, tableCompanyInfo, rtfProject2022,  rtfPaymentTerm2022);
                                 break;
                             
 
                     case Kind.LocalRTF2019:
                         var rtf2019 = (byte[])Resources.ResourceManager.GetObject(tag.Name);
-                        editor.PrintData2019(out DataTable t2019a, out DataTable t2019b, out DataTable t2019c, out DataTable t2019d, out DataTable t2019e);
-                        RTFEditor2019.ShowsAsPriviewer(rtf2019, tag.Name, tableCompanyInfo, t2019a,  t2019e);
+                        editor.PrintData2019(out DataTable rtfProject2019, out DataTable rtfDetail2019, out DataTable rtfOtherFee2019, out DataTable rtfFunds2019, out DataTable rtfPaymentTerm2019);
+                        RTFEditor2019.ShowsAsPriviewer(rtf2019, tag.Name, tableCompanyInfo, rtfProject2019,  rtfPaymentTerm2019);
                         break;
 
                     case Kind.CloudRTF:
@@ -772,8 +772,8 @@ namespace IxmeTra.Print
 
                         // Cloud RTF templates always take the 2022 print data, whatever version
                         // they were made with.
-                        editor.PrintData2022(out DataTable r1, out DataTable r2, out DataTable r3, out DataTable r4, out DataTable r5);
-                        RTFEditor2019.ShowsAsPriviewer(reportTemplate.reportfile, tag.Name, tableCompanyInfo, r1,  r5);
+                        editor.PrintData2022(out DataTable cloudRtfProject, out DataTable cloudRtfDetail, out DataTable cloudRtfOtherFee, out DataTable cloudRtfFunds, out DataTable cloudRtfPaymentTerm);
+                        RTFEditor2019.ShowsAsPriviewer(reportTemplate.reportfile, tag.Name, tableCompanyInfo, cloudRtfProject,  cloudRtfPaymentTerm);
                         break;
                 }
                 // The company table is disposed only after the previewer call has returned.
