@@ -244,7 +244,7 @@ namespace IxmeTra.Tests
                 Click(name, "simpleButton1");
             }, selector =>
             {
-                Assert.Equal("我的合同", ((ListBox)Find<ListBox>(selector, "listBox1")).Text);
+                Assert.Equal("我的合同", Find<ListBox>(selector, "listBox1").Text);
                 Click(selector, "simpleButton1");
             });
             Assert.Contains("保存成功。请在【打印报表】→【自定义文本模板】中打开。", Messages);
