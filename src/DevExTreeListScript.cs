@@ -365,7 +365,7 @@ public class Misc
         {
             Microsoft.Win32.RegistryKey HKLM = Microsoft.Win32.Registry.LocalMachine;
             // Set this key to false or the MD5CryptoServiceProvider object will throw
-            Microsoft.Win32.RegistryKey SubKey = HKLM.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Lsa\FipsAlgorithmPolicy", true); // Writable = true
+            using (Microsoft.Win32.RegistryKey SubKey = HKLM.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Lsa\FipsAlgorithmPolicy", true)) // Writable = true
             if (Convert.ToUInt32(SubKey.GetValue("Enabled")) != 0)
             {
                 SubKey.SetValue("Enabled", 0);

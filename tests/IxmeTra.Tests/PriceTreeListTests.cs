@@ -415,6 +415,36 @@ namespace IxmeTra.Tests
             Assert.Equal(new[] { "确定要删除【吊顶】吗？", "确定要删除【柜子】吗？" }, Messages);
         }
 
+        /// <summary>A restore or copy that the server refuses (the chosen category is gone) reports no change to the library.</summary>
+        [Theory]
+        [InlineData("barButtonItem4")]     // 还原
+        [InlineData("barButtonItem5")]     // 复制
+        public void RecycleBinReportsNoChangeWhenTheServerRefuses(string item)
+        {
+            int target = NewCategory(true, 0, "已删除");
+            Cloud.PriceRemoveByIDs(new[] { NewPrice(true, NewCategory(true, 0, "木工"), "吊顶") });
+            bool updated = true;
+            Run(() => updated = IxmeTra.Price.CloudPriceLibRecycle.Shows(),
+            recycle =>
+            {
+                TreeList bin = Field<TreeList>(recycle, "treeList1");
+                bin.Nodes[0]["checkstate"] = true;
+                Press(recycle, item);
+                Assert.Equal(1, bin.Nodes.Count);
+                Press(recycle, "barButtonItem7");       // 关闭
+            },
+            selector =>
+            {
+                PriceTreeList choices = Find<PriceTreeList>(selector, "priceTreeList1");
+                Select(choices, Node(choices, NodeKind.CloudCategory, "已删除"));
+                Cloud.PriceCategoryRemove(target);
+                Click(selector, "simpleButton1");
+            });
+
+            Assert.False(updated);
+            Assert.Equal(new[] { "找不到该分类，可能已被删除。" }, Messages);
+        }
+
         [Theory]
         [InlineData(true)]
         [InlineData(false)]

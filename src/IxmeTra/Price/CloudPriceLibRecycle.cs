@@ -194,10 +194,11 @@ namespace IxmeTra.Price
                     bool needUpdateBqItem;
                     if (PriceCategorySelector.Shows(true, false, out selectType, out selectID, out selectName, out needUpdateBqTable, out needUpdateBqItem))
                     {
-                        // Updated is set before the server call, so the caller is told data
-                        // changed even if the restore then throws.
-                        Updated = true;
+                        // Updated is set only once the server has restored the items; edits made in
+                        // the selector count even if the restore then throws.
+                        Updated |= needUpdateBqTable;
                         Program.Cloud.PriceLibRecycleRestore(ids, selectID);
+                        Updated = true;
                         LoadData();
                     }
                     // The selector can report that the list table needs a refresh even when it
@@ -229,10 +230,10 @@ namespace IxmeTra.Price
                     string selectName;
                     if (PriceCategorySelector.Shows(true, false, out selectType, out selectID, out selectName))
                     {
-                        // Copying reports a change whenever a category was picked, so the caller
-                        // reloads its library.
-                        Updated = true;
+                        // Copying reports a change once the server has copied the items, so the
+                        // caller reloads its library.
                         Program.Cloud.PriceLibRecycleCopy(ids, selectID);
+                        Updated = true;
                         LoadData();
                     }
                 }
